@@ -1,0 +1,813 @@
+using Dynamics.AX.Application;
+using Microsoft.Dynamics.Ax.Xpp;
+using System;
+using System.Diagnostics;
+using System.Runtime.InteropServices;
+using System.Collections.Generic;
+
+namespace Dynamics.AX.Application
+{
+    [Serializable]
+    [CompilerTypeAttribute(CompilerElementType.Table)]
+    [DebuggerTypeProxy(typeof(DLWLOUsageSummary.DLWLOUsageSummaryDebuggerProxy))]
+    public class DLWLOUsageSummary : Microsoft.Dynamics.Ax.Xpp.Common
+    {
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_DLWLOUsageSummaryId;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_UserId_ID;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_Resource_ID;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_Counter_ID;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_SecurableType_ID;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_Year_ID;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_ReadAccess_ID;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_UpdateAccess_ID;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_CreateAccess_ID;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_DeleteAccess_ID;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_CorrectAccess_ID;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_InvokeAccess_ID;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_AccessRight_ID;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_UserRefRecid_ID;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_AccessLevel_ID;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_UserIdIdx_Idx_ID;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_UniqueIdx_Idx_ID;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_UserResourceResourceType_Idx_ID;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_DLWLOIdx_Idx_ID;
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate findCounterPreHandler;
+
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate findCounterPostHandler;
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private Dictionary<string, Stack<int>> callStacks;
+
+        public DLWLOUsageSummary() : base(__k_DLWLOUsageSummaryId)
+        {
+        }
+
+        [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
+        static DLWLOUsageSummary()
+        {
+            try
+            {
+                __k_DLWLOUsageSummaryId = PredefinedFunctions.Tablename2id(@"DLWLOUsageSummary");
+                ReflectionCallHelper.InitializeXppType(@"DLWLOUsageSummary");
+                __k_UserId_ID = PredefinedFunctions.Fieldname2id(__k_DLWLOUsageSummaryId, @"UserId");
+                __k_Resource_ID = PredefinedFunctions.Fieldname2id(__k_DLWLOUsageSummaryId, @"Resource");
+                __k_Counter_ID = PredefinedFunctions.Fieldname2id(__k_DLWLOUsageSummaryId, @"Counter");
+                __k_SecurableType_ID = PredefinedFunctions.Fieldname2id(__k_DLWLOUsageSummaryId, @"SecurableType");
+                __k_Year_ID = PredefinedFunctions.Fieldname2id(__k_DLWLOUsageSummaryId, @"Year");
+                __k_ReadAccess_ID = PredefinedFunctions.Fieldname2id(__k_DLWLOUsageSummaryId, @"ReadAccess");
+                __k_UpdateAccess_ID = PredefinedFunctions.Fieldname2id(__k_DLWLOUsageSummaryId, @"UpdateAccess");
+                __k_CreateAccess_ID = PredefinedFunctions.Fieldname2id(__k_DLWLOUsageSummaryId, @"CreateAccess");
+                __k_DeleteAccess_ID = PredefinedFunctions.Fieldname2id(__k_DLWLOUsageSummaryId, @"DeleteAccess");
+                __k_CorrectAccess_ID = PredefinedFunctions.Fieldname2id(__k_DLWLOUsageSummaryId, @"CorrectAccess");
+                __k_InvokeAccess_ID = PredefinedFunctions.Fieldname2id(__k_DLWLOUsageSummaryId, @"InvokeAccess");
+                __k_AccessRight_ID = PredefinedFunctions.Fieldname2id(__k_DLWLOUsageSummaryId, @"AccessRight");
+                __k_UserRefRecid_ID = PredefinedFunctions.Fieldname2id(__k_DLWLOUsageSummaryId, @"UserRefRecid");
+                __k_AccessLevel_ID = PredefinedFunctions.Fieldname2id(__k_DLWLOUsageSummaryId, @"AccessLevel");
+                __k_UserIdIdx_Idx_ID = PredefinedFunctions.Indexname2id(__k_DLWLOUsageSummaryId, @"UserIdIdx");
+                __k_UniqueIdx_Idx_ID = PredefinedFunctions.Indexname2id(__k_DLWLOUsageSummaryId, @"UniqueIdx");
+                __k_UserResourceResourceType_Idx_ID = PredefinedFunctions.Indexname2id(__k_DLWLOUsageSummaryId, @"UserResourceResourceType");
+                __k_DLWLOIdx_Idx_ID = PredefinedFunctions.Indexname2id(__k_DLWLOUsageSummaryId, @"DLWLOIdx");
+            }
+            catch (Exception ex)
+            {
+                throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", ex);
+            }
+        }
+
+        public DLWLOUsageSummary(int tableId) : base(tableId)
+        {
+        }
+
+        public DLWLOUsageSummary(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor cursor) : base(cursor)
+        {
+        }
+
+        public override Microsoft.Dynamics.Ax.Xpp.Common makeRecord()
+        {
+            return new DLWLOUsageSummary();
+        }
+
+        public string UserId
+        {
+            get
+            {
+                return (string)this.Field(__k_UserId_ID);
+            }
+
+            set
+            {
+                this.FieldSet(value, __k_UserId_ID);
+            }
+        }
+
+        public string Resource
+        {
+            get
+            {
+                return (string)this.Field(__k_Resource_ID);
+            }
+
+            set
+            {
+                this.FieldSet(value, __k_Resource_ID);
+            }
+        }
+
+        public int Counter
+        {
+            get
+            {
+                return (int)this.Field(__k_Counter_ID);
+            }
+
+            set
+            {
+                this.FieldSet(value, __k_Counter_ID);
+            }
+        }
+
+        public SecurableType SecurableType
+        {
+            get
+            {
+                return (SecurableType)this.Field(__k_SecurableType_ID);
+            }
+
+            set
+            {
+                this.FieldSet(value, __k_SecurableType_ID);
+            }
+        }
+
+        public int Year
+        {
+            get
+            {
+                return (int)this.Field(__k_Year_ID);
+            }
+
+            set
+            {
+                this.FieldSet(value, __k_Year_ID);
+            }
+        }
+
+        public SysSecGrantOption ReadAccess
+        {
+            get
+            {
+                return (SysSecGrantOption)this.Field(__k_ReadAccess_ID);
+            }
+
+            set
+            {
+                this.FieldSet(value, __k_ReadAccess_ID);
+            }
+        }
+
+        public SysSecGrantOption UpdateAccess
+        {
+            get
+            {
+                return (SysSecGrantOption)this.Field(__k_UpdateAccess_ID);
+            }
+
+            set
+            {
+                this.FieldSet(value, __k_UpdateAccess_ID);
+            }
+        }
+
+        public SysSecGrantOption CreateAccess
+        {
+            get
+            {
+                return (SysSecGrantOption)this.Field(__k_CreateAccess_ID);
+            }
+
+            set
+            {
+                this.FieldSet(value, __k_CreateAccess_ID);
+            }
+        }
+
+        public SysSecGrantOption DeleteAccess
+        {
+            get
+            {
+                return (SysSecGrantOption)this.Field(__k_DeleteAccess_ID);
+            }
+
+            set
+            {
+                this.FieldSet(value, __k_DeleteAccess_ID);
+            }
+        }
+
+        public SysSecGrantOption CorrectAccess
+        {
+            get
+            {
+                return (SysSecGrantOption)this.Field(__k_CorrectAccess_ID);
+            }
+
+            set
+            {
+                this.FieldSet(value, __k_CorrectAccess_ID);
+            }
+        }
+
+        public SysSecGrantOption InvokeAccess
+        {
+            get
+            {
+                return (SysSecGrantOption)this.Field(__k_InvokeAccess_ID);
+            }
+
+            set
+            {
+                this.FieldSet(value, __k_InvokeAccess_ID);
+            }
+        }
+
+        public DLWLOAccessRights AccessRight
+        {
+            get
+            {
+                return (DLWLOAccessRights)this.Field(__k_AccessRight_ID);
+            }
+
+            set
+            {
+                this.FieldSet(value, __k_AccessRight_ID);
+            }
+        }
+
+        public long UserRefRecid
+        {
+            get
+            {
+                return (long)this.Field(__k_UserRefRecid_ID);
+            }
+
+            set
+            {
+                this.FieldSet(value, __k_UserRefRecid_ID);
+            }
+        }
+
+        public AccessLevel AccessLevel
+        {
+            get
+            {
+                return (AccessLevel)this.Field(__k_AccessLevel_ID);
+            }
+
+            set
+            {
+                this.FieldSet(value, __k_AccessLevel_ID);
+            }
+        }
+
+        public override int __tablehandle()
+        {
+            return DLWLOUsageSummary.__k_DLWLOUsageSummaryId;
+        }
+
+        public DLWLOUsageSummary orig()
+        {
+            Microsoft.Dynamics.Ax.Xpp.Common tmp_orig = base.orig();
+
+            if (((object)tmp_orig).GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+            {
+                return (DLWLOUsageSummary)tmp_orig.GetMapTable();
+            }
+            else
+            {
+                DLWLOUsageSummary buffer = new DLWLOUsageSummary();
+                buffer.SetNullCursor();
+                return buffer;
+            }
+        }
+
+        public DLWLOUsageSummary data()
+        {
+            Microsoft.Dynamics.Ax.Xpp.Common tmp_orig = base.data();
+
+            if (((object)tmp_orig).GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+            {
+                return (DLWLOUsageSummary)tmp_orig.GetMapTable();
+            }
+            else
+            {
+                DLWLOUsageSummary buffer = new DLWLOUsageSummary();
+                buffer.SetNullCursor();
+                return buffer;
+            }
+        }
+
+        public DLWLOUsageSummary data(Microsoft.Dynamics.Ax.Xpp.Common _rec)
+        {
+            Microsoft.Dynamics.Ax.Xpp.Common tmp_orig = base.data(_rec);
+
+            if (((object)tmp_orig).GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+            {
+                return (DLWLOUsageSummary)tmp_orig.GetMapTable();
+            }
+            else
+            {
+                DLWLOUsageSummary buffer = new DLWLOUsageSummary();
+                buffer.SetNullCursor();
+                return buffer;
+            }
+        }
+
+        [DebuggerHidden]
+        public static int findCounter(
+            [In]
+            string _userId,
+            [In]
+            string _itemName,
+            [In]
+            SecurableType _UserSecGovSecurableType,
+            [In]
+            DLWLOAccessRights _accessRight
+        )
+        {
+            if (DLWLOUsageSummaryCoCHelper.findCounterList.Count > 0)
+            {
+                try
+                {
+                    if (FindCounterCallStack == null)
+                    {
+                        FindCounterCallStack = new Stack<int>();
+                    }
+                    FindCounterCallStack.Push(0);
+                    return DLWLOUsageSummary.DLWLOUsageSummaryCoCHelper.invokeNext(null, _userId, _itemName, _UserSecGovSecurableType, _accessRight);
+                }
+                finally
+                {
+                    {
+                        FindCounterCallStack.Pop();
+                        if (FindCounterCallStack.Count <= 0)
+                        {
+                            FindCounterCallStack = null;
+                        }
+                    }
+
+                }
+            }
+            else
+            {
+                return DLWLOUsageSummary.findCounterImpl(_userId, _itemName, _UserSecGovSecurableType, _accessRight);
+            }
+        }
+
+        public static int findCounterImpl(
+            [In]
+            string _userId,
+            [In]
+            string _itemName,
+            [In]
+            SecurableType _UserSecGovSecurableType,
+            [In]
+            DLWLOAccessRights _accessRight
+        )
+        {
+            XppPrePostArgs _tmp_pre_args = default(XppPrePostArgs);
+            DLWLOUsageSummary query = null;
+            bool _tmp_xPPEnableMultiSessionManager =
+    false;
+            int return_val = default(int);
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXLicenseOptimization\AxTable_DLWLOUsageSummary.xpp", @"Dynamics.AX.Application.DLWLOUsageSummary::findCounter", 12U);
+                _tmp_xPPEnableMultiSessionManager =
+    ManagedSessionState.EnterPublisherScope(@"table:DLWLOUsageSummary.findCounter", 1, "ixsalio");
+                if (findCounterPreHandler != null || findCounterPostHandler != null)
+                {
+                    _tmp_pre_args = new XppPrePostArgs(null);
+                    if (findCounterPreHandler != null)
+                    {
+                        // Pre call instrumentation for finding Counter
+                        _tmp_pre_args.addArg("_userId", EdtHelper.GetEdtStringTruncated(_userId, @"UserId"));
+                        _tmp_pre_args.addArg("_itemName", EdtHelper.GetEdtStringTruncated(_itemName, @"DLWLOItemName"));
+                        _tmp_pre_args.addArg("_UserSecGovSecurableType", _UserSecGovSecurableType);
+                        _tmp_pre_args.addArg("_accessRight", _accessRight);
+                        findCounterPreHandler(_tmp_pre_args);
+                        _userId = CastHelper.ObjectToString(_tmp_pre_args.getArg("_userId"));
+                        _itemName = CastHelper.ObjectToString(_tmp_pre_args.getArg("_itemName"));
+                        _UserSecGovSecurableType = (SecurableType)CastHelper.ObjectToInt(_tmp_pre_args.getArg("_UserSecGovSecurableType"));
+                        _accessRight = (DLWLOAccessRights)CastHelper.ObjectToInt(_tmp_pre_args.getArg("_accessRight"));
+                    }
+                }
+                query = new DLWLOUsageSummary();
+                _userId = (string)EdtHelper.GetEdtStringTruncated(_userId, @"UserId");
+                _itemName = (string)EdtHelper.GetEdtStringTruncated(_itemName, @"DLWLOItemName");
+                query.Find(query.__tablehandle());
+                FieldList _tmp_aggField = new FieldList();
+                int _tmp_field = __k_Counter_ID;
+                _tmp_aggField.Add(_tmp_field, 0);
+                query.AggregationList(_tmp_aggField);
+                query.FirstOnly();
+                DLWLOUsageSummary _tmp_where = query;
+
+                Microsoft.Dynamics.Ax.Xpp.binNode _tmp_where_1 = PredefinedFunctions.newBinNode(
+PredefinedFunctions.newFieldExpr(
+ _tmp_where, __k_UserId_ID)
+, new Microsoft.Dynamics.Ax.Xpp.valueNode(_userId)
+, 18);
+                DLWLOUsageSummary _tmp_where_2 = query;
+
+                Microsoft.Dynamics.Ax.Xpp.binNode _tmp_where_3 = PredefinedFunctions.newBinNode(_tmp_where_1, PredefinedFunctions.newBinNode(
+PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)_tmp_where_2, __k_Resource_ID)
+, new Microsoft.Dynamics.Ax.Xpp.valueNode(_itemName)
+, 18)
+, 13);
+                DLWLOUsageSummary _tmp_where_4 = query;
+
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(_tmp_where_3
+, PredefinedFunctions.newBinNode(
+PredefinedFunctions.newFieldExpr(
+ _tmp_where_4, __k_SecurableType_ID)
+, new Microsoft.Dynamics.Ax.Xpp.valueNode((int)_UserSecGovSecurableType)
+, 18)
+, 13), (Microsoft.Dynamics.Ax.Xpp.Common)query);
+                query.EndFind();
+                return_val = query.Counter;
+                if (findCounterPostHandler != null)
+                {
+                    // Post call instrumentation for finding Counter
+                    _tmp_pre_args.setArg("_userId", _userId);
+                    _tmp_pre_args.setArg("_itemName", _itemName);
+                    _tmp_pre_args.setArg("_UserSecGovSecurableType", _UserSecGovSecurableType);
+                    _tmp_pre_args.setArg("_accessRight", _accessRight);
+                    _tmp_pre_args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    _tmp_pre_args.setReturnValue(return_val);
+                    findCounterPostHandler(_tmp_pre_args);
+                    return_val = CastHelper.ObjectToInt(_tmp_pre_args.getReturnValue());
+                }
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXLicenseOptimization\AxTable_DLWLOUsageSummary.xpp", @"Dynamics.AX.Application.DLWLOUsageSummary::findCounter", 12U);
+                if (_tmp_xPPEnableMultiSessionManager)
+                {
+                    ManagedSessionState.LeavePublisherScope(@"table:DLWLOUsageSummary.findCounter", 1, "ixsalio");
+                }
+                if (null != query)
+                {
+                    query.dispose();
+                }
+            }
+            return return_val;
+        }
+
+        private Stack<int> getCallStack(
+            string prop
+        )
+        {
+            if (this.callStacks == null)
+            {
+                this.callStacks = new Dictionary<string, Stack<int>>();
+            }
+
+            Stack<int> _stack;
+
+
+            bool isLock = this.callStacks.TryGetValue(prop, out _stack);
+            if (isLock)
+            {
+                return _stack;
+            }
+            _stack = new Stack<int>();
+            this.callStacks.Add(prop, _stack);
+            return _stack;
+
+        }
+
+        private void removeCallStack(
+            string prop
+        )
+        {
+            this.callStacks.Remove(prop);
+        }
+
+        public static Stack<int> FindCounterCallStack
+        {
+            get
+            {
+                return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DLWLOUsageSummary).TypeHandle.Value, 1));
+            }
+            set
+            {
+                XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DLWLOUsageSummary).TypeHandle.Value, 1), (object)value);
+            }
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
+        internal object __Extensions
+        {
+            get
+            {
+                return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(DLWLOUsageSummary), this);
+            }
+        }
+
+        public class DLWLOUsageSummaryCoCHelper
+        {
+            public static List<DLWLOUsageSummary.FindCounterDelegate> findCounterList = new List<DLWLOUsageSummary.FindCounterDelegate>(4);
+
+            [DebuggerHidden]
+            public static int invokeNext(DLWLOUsageSummary instance, string arg0, string arg1, SecurableType arg2, DLWLOAccessRights arg3)
+            {
+                Stack<int> stack = DLWLOUsageSummary.FindCounterCallStack;
+                Stack<int> callStack = stack;
+
+                if (stack != null && DLWLOUsageSummary.DLWLOUsageSummaryCoCHelper.findCounterList != null && callStack.Count != 0)
+                {
+                    int value;
+                    if ((value = callStack.Peek()) < DLWLOUsageSummary.DLWLOUsageSummaryCoCHelper.findCounterList.Count)
+                    {
+                        DLWLOUsageSummary.FindCounterDelegate next = DLWLOUsageSummary.DLWLOUsageSummaryCoCHelper.findCounterList[value];
+                        string userId = arg0;
+                        string itemName = arg1;
+                        SecurableType securableType = arg2;
+                        DLWLOAccessRights accessRight = arg3;
+                        Stack<int> frames = callStack;
+                        frames.Pop();
+                        frames.Push(value + 1);
+                        return next(userId, itemName, securableType, accessRight);
+                    }
+                }
+                return DLWLOUsageSummary.findCounterImpl(arg0, arg1, arg2, arg3);
+            }
+        }
+
+        public class DLWLOUsageSummaryDebuggerProxy
+        {
+            private DLWLOUsageSummary debuggedObject;
+
+            public DLWLOUsageSummaryDebuggerProxy(DLWLOUsageSummary debuggedObject)
+            {
+                this.debuggedObject = debuggedObject;
+            }
+
+
+            public string UserId
+            {
+                get { return (string)debuggedObject.GetDebuggerDisplay("UserId"); }
+                set { debuggedObject.SetNullableFieldValue("UserId", value); }
+            }
+
+
+            public string Resource
+            {
+                get { return (string)debuggedObject.GetDebuggerDisplay("Resource"); }
+                set { debuggedObject.SetNullableFieldValue("Resource", value); }
+            }
+
+
+            public int? Counter
+            {
+                get { return (int?)debuggedObject.GetDebuggerDisplay("Counter"); }
+                set { debuggedObject.SetNullableFieldValue("Counter", value); }
+            }
+
+
+            public SecurableType? SecurableType
+            {
+                get
+                {
+                    object tmpResult0;
+                    object tmpValue0 = debuggedObject.GetDebuggerDisplay("SecurableType");
+                    if (tmpValue0 != null)
+                    {
+                        tmpResult0 = (SecurableType)(int)tmpValue0;
+                    }
+                    else
+                    {
+                        tmpResult0 = (SecurableType?)null;
+                    }
+                    return (SecurableType?)tmpResult0;
+                }
+                set { debuggedObject.SetNullableFieldValue("SecurableType", value); }
+            }
+
+
+            public int? Year
+            {
+                get { return (int?)debuggedObject.GetDebuggerDisplay("Year"); }
+                set { debuggedObject.SetNullableFieldValue("Year", value); }
+            }
+
+
+            public SysSecGrantOption? ReadAccess
+            {
+                get
+                {
+                    object tmpResult1;
+                    object tmpValue1 = debuggedObject.GetDebuggerDisplay("ReadAccess");
+                    if (tmpValue1 != null)
+                    {
+                        tmpResult1 = (SysSecGrantOption)(int)tmpValue1;
+                    }
+                    else
+                    {
+                        tmpResult1 = (SysSecGrantOption?)null;
+                    }
+                    return (SysSecGrantOption?)tmpResult1;
+                }
+                set { debuggedObject.SetNullableFieldValue("ReadAccess", value); }
+            }
+
+
+            public SysSecGrantOption? UpdateAccess
+            {
+                get
+                {
+                    object tmpResult2;
+                    object tmpValue2 = debuggedObject.GetDebuggerDisplay("UpdateAccess");
+                    if (tmpValue2 != null)
+                    {
+                        tmpResult2 = (SysSecGrantOption)(int)tmpValue2;
+                    }
+                    else
+                    {
+                        tmpResult2 = (SysSecGrantOption?)null;
+                    }
+                    return (SysSecGrantOption?)tmpResult2;
+                }
+                set { debuggedObject.SetNullableFieldValue("UpdateAccess", value); }
+            }
+
+
+            public SysSecGrantOption? CreateAccess
+            {
+                get
+                {
+                    object tmpResult3;
+                    object tmpValue3 = debuggedObject.GetDebuggerDisplay("CreateAccess");
+                    if (tmpValue3 != null)
+                    {
+                        tmpResult3 = (SysSecGrantOption)(int)tmpValue3;
+                    }
+                    else
+                    {
+                        tmpResult3 = (SysSecGrantOption?)null;
+                    }
+                    return (SysSecGrantOption?)tmpResult3;
+                }
+                set { debuggedObject.SetNullableFieldValue("CreateAccess", value); }
+            }
+
+
+            public SysSecGrantOption? DeleteAccess
+            {
+                get
+                {
+                    object tmpResult4;
+                    object tmpValue4 = debuggedObject.GetDebuggerDisplay("DeleteAccess");
+                    if (tmpValue4 != null)
+                    {
+                        tmpResult4 = (SysSecGrantOption)(int)tmpValue4;
+                    }
+                    else
+                    {
+                        tmpResult4 = (SysSecGrantOption?)null;
+                    }
+                    return (SysSecGrantOption?)tmpResult4;
+                }
+                set { debuggedObject.SetNullableFieldValue("DeleteAccess", value); }
+            }
+
+
+            public SysSecGrantOption? CorrectAccess
+            {
+                get
+                {
+                    object tmpResult5;
+                    object tmpValue5 = debuggedObject.GetDebuggerDisplay("CorrectAccess");
+                    if (tmpValue5 != null)
+                    {
+                        tmpResult5 = (SysSecGrantOption)(int)tmpValue5;
+                    }
+                    else
+                    {
+                        tmpResult5 = (SysSecGrantOption?)null;
+                    }
+                    return (SysSecGrantOption?)tmpResult5;
+                }
+                set { debuggedObject.SetNullableFieldValue("CorrectAccess", value); }
+            }
+
+
+            public SysSecGrantOption? InvokeAccess
+            {
+                get
+                {
+                    object tmpResult6;
+                    object tmpValue6 = debuggedObject.GetDebuggerDisplay("InvokeAccess");
+                    if (tmpValue6 != null)
+                    {
+                        tmpResult6 = (SysSecGrantOption)(int)tmpValue6;
+                    }
+                    else
+                    {
+                        tmpResult6 = (SysSecGrantOption?)null;
+                    }
+                    return (SysSecGrantOption?)tmpResult6;
+                }
+                set { debuggedObject.SetNullableFieldValue("InvokeAccess", value); }
+            }
+
+
+            public DLWLOAccessRights? AccessRight
+            {
+                get
+                {
+                    object tmpResult7;
+                    object tmpValue7 = debuggedObject.GetDebuggerDisplay("AccessRight");
+                    if (tmpValue7 != null)
+                    {
+                        tmpResult7 = (DLWLOAccessRights)(int)tmpValue7;
+                    }
+                    else
+                    {
+                        tmpResult7 = (DLWLOAccessRights?)null;
+                    }
+                    return (DLWLOAccessRights?)tmpResult7;
+                }
+                set { debuggedObject.SetNullableFieldValue("AccessRight", value); }
+            }
+
+
+            public object UserRefRecid
+            {
+                get { return debuggedObject.GetDebuggerDisplay("UserRefRecid"); }
+                set { debuggedObject.SetInt64FieldValue("UserRefRecid", value); }
+            }
+
+
+            public AccessLevel? AccessLevel
+            {
+                get
+                {
+                    object tmpResult8;
+                    object tmpValue8 = debuggedObject.GetDebuggerDisplay("AccessLevel");
+                    if (tmpValue8 != null)
+                    {
+                        tmpResult8 = (AccessLevel)(int)tmpValue8;
+                    }
+                    else
+                    {
+                        tmpResult8 = (AccessLevel?)null;
+                    }
+                    return (AccessLevel?)tmpResult8;
+                }
+                set { debuggedObject.SetNullableFieldValue("AccessLevel", value); }
+            }
+
+
+
+            public object Base_Fields
+            {
+                get
+                {
+                    var fields = new TableSystemFields(this.debuggedObject);
+                    return fields;
+                }
+            }
+            public object Extension_Fields
+            {
+                get
+                {
+                    var fields = new TableExtensionFields(this.debuggedObject);
+                    return fields;
+                }
+            }
+        }
+
+        public delegate int FindCounterDelegate(string p0, string p1, SecurableType p2, DLWLOAccessRights p3);
+    }
+}
