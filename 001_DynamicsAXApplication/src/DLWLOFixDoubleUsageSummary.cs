@@ -154,22 +154,22 @@ namespace Dynamics.AX.Application
                             newSummary.AccessLevel = AccessLevel.Write;
                             break;
 
-                        case DLWLOAccessRights.Correct:
+                        case DLWLOAccessRights.Correction:
                             newSummary.CorrectAccess = SysSecGrantOption.Grant;
                             newSummary.AccessLevel = AccessLevel.Write;
                             break;
 
-                        case DLWLOAccessRights.Create:
+                        case DLWLOAccessRights.Add:
                             newSummary.CreateAccess = SysSecGrantOption.Grant;
                             newSummary.AccessLevel = AccessLevel.Write;
                             break;
 
-                        case DLWLOAccessRights.Update:
+                        case DLWLOAccessRights.Edit:
                             newSummary.UpdateAccess = SysSecGrantOption.Grant;
                             newSummary.AccessLevel = AccessLevel.Write;
                             break;
 
-                        case DLWLOAccessRights.Read:
+                        case DLWLOAccessRights.View:
                             newSummary.ReadAccess = SysSecGrantOption.Grant;
                             newSummary.AccessLevel = AccessLevel.Read;
                             break;

@@ -343,22 +343,22 @@ namespace Dynamics.AX.Application
                                 cocRetValue.AccessLevel = AccessLevel.Medium;
                                 break;
 
-                            case DLWLOAccessRights.Correct:
+                            case DLWLOAccessRights.Correction:
                                 cocRetValue.CorrectAccess = SysSecGrantOption.Grant;
                                 cocRetValue.AccessLevel = AccessLevel.Medium;
                                 break;
 
-                            case DLWLOAccessRights.Create:
+                            case DLWLOAccessRights.Add:
                                 cocRetValue.CreateAccess = SysSecGrantOption.Grant;
                                 cocRetValue.AccessLevel = AccessLevel.Medium;
                                 break;
 
-                            case DLWLOAccessRights.Update:
+                            case DLWLOAccessRights.Edit:
                                 cocRetValue.UpdateAccess = SysSecGrantOption.Grant;
                                 cocRetValue.AccessLevel = AccessLevel.Medium;
                                 break;
 
-                            case DLWLOAccessRights.Read:
+                            case DLWLOAccessRights.View:
                                 cocRetValue.ReadAccess = SysSecGrantOption.Grant;
                                 cocRetValue.AccessLevel = AccessLevel.Low;
                                 break;

@@ -797,7 +797,7 @@ namespace Dynamics.AX.Application
                     int _selectId = _dataSourceCtx.id();
                     if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_selectId, 1))
                     {
-                        return this.isAnyMappedDataSourceFieldSet_DS1(((Dynamics.AX.Application.@DLWLOUsageSummaryEntity)(_entityCtx.getEntityRecord())));
+                        return this.isAnyMappedDataSourceFieldSet_DS1(((Dynamics.AX.Application.@DLWLOUsageSummaryEntity)(_entityCtx.getEntityRecord())), null, true);
                     }
                     
                     ret = this.isAnyMappedDataSourceFieldSet_DSExtensions(_entityCtx, _dataSourceCtx);

@@ -1,0 +1,118 @@
+// Stands in for the host runtime: the host application's enums, classes and tables that the module calls (Dynamics.AX.Application).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application
+{
+    public enum SecurableType { None, MenuItemDisplay, MenuItemOutput, MenuItemAction, Form, Table }
+    public enum SysSecGrantOption { NotSet, Grant, Deny }
+    public enum AccessLevel { NoAccess, Read, Write, Low = Read, Medium = Write }
+    public enum AccessRight { NoAccess, View, Edit, Add, Correction, Delete }
+    public enum UserLicenseType { None, Activity, TeamMember, Enterprise }
+    public enum DMFTransferStatus { NotRun, Completed, Error }
+
+    public static class Global
+    {
+        public static int enum2int(Enum value) { return Convert.ToInt32(value); }
+        // The result is the X++ exception kind: 0 info, 1 warning, 3 error.
+        public static int info(string text) { Message.Add(MessageSeverity.Informational, text); return 0; }
+        public static int warning(string text) { Message.Add(MessageSeverity.Warning, text); return 1; }
+        public static int error(string text) { Message.Add(MessageSeverity.Error, text); return 3; }
+    }
+
+    public static class Company
+    {
+        /// <summary>Creates the single record of a parameter table when there is none.</summary>
+        public static void createParameter(Common record)
+        {
+            PredefinedFunctions.ttsbegin();
+            record.Clear();
+            record.Initvalue();
+            record.Insert();
+            PredefinedFunctions.ttscommit();
+        }
+    }
+
+    public class SecurityRights
+    {
+        public static SecurityRights construct() { return new SecurityRights(); }
+
+        /// <summary>The current user's highest granted right on a menu item, from the user's grants in UserSecGovRelatedObjects.</summary>
+        public AccessRight menuItemAccessRight(SecurableType type, string name)
+        {
+            throw new NotSupportedException("SecurityRights.menuItemAccessRight");
+        }
+    }
+
+    public static class SysQuery
+    {
+        public static QueryBuildRange findOrCreateRange(QueryBuildDataSource dataSource, int fieldId) { throw new NotSupportedException("SysQuery.findOrCreateRange"); }
+    }
+
+    public static class SysSecurity
+    {
+        public static Microsoft.Dynamics.AX.Security.Management.SecurityRepository GetSecurityRepository()
+        {
+            return new Microsoft.Dynamics.AX.Security.Management.SecurityRepository(Session.CurrentUserId, null);
+        }
+    }
+
+    public class DictView : XppObjectBase
+    {
+        public DictView(int tableId) { }
+        public string computedColumnString(string dataSourceName, string fieldName, FieldNameGenerationMode mode) { throw new NotSupportedException("DictView.computedColumnString"); }
+    }
+
+    public class SysComputedColumn
+    {
+        public static string @if(string condition, string then, string otherwise) { throw new NotSupportedException("SysComputedColumn.if"); }
+        public static string isNullExpression(string expression) { throw new NotSupportedException("SysComputedColumn.isNullExpression"); }
+        public static string returnLiteral(object value) { throw new NotSupportedException("SysComputedColumn.returnLiteral"); }
+    }
+
+    // SysOperation framework.
+    public enum SysOperationExecutionMode { Synchronous, Asynchronous, ReliableAsynchronous, ScheduledBatch }
+    public interface SysOperationInitializable { void initialize(); }
+    [AttributeUsage(AttributeTargets.Class)]
+    public sealed class SysOperationAlwaysInitializeAttribute : Attribute { }
+    public class SysOperationServiceBase : XppObjectBase { }
+
+    public class SysOperationServiceController : XppObjectBase
+    {
+        public SysOperationServiceController() { }
+        public SysOperationServiceController(string className) { }
+        public SysOperationServiceController(string className, string methodName) { }
+        public SysOperationServiceController(string className, string methodName, SysOperationExecutionMode mode) { }
+        public SysOperationServiceController(string className, string methodName, SysOperationExecutionMode mode, bool a, bool b, bool c) { }
+        public void @new() { }
+        public void @new(string className) { }
+        public void @new(string className, string methodName) { }
+        public void @new(string className, string methodName, SysOperationExecutionMode mode) { }
+        public void @new(string className, string methodName, SysOperationExecutionMode mode, bool a, bool b, bool c) { }
+        public virtual string defaultCaption() { return ""; }
+        public object startOperation() { throw new NotSupportedException("SysOperationServiceController.startOperation"); }
+    }
+
+    // Licensing package of the module's maker (not the host's).
+    public static class DLWCLicenseChecker
+    {
+        /// <summary>The maker's licence check: this stand-in has no licence to give, so it always refuses.</summary>
+        public static bool isLicensed(string packageCode) { return false; }
+    }
+}
+
+namespace Microsoft.Dynamics.AX.Security.Management
+{
+    public class SecurityRepository
+    {
+        public SecurityRepository(string userId, Func<bool> cancel) { }
+    }
+
+    public static class ImportExportProvider
+    {
+        public static string Export(SecurityRepository repository) { throw new NotSupportedException("ImportExportProvider.Export"); }
+        public static void Import(SecurityRepository repository, string xml) { throw new NotSupportedException("ImportExportProvider.Import"); }
+    }
+}
