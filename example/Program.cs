@@ -56,6 +56,10 @@ public static class Program
             case "select":
                 Select(words[0], words.Skip(1));
                 break;
+            case "run":
+                Type type = Metadata.FindType(words[0]) ?? throw new ArgumentException("No class " + words[0]);
+                type.GetMethod("main").Invoke(null, new object[] { new Args() });
+                break;
             default:
                 throw new ArgumentException("Unknown command " + command);
         }

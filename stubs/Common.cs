@@ -7,7 +7,7 @@ using Microsoft.Dynamics.AX.DataAccess.Kernel;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class Common
+    public partial class Common
     {
         private TableInfo table;
         private Dictionary<int, object> values = new Dictionary<int, object>();
