@@ -62,7 +62,8 @@ namespace Dynamics.AX.Application
     public class DictView : XppObjectBase
     {
         public DictView(int tableId) { }
-        public string computedColumnString(string dataSourceName, string fieldName, FieldNameGenerationMode mode) { throw new NotSupportedException("DictView.computedColumnString"); }
+        /// <summary>The column of a field of one of the view's data sources, qualified by the data source's name (its alias in the view's SQL).</summary>
+        public string computedColumnString(string dataSourceName, string fieldName, FieldNameGenerationMode mode) { return dataSourceName + "." + fieldName; }
     }
 
     public class SysComputedColumn
@@ -100,19 +101,5 @@ namespace Dynamics.AX.Application
     {
         /// <summary>The maker's licence check: this stand-in has no licence to give, so it always refuses.</summary>
         public static bool isLicensed(string packageCode) { return false; }
-    }
-}
-
-namespace Microsoft.Dynamics.AX.Security.Management
-{
-    public class SecurityRepository
-    {
-        public SecurityRepository(string userId, Func<bool> cancel) { }
-    }
-
-    public static class ImportExportProvider
-    {
-        public static string Export(SecurityRepository repository) { throw new NotSupportedException("ImportExportProvider.Export"); }
-        public static void Import(SecurityRepository repository, string xml) { throw new NotSupportedException("ImportExportProvider.Import"); }
     }
 }

@@ -8,7 +8,6 @@ namespace Dynamics.AX.Application
         public string innerText(string value) { Node.InnerText = value; return value; }
         public XmlNode appendChild(XmlNode child) { Node.AppendChild(child.Node); return child; }
         public string innerXml() { return Node.InnerXml; }
-        public string xml() { return Node.OuterXml; }
     }
 
     public class XmlElement : XmlNode
