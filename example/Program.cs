@@ -59,6 +59,7 @@ public static class Program
             case "run":
                 Type type = Metadata.FindType(words[0]) ?? throw new ArgumentException("No class " + words[0]);
                 type.GetMethod("main").Invoke(null, new object[] { new Args() });
+                Console.WriteLine("Ran " + type.Name);
                 break;
             default:
                 throw new ArgumentException("Unknown command " + command);

@@ -61,7 +61,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         // Transactions and try blocks.
         public static void ttsbegin() { Session.TtsBegin(); }
         public static void ttscommit() { Session.TtsCommit(); }
-        public static void ttsabort() { Session.TtsAbort(); }
         public static int SwapOutRetryCount() { return 0; }
         public static void ReplaceRetryCount(int count) { }
         public static int TryStart(ref IntPtr handle) { return Session.TtsLevel; }

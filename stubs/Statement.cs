@@ -183,11 +183,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
             bool aggregated = Aggregated;
             foreach (StatementPart part in Selected)
             {
-                IEnumerable<(int FieldId, int Option)> entries = part.Fields?.Entries
-                    ?? (aggregated ? Enumerable.Empty<(int, int)>() : part.Buffer.Table.Fields.Select(f => (f.Id, FieldPlain)));
+                List<(int FieldId, int Option)> entries = (part.Fields?.Entries
+                    ?? (aggregated ? Enumerable.Empty<(int, int)>() : part.Buffer.Table.Fields.Select(f => (f.Id, FieldPlain)))).ToList();
                 if (part.Group != null)
                 {
-                    entries = entries.Concat(part.Group.Entries.Where(g => !entries.Any(e => e.FieldId == g.FieldId)).Select(g => (g.FieldId, FieldPlain)));
+                    entries.AddRange(part.Group.Entries.Where(g => !entries.Any(e => e.FieldId == g.FieldId)).Select(g => (g.FieldId, FieldPlain)).ToList());
                 }
                 foreach ((int fieldId, int option) in entries)
                 {

@@ -136,13 +136,8 @@ namespace Dynamics.AX.Application
                     // The user id is truncated to the UserId type's length before it is stored and
                     // used in the user lookup.
                     newSummary.UserId = EdtHelper.GetEdtStringTruncated(groupedSummary.UserId, "UserId");
-                    // newSummary has just been cleared and initialised, so this sets SecurableType
-                    // to MenuItemDisplay unless Initvalue gave it a non-default value; the grouped
-                    // row's own SecurableType is not copied here.
-                    if (newSummary.SecurableType == default(SecurableType))
-                    {
-                        newSummary.SecurableType = SecurableType.MenuItemDisplay;
-                    }
+                    // The merged row keeps the group's own SecurableType.
+                    newSummary.SecurableType = groupedSummary.SecurableType;
                     newSummary.Resource = groupedSummary.Resource;
                     newSummary.AccessRight = groupedSummary.AccessRight;
                     // An access right outside these five cases leaves every access flag and
