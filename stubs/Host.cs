@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
@@ -62,14 +63,15 @@ namespace Dynamics.AX.Application
     public class DictView : XppObjectBase
     {
         public DictView(int tableId) { }
-        public string computedColumnString(string dataSourceName, string fieldName, FieldNameGenerationMode mode) { throw new NotSupportedException("DictView.computedColumnString"); }
+        /// <summary>The column of a field of one of the view's data sources, qualified by the data source's name (its alias in the view's SQL).</summary>
+        public string computedColumnString(string dataSourceName, string fieldName, FieldNameGenerationMode mode) { return dataSourceName + "." + fieldName; }
     }
 
     public class SysComputedColumn
     {
-        public static string @if(string condition, string then, string otherwise) { throw new NotSupportedException("SysComputedColumn.if"); }
-        public static string isNullExpression(string expression) { throw new NotSupportedException("SysComputedColumn.isNullExpression"); }
-        public static string returnLiteral(object value) { throw new NotSupportedException("SysComputedColumn.returnLiteral"); }
+        public static string @if(string condition, string then, string otherwise) { return "CASE WHEN " + condition + " THEN " + then + " ELSE " + otherwise + " END"; }
+        public static string isNullExpression(string expression) { return expression + " IS NULL"; }
+        public static string returnLiteral(object value) { return "'" + Convert.ToString(value).Replace("'", "''") + "'"; }
     }
 
     // SysOperation framework.
@@ -81,18 +83,34 @@ namespace Dynamics.AX.Application
 
     public class SysOperationServiceController : XppObjectBase
     {
+        private string className, methodName;
         public SysOperationServiceController() { }
         public SysOperationServiceController(string className) { }
         public SysOperationServiceController(string className, string methodName) { }
         public SysOperationServiceController(string className, string methodName, SysOperationExecutionMode mode) { }
         public SysOperationServiceController(string className, string methodName, SysOperationExecutionMode mode, bool a, bool b, bool c) { }
+        // The X++ constructor: the generated subclass calls it after the C# one.
         public void @new() { }
-        public void @new(string className) { }
-        public void @new(string className, string methodName) { }
-        public void @new(string className, string methodName, SysOperationExecutionMode mode) { }
-        public void @new(string className, string methodName, SysOperationExecutionMode mode, bool a, bool b, bool c) { }
+        public void @new(string className) { this.className = className; }
+        public void @new(string className, string methodName) { this.className = className; this.methodName = methodName; }
+        public void @new(string className, string methodName, SysOperationExecutionMode mode) { @new(className, methodName); }
+        public void @new(string className, string methodName, SysOperationExecutionMode mode, bool a, bool b, bool c) { @new(className, methodName); }
         public virtual string defaultCaption() { return ""; }
-        public object startOperation() { throw new NotSupportedException("SysOperationServiceController.startOperation"); }
+
+        /// <summary>Runs the operation here and now under its caption: makes the method's contract, initializes it, makes the service and calls the method.</summary>
+        public void startOperation()
+        {
+            Message.Shown?.Invoke(defaultCaption());
+            Type service = Metadata.FindType(className) ?? throw new ArgumentException("No class " + className);
+            MethodInfo method = service.GetMethod(methodName, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase)
+                ?? throw new ArgumentException("No method " + className + "." + methodName);
+            object[] contracts = method.GetParameters().Select(p => Activator.CreateInstance(p.ParameterType)).ToArray();
+            foreach (SysOperationInitializable contract in contracts.OfType<SysOperationInitializable>())
+            {
+                contract.initialize();
+            }
+            method.Invoke(Activator.CreateInstance(service), BindingFlags.DoNotWrapExceptions, null, contracts, null);
+        }
     }
 
     // Licensing package of the module's maker (not the host's).

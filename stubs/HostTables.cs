@@ -106,7 +106,9 @@ namespace Dynamics.AX.Application
     {
         public static readonly int __k_LicensingEntitlementObjectsId = PredefinedFunctions.Tablename2id("LicensingEntitlementObjects");
         public static readonly int __k_AOTName_ID = PredefinedFunctions.Fieldname2id(__k_LicensingEntitlementObjectsId, "AOTName");
+        public static readonly int __k_SecurableType_ID = PredefinedFunctions.Fieldname2id(__k_LicensingEntitlementObjectsId, "SecurableType");
         public LicensingEntitlementObjects() : base(__k_LicensingEntitlementObjectsId) { }
         public string AOTName { get => (string)Field(__k_AOTName_ID); set => FieldSet(value, __k_AOTName_ID); }
+        public SecurableType SecurableType { get => (SecurableType)Field(__k_SecurableType_ID); set => FieldSet(value, __k_SecurableType_ID); }
     }
 }

@@ -187,7 +187,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
                     ?? (aggregated ? Enumerable.Empty<(int, int)>() : part.Buffer.Table.Fields.Select(f => (f.Id, FieldPlain)));
                 if (part.Group != null)
                 {
-                    entries = entries.Concat(part.Group.Entries.Where(g => !entries.Any(e => e.FieldId == g.FieldId)).Select(g => (g.FieldId, FieldPlain)));
+                    entries = entries.Concat(part.Group.Entries.Where(g => !entries.Any(e => e.FieldId == g.FieldId)).Select(g => (g.FieldId, FieldPlain)).ToList());
                 }
                 foreach ((int fieldId, int option) in entries)
                 {
