@@ -60,9 +60,40 @@ public static class Program
                 Type type = Metadata.FindType(words[0]) ?? throw new ArgumentException("No class " + words[0]);
                 type.GetMethod("main").Invoke(null, new object[] { new Args() });
                 break;
+            case "menu":
+                // No menu item is in the files: a menu item opens the form, or runs the class, of its name.
+                var args = new Args();
+                args.menuItemType(Enum.Parse<MenuItemType>(words[0], true));
+                args.menuItemName(words[1]);
+                args.name(words[1]);
+                args.stateMachineTransitionTo(words[1]);
+                if (Metadata.FindForm(words[1]) != null)
+                {
+                    Open(args);
+                }
+                else
+                {
+                    (Metadata.FindType(words[1]) ?? throw new ArgumentException("No form or class " + words[1])).GetMethod("main").Invoke(null, new object[] { args });
+                }
+                break;
+            case "form":
+                args = new Args();
+                args.name(words[0]);
+                Open(args);
+                break;
             default:
                 throw new ArgumentException("Unknown command " + command);
         }
+    }
+
+    /// <summary>Opens the form that the args name, as the host does: the form's class made with the args, then init and run.</summary>
+    private static void Open(Args args)
+    {
+        Type type = Metadata.FindForm(args.name()) ?? throw new ArgumentException("No form " + args.name());
+        var form = (FormRun)Activator.CreateInstance(type, args);
+        form.init();
+        form.run();
+        Console.WriteLine("Form " + form.name());
     }
 
     /// <summary>The value of FIELD=VALUE, typed as the field: enums by name or number.</summary>

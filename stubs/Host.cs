@@ -42,7 +42,12 @@ namespace Dynamics.AX.Application
         /// <summary>The current user's highest granted right on a menu item, from the user's grants in UserSecGovRelatedObjects.</summary>
         public AccessRight menuItemAccessRight(SecurableType type, string name)
         {
-            throw new NotSupportedException("SecurityRights.menuItemAccessRight");
+            // Each grant flag gives its right (numbered as in AccessRight); the highest wins.
+            using var command = Session.Command("SELECT MAX(CASE WHEN DeleteAccess = @p3 THEN 5 WHEN CorrectAccess = @p3 THEN 4 WHEN CreateAccess = @p3 THEN 3"
+                + " WHEN UpdateAccess = @p3 THEN 2 WHEN ReadAccess = @p3 THEN 1 ELSE 0 END) FROM UserSecGovRelatedObjects"
+                + " WHERE \"User\" = @p0 AND SecurableObject = @p1 AND SecurableType = @p2",
+                new object[] { Session.CurrentUserId, name, type, SysSecGrantOption.Grant });
+            return command.ExecuteScalar() is long right ? (AccessRight)right : AccessRight.NoAccess;
         }
     }
 
