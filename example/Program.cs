@@ -4,10 +4,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
+using Dynamics.AX.Application;
 using Microsoft.Dynamics.Ax.Xpp;
 
 public static class Program
 {
+    private static readonly Stack<FormRun> forms = new Stack<FormRun>();
+
     public static int Main(string[] args)
     {
         Session.Open(args.Length > 0 ? args[0] : "application.db");
@@ -81,6 +84,25 @@ public static class Program
                 args.name(words[0]);
                 Open(args);
                 break;
+            case "grid":
+                Grid(Current());
+                break;
+            case "range":
+                FormDataSource dataSource = Current().DataSources.FirstOrDefault(d => d.Cursor.Table.Field(words[0]) != null) ?? throw new ArgumentException("No data source with field " + words[0]);
+                SysQuery.findOrCreateRange(dataSource.queryBuildDataSource(), dataSource.Cursor.Table.Field(words[0]).Id).Value = words.Length > 1 ? words[1] : "";
+                dataSource.executeQuery();
+                break;
+            case "set":
+                Control(words[0]).Input(words.Length > 1 ? words[1] : "");
+                break;
+            case "click":
+                Control(words[0]).clicked();
+                Closed();
+                break;
+            case "close":
+                Current().close();
+                Closed();
+                break;
             default:
                 throw new ArgumentException("Unknown command " + command);
         }
@@ -93,7 +115,41 @@ public static class Program
         var form = (FormRun)Activator.CreateInstance(type, args);
         form.init();
         form.run();
+        forms.Push(form);
         Console.WriteLine("Form " + form.name());
+    }
+
+    private static FormRun Current()
+    {
+        return forms.Count > 0 ? forms.Peek() : throw new InvalidOperationException("No form is open");
+    }
+
+    private static FormControl Control(string name)
+    {
+        FormRun form = Current();
+        return form.control(form.controlId(name)) ?? throw new ArgumentException("No control " + name + " on form " + form.name());
+    }
+
+    private static void Closed()
+    {
+        while (forms.Count > 0 && forms.Peek().Closed)
+        {
+            Console.WriteLine("Closed form " + forms.Pop().name());
+        }
+    }
+
+    /// <summary>The rows of each data source of the form, with the fields that its controls show.</summary>
+    private static void Grid(FormRun form)
+    {
+        foreach (FormDataSource dataSource in form.DataSources)
+        {
+            var fields = form.Controls.Where(c => c.DataSource == dataSource && c.DataField != null).Select(c => c.DataField).ToList();
+            for (int i = 0; i < dataSource.Rows.Count; i++)
+            {
+                Console.WriteLine((i + 1) + ": " + string.Join("  ", fields.Select(f => f + "=" + Format(dataSource.Rows[i].getFieldValue(f)))));
+            }
+            Console.WriteLine(dataSource.Name + ": " + dataSource.Rows.Count + " row(s)");
+        }
     }
 
     /// <summary>The value of FIELD=VALUE, typed as the field: enums by name or number.</summary>

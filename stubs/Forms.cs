@@ -1,6 +1,7 @@
 // Stands in for the host runtime (Microsoft.Dynamics.Ax.Xpp): arguments, forms, data sources, controls and queries.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Xml.Linq;
@@ -75,7 +76,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
     }
 
-    /// <summary>A form's design, from the forms part's resource designs/NAME.xml: data sources and (nested) controls.</summary>
+    /// <summary>
+    /// A form's design, from the forms part's resource designs/NAME.xml: DataSource elements (Name, Table, Class) and
+    /// nested Control elements (Name, Type: String, ComboBox, CommandButton, FilterPane or any other for a plain control;
+    /// DataSource, also taken from an enclosing control, and DataField bind it; EnumType, Command OK or Cancel, Class).
+    /// Class names the form's nested class that overrides the element.
+    /// </summary>
     public class Form
     {
         internal readonly XElement Root;
@@ -98,13 +104,21 @@ namespace Microsoft.Dynamics.Ax.Xpp
     public class FormBuildDesign
     {
         internal XElement Element;
-        public object control(object name) { throw new NotSupportedException("FormBuildDesign.control"); }
+        public object control(object name) { XElement found = Form.Named(Element.Descendants("Control"), name); return found == null ? null : new FormBuildControl { Element = found }; }
     }
 
     public class FormBuildControl
     {
-        public object addControlEx(string type, string name, FormBuildControl insertBefore, bool ignored) { throw new NotSupportedException("FormBuildControl.addControlEx"); }
-        public void name(string value) { }
+        internal XElement Element;
+
+        public object addControlEx(string type, string name, FormBuildControl insertBefore, bool ignored)
+        {
+            var added = new XElement("Control", new XAttribute("Name", name), new XAttribute("Type", type));
+            Element.Add(added);
+            return type == "QuickFilterControl" ? new QuickFilterControlBuild { Element = added } : new FormBuildControl { Element = added };
+        }
+
+        public void name(string value) { Element.SetAttributeValue("Name", value); }
     }
 
     public class QuickFilterControlBuild : FormBuildControl { }
@@ -119,8 +133,14 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     public class FormRun : xFormRun
     {
+        private static readonly Dictionary<string, Type> controlTypes = new Dictionary<string, Type>(StringComparer.OrdinalIgnoreCase)
+        {
+            ["String"] = typeof(FormStringControl), ["ComboBox"] = typeof(FormComboBoxControl),
+            ["CommandButton"] = typeof(FormCommandButtonControl), ["FilterPane"] = typeof(FilterPaneControl),
+        };
         internal readonly List<FormDataSource> DataSources = new List<FormDataSource>();
         internal readonly List<FormControl> Controls = new List<FormControl>();
+        internal bool Closed;
         private xArgs arguments;
         private int runNext;
 
@@ -147,8 +167,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
             foreach (XElement element in Design.Root.Descendants("Control"))
             {
-                var control = (FormControl)Element(element, typeof(FormControl));
-                control.Name = (string)element.Attribute("Name");
+                var control = (FormControl)Element(element, controlTypes.TryGetValue((string)element.Attribute("Type") ?? "", out Type type) ? type : typeof(FormControl));
+                string dataSource = element.AncestorsAndSelf().Select(e => (string)e.Attribute("DataSource")).FirstOrDefault(n => n != null);
+                control.Init(this, element, dataSource == null ? null : (FormDataSource)this.dataSource(dataSource));
                 Controls.Add(control);
             }
             __InitMember();
@@ -174,7 +195,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             FormRunCoCHelper.__nf7bd29e02504a42676452a7d(this);
         }
 
-        public virtual void close() { }
+        public virtual void close() { Closed = true; }
         public virtual void closeOk() { close(); }
         public virtual void __InitMember() { }
         public virtual void __InitDataMethods() { }
@@ -214,6 +235,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         internal string Name;
         internal bool AutoSearch = true;
         internal readonly List<Common> Rows = new List<Common>();
+        private QueryBuildDataSource queryDataSource;
 
         public FormDataSource() { }
         public FormDataSource(IntPtr handle) { }
@@ -223,13 +245,19 @@ namespace Microsoft.Dynamics.Ax.Xpp
             Name = name;
             Cursor = table.NewBuffer();
             Cursor.DataSourceOf = this;
+            queryDataSource = new QueryBuildDataSource();
         }
 
-        /// <summary>Selects the rows of the cursor's table; the cursor holds the first.</summary>
+        /// <summary>Selects the rows of the cursor's table that match the query's ranges; the cursor holds the first.</summary>
         public virtual void executeQuery()
         {
             Common select = Cursor.makeRecord();
             select.Search(select.__tablehandle());
+            foreach (QueryBuildRange range in queryDataSource.Ranges.Where(r => r.Value != ""))
+            {
+                object value = FormControl.Parse(range.Value, select.Table.Field(range.FieldId).Type);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(select, range.FieldId), new valueNode(value), 18), select);
+            }
             Rows.Clear();
             while (select.NextRec())
             {
@@ -245,6 +273,21 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
         }
 
+        /// <summary>Saves the cursor: a new record is inserted, a stored one updated.</summary>
+        internal void Write()
+        {
+            if (Cursor.RecId == 0)
+            {
+                Cursor.Insert();
+                Rows.Add(Copy(Cursor));
+            }
+            else
+            {
+                Cursor.Update();
+                Rows.First(r => r.RecId == Cursor.RecId).data(Cursor);
+            }
+        }
+
         private Common Copy(Common record)
         {
             Common row = record.makeRecord().data(record);
@@ -254,19 +297,84 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public void refresh() { }
         public bool autoSearch(bool value) { AutoSearch = value; return value; }
-        public QueryBuildDataSource queryBuildDataSource() { throw new NotSupportedException("FormDataSource.queryBuildDataSource"); }
+        public QueryBuildDataSource queryBuildDataSource() { return queryDataSource; }
         public Query query() { throw new NotSupportedException("FormDataSource.query"); }
         public QueryRun queryRun() { throw new NotSupportedException("FormDataSource.queryRun"); }
     }
 
-    public class QueryBuildDataSource { }
-    public class QueryBuildRange { }
+    public class QueryBuildDataSource
+    {
+        internal readonly List<QueryBuildRange> Ranges = new List<QueryBuildRange>();
+    }
+
+    /// <summary>A range on a field: the value the user puts in it (empty: no filter) must equal the field.</summary>
+    public class QueryBuildRange
+    {
+        internal readonly int FieldId;
+        internal string Value = "";
+        internal QueryBuildRange(int fieldId) { FieldId = fieldId; }
+    }
 
     public class FormControl
     {
-        internal string Name;
+        internal string Name, DataField, Command;
+        internal FormRun Owner;
+        internal FormDataSource DataSource;
+        private Type valueType = typeof(string);
+        private object typed;
+
+        /// <summary>A value the user typed, as the given field or control type (enums by name or number).</summary>
+        internal static object Parse(string text, Type type)
+        {
+            if (type.IsEnum)
+            {
+                return Enum.Parse(type, text, true);
+            }
+            if (type == typeof(bool))
+            {
+                return text == "1" || text.Equals("true", StringComparison.OrdinalIgnoreCase) || text.Equals("yes", StringComparison.OrdinalIgnoreCase);
+            }
+            return Convert.ChangeType(text, type, CultureInfo.InvariantCulture);
+        }
+
+        internal void Init(FormRun form, XElement element, FormDataSource dataSource)
+        {
+            Owner = form;
+            Name = (string)element.Attribute("Name");
+            DataField = (string)element.Attribute("DataField");
+            Command = (string)element.Attribute("Command");
+            DataSource = dataSource;
+            string enumType = (string)element.Attribute("EnumType");
+            valueType = DataField != null ? dataSource.Cursor.Table.Field(DataField).Type : enumType != null ? Metadata.FindType(enumType) : typeof(string);
+        }
+
+        /// <summary>The control's value: a bound control's is its field on the data source's cursor.</summary>
+        internal object Value
+        {
+            get { return DataField != null ? DataSource.Cursor.getFieldValue(DataField) : typed ?? (valueType == typeof(string) ? "" : Activator.CreateInstance(valueType)); }
+            set { if (DataField != null) DataSource.Cursor.setFieldValue(DataField, value); else typed = value; }
+        }
+
+        /// <summary>What the user types into the control, as the control's type; then modified() runs.</summary>
+        internal void Input(string text)
+        {
+            Value = Parse(text, valueType);
+            modified();
+        }
+
         public void setFocus() { }
-        public virtual bool modified() { return true; }
+
+        /// <summary>A control bound to a field saves its record.</summary>
+        public virtual bool modified()
+        {
+            if (DataField != null)
+            {
+                DataSource.Write();
+            }
+            return true;
+        }
+
+        public virtual void clicked() { }
     }
 
     public class FilterPaneControl : FormControl
@@ -275,14 +383,29 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public void OpenFilterPane() { }
     }
 
-    public class FormStringControl : FormControl { public string valueStr() { throw new NotSupportedException("FormStringControl.valueStr"); } }
-    public class FormCommandButtonControl : FormControl { }
+    public class FormStringControl : FormControl { public string valueStr() { return Convert.ToString(Value); } }
+
+    /// <summary>A command button: OK closes the form with closeOk, Cancel closes it.</summary>
+    public class FormCommandButtonControl : FormControl
+    {
+        public override void clicked()
+        {
+            if (Command == "OK")
+            {
+                Owner.closeOk();
+            }
+            else if (Command == "Cancel")
+            {
+                Owner.close();
+            }
+        }
+    }
 
     public class FormComboBoxControl : FormControl
     {
         public FormComboBoxControl() { }
         public FormComboBoxControl(IntPtr handle) { }
-        public int selection() { throw new NotSupportedException("FormComboBoxControl.selection"); }
+        public int selection() { return Convert.ToInt32(Value); }
     }
 
     public static class FormExtensionDataMethodResolver

@@ -53,7 +53,16 @@ namespace Dynamics.AX.Application
 
     public static class SysQuery
     {
-        public static QueryBuildRange findOrCreateRange(QueryBuildDataSource dataSource, int fieldId) { throw new NotSupportedException("SysQuery.findOrCreateRange"); }
+        public static QueryBuildRange findOrCreateRange(QueryBuildDataSource dataSource, int fieldId)
+        {
+            QueryBuildRange range = dataSource.Ranges.FirstOrDefault(r => r.FieldId == fieldId);
+            if (range == null)
+            {
+                range = new QueryBuildRange(fieldId);
+                dataSource.Ranges.Add(range);
+            }
+            return range;
+        }
     }
 
     public static class SysSecurity
@@ -67,7 +76,7 @@ namespace Dynamics.AX.Application
     public class DictView : XppObjectBase
     {
         public DictView(int tableId) { }
-        public string computedColumnString(string dataSourceName, string fieldName, FieldNameGenerationMode mode) { throw new NotSupportedException("DictView.computedColumnString"); }
+        public string computedColumnString(string dataSourceName, string fieldName, FieldNameGenerationMode mode) { return dataSourceName + "." + fieldName; }
     }
 
     public class SysComputedColumn

@@ -109,4 +109,14 @@ namespace Dynamics.AX.Application
         public LicensingEntitlementObjects() : base(__k_LicensingEntitlementObjectsId) { }
         public string AOTName { get => (string)Field(__k_AOTName_ID); set => FieldSet(value, __k_AOTName_ID); }
     }
+
+    public class LicensingAllEntitledPermissions : Common
+    {
+        public static readonly int __k_LicensingAllEntitledPermissionsId = PredefinedFunctions.Tablename2id("LicensingAllEntitledPermissions");
+        public static readonly int __k_EntitlementObject_ID = PredefinedFunctions.Fieldname2id(__k_LicensingAllEntitledPermissionsId, "EntitlementObject");
+        public static readonly int __k_SkuRecId_ID = PredefinedFunctions.Fieldname2id(__k_LicensingAllEntitledPermissionsId, "SkuRecId");
+        public LicensingAllEntitledPermissions() : base(__k_LicensingAllEntitledPermissionsId) { }
+        public long EntitlementObject { get => (long)Field(__k_EntitlementObject_ID); set => FieldSet(value, __k_EntitlementObject_ID); }
+        public long SkuRecId { get => (long)Field(__k_SkuRecId_ID); set => FieldSet(value, __k_SkuRecId_ID); }
+    }
 }
