@@ -25,7 +25,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public virtual bool shouldThrowExceptionOnZeroDelete() { return false; }
         protected virtual string getDataEntityWritableDataSourceIds() { return ""; }
 
-        public long RecId => (long)Field(Metadata.RecIdFieldId);
+        /// <summary>A plain Common is no record: its RecId is 0.</summary>
+        public long RecId => GetType() == typeof(Common) ? 0 : (long)Field(Metadata.RecIdFieldId);
 
         public object Field(int fieldId)
         {
