@@ -60,6 +60,12 @@ public static class Program
                 Type type = Metadata.FindType(words[0]) ?? throw new ArgumentException("No class " + words[0]);
                 type.GetMethod("main").Invoke(null, new object[] { new Args() });
                 break;
+            case "import":
+                Console.WriteLine(DataManagement.Import(words[0], words[1]) + " row(s) imported");
+                break;
+            case "export":
+                Console.WriteLine(DataManagement.Export(words[0], words[1]) + " row(s) exported");
+                break;
             default:
                 throw new ArgumentException("Unknown command " + command);
         }

@@ -35,6 +35,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public void FieldSet(object value, int fieldId)
         {
             values[fieldId] = Session.FromDb(Session.ToDb(value), Table.Field(fieldId).Type);
+            MarkFieldSet(fieldId);
         }
 
         public void setFieldValue(string fieldName, object value)
@@ -60,10 +61,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public object DataSourceOf;
         public object dataSource() { return DataSourceOf; }
         public void selectForUpdate(bool update) { forUpdate = update; }
-        public void trackFieldExternallySet(bool track) { throw new NotSupportedException("Common.trackFieldExternallySet"); }
-        public bool isFieldSet(int fieldId) { throw new NotSupportedException("Common.isFieldSet"); }
-        public void persistEntity(DataEntityRuntimeContext context) { throw new NotSupportedException("Common.persistEntity"); }
-        public void fromViewDataSource(int dataSourceId, Common record) { throw new NotSupportedException("Common.fromViewDataSource"); }
 
         public Common orig() { Common copy = makeRecord(); copy.values = new Dictionary<int, object>(values); return copy; }
         public Common data() { return orig(); }
