@@ -104,6 +104,12 @@ public static class Program
                 Current().close();
                 Closed();
                 break;
+            case "import":
+                Console.WriteLine(DataManagement.Import(words[0], words[1]) + " row(s) imported");
+                break;
+            case "export":
+                Console.WriteLine(DataManagement.Export(words[0], words[1]) + " row(s) exported");
+                break;
             default:
                 throw new ArgumentException("Unknown command " + command);
         }
