@@ -107,7 +107,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
             catch
             {
-                PredefinedFunctions.ttsabort();
+                Session.TtsAbort();
                 throw;
             }
             return rows.Count;
