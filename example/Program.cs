@@ -4,10 +4,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
+using Dynamics.AX.Application;
 using Microsoft.Dynamics.Ax.Xpp;
 
 public static class Program
 {
+    private static readonly Stack<FormRun> forms = new Stack<FormRun>();
+
     public static int Main(string[] args)
     {
         Session.Open(args.Length > 0 ? args[0] : "application.db");
@@ -59,9 +62,100 @@ public static class Program
             case "run":
                 Type type = Metadata.FindType(words[0]) ?? throw new ArgumentException("No class " + words[0]);
                 type.GetMethod("main").Invoke(null, new object[] { new Args() });
+                Console.WriteLine("Ran " + type.Name);
+                break;
+            case "menu":
+                // No menu item is in the files: a menu item opens the form, or runs the class, of its name.
+                var args = new Args();
+                args.menuItemType(Enum.Parse<MenuItemType>(words[0], true));
+                args.menuItemName(words[1]);
+                args.name(words[1]);
+                args.stateMachineTransitionTo(words[1]);
+                if (Metadata.FindForm(words[1]) != null)
+                {
+                    Open(args);
+                }
+                else
+                {
+                    (Metadata.FindType(words[1]) ?? throw new ArgumentException("No form or class " + words[1])).GetMethod("main").Invoke(null, new object[] { args });
+                }
+                break;
+            case "form":
+                args = new Args();
+                args.name(words[0]);
+                Open(args);
+                break;
+            case "grid":
+                Grid(Current());
+                break;
+            case "range":
+                FormDataSource dataSource = Current().DataSources.FirstOrDefault(d => d.Cursor.Table.Field(words[0]) != null) ?? throw new ArgumentException("No data source with field " + words[0]);
+                SysQuery.findOrCreateRange(dataSource.queryBuildDataSource(), dataSource.Cursor.Table.Field(words[0]).Id).Value = words.Length > 1 ? words[1] : "";
+                dataSource.executeQuery();
+                break;
+            case "set":
+                Control(words[0]).Input(words.Length > 1 ? words[1] : "");
+                break;
+            case "click":
+                Control(words[0]).clicked();
+                Closed();
+                break;
+            case "close":
+                Current().close();
+                Closed();
+                break;
+            case "import":
+                Console.WriteLine(DataManagement.Import(words[0], words[1]) + " row(s) imported");
+                break;
+            case "export":
+                Console.WriteLine(DataManagement.Export(words[0], words[1]) + " row(s) exported");
                 break;
             default:
                 throw new ArgumentException("Unknown command " + command);
+        }
+    }
+
+    /// <summary>Opens the form that the args name, as the host does: the form's class made with the args, then init and run.</summary>
+    private static void Open(Args args)
+    {
+        Type type = Metadata.FindForm(args.name()) ?? throw new ArgumentException("No form " + args.name());
+        var form = (FormRun)Activator.CreateInstance(type, args);
+        form.init();
+        form.run();
+        forms.Push(form);
+        Console.WriteLine("Form " + form.name());
+    }
+
+    private static FormRun Current()
+    {
+        return forms.Count > 0 ? forms.Peek() : throw new InvalidOperationException("No form is open");
+    }
+
+    private static FormControl Control(string name)
+    {
+        FormRun form = Current();
+        return form.control(form.controlId(name)) ?? throw new ArgumentException("No control " + name + " on form " + form.name());
+    }
+
+    private static void Closed()
+    {
+        while (forms.Count > 0 && forms.Peek().Closed)
+        {
+            Console.WriteLine("Closed form " + forms.Pop().name());
+        }
+    }
+
+    /// <summary>The rows of each data source of the form, with the fields that its controls show.</summary>
+    private static void Grid(FormRun form)
+    {
+        foreach (FormDataSource dataSource in form.DataSources)
+        {
+            var fields = form.Controls.Where(c => c.DataSource == dataSource && c.DataField != null).Select(c => c.DataField).ToList();
+            for (int i = 0; i < dataSource.Rows.Count; i++)
+            {
+                Console.WriteLine((i + 1) + ": " + string.Join("  ", fields.Select(f => f + "=" + Format(dataSource.Rows[i].getFieldValue(f)))));
+            }
+            Console.WriteLine(dataSource.Name + ": " + dataSource.Rows.Count + " row(s)");
         }
     }
 

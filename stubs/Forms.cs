@@ -1,7 +1,10 @@
 // Stands in for the host runtime (Microsoft.Dynamics.Ax.Xpp): arguments, forms, data sources, controls and queries.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
+using System.Reflection;
+using System.Xml.Linq;
 using Dynamics.AX.Application;
 
 namespace Microsoft.Dynamics.Ax.Xpp.ApplicationOS
@@ -15,6 +18,21 @@ namespace Microsoft.Dynamics.Ax.Xpp
     using Microsoft.Dynamics.Ax.Xpp.ApplicationOS;
 
     public enum MenuItemType { Display, Output, Action }
+
+    /// <summary>Chain of command: the static methods of the element's [ExtensionOf] classes in turn, then the standard logic.</summary>
+    internal static class ChainOfCommand
+    {
+        public static MethodInfo Next(string element, string method, ref int position)
+        {
+            var methods = Metadata.ExtensionsOf(element).Select(t => t.GetMethod(method, BindingFlags.Public | BindingFlags.Static)).Where(m => m != null).ToList();
+            return position < methods.Count ? methods[position++] : null;
+        }
+
+        public static object Call(MethodInfo method, params object[] args)
+        {
+            return method.Invoke(null, BindingFlags.DoNotWrapExceptions, null, args, null);
+        }
+    }
 
     public class xArgs : XppObjectBase
     {
@@ -37,92 +55,357 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     public class Args : xArgs
     {
+        private int transitionNext;
+
         public Args() { }
-        public string stateMachineTransitionTo(string value) { throw new NotSupportedException("Args.stateMachineTransitionTo"); }
+
+        /// <summary>The [ExtensionOf("Args")] wrappers run around the standard transition, which returns the state it goes to.</summary>
+        public string stateMachineTransitionTo(string value)
+        {
+            transitionNext = 0;
+            return ArgsCoCHelper.__n43a5675485b491fb5327a9aa(this, value, false);
+        }
 
         public class ArgsCoCHelper
         {
-            public static string __n43a5675485b491fb5327a9aa(Args args, string value, bool ignored) { throw new NotSupportedException("Args.stateMachineTransitionTo"); }
+            public static string __n43a5675485b491fb5327a9aa(Args args, string value, bool ignored)
+            {
+                MethodInfo next = ChainOfCommand.Next("Args", "stateMachineTransitionTo", ref args.transitionNext);
+                return next == null ? value : (string)ChainOfCommand.Call(next, args, value);
+            }
         }
     }
 
+    /// <summary>
+    /// A form's design, from the forms part's resource designs/NAME.xml: DataSource elements (Name, Table, Class) and
+    /// nested Control elements (Name, Type: String, ComboBox, CommandButton, FilterPane or any other for a plain control;
+    /// DataSource, also taken from an enclosing control, and DataField bind it; EnumType, Command OK or Cancel, Class).
+    /// Class names the form's nested class that overrides the element.
+    /// </summary>
     public class Form
     {
-        public FormBuildDesign design() { throw new NotSupportedException("Form.design"); }
-        public FormBuildDataSource dataSource(object nameOrId) { throw new NotSupportedException("Form.dataSource"); }
+        internal readonly XElement Root;
+
+        internal Form(string name)
+        {
+            string text = Metadata.Resources("designs/" + name + ".xml").Select(r => r.Text).FirstOrDefault() ?? throw new ArgumentException("No design of form " + name);
+            Root = XElement.Parse(text);
+        }
+
+        internal static XElement Named(IEnumerable<XElement> elements, object name)
+        {
+            return elements.FirstOrDefault(e => string.Equals((string)e.Attribute("Name"), Convert.ToString(name), StringComparison.OrdinalIgnoreCase));
+        }
+
+        public FormBuildDesign design() { return new FormBuildDesign { Element = Root }; }
+        public FormBuildDataSource dataSource(object name) { return Named(Root.Elements("DataSource"), name) == null ? null : new FormBuildDataSource(); }
     }
 
-    public class FormBuildDesign { public object control(object name) { throw new NotSupportedException("FormBuildDesign.control"); } }
+    public class FormBuildDesign
+    {
+        internal XElement Element;
+        public object control(object name) { XElement found = Form.Named(Element.Descendants("Control"), name); return found == null ? null : new FormBuildControl { Element = found }; }
+    }
+
     public class FormBuildControl
     {
-        public object addControlEx(string type, string name, FormBuildControl insertBefore, bool ignored) { throw new NotSupportedException("FormBuildControl.addControlEx"); }
-        public void name(string value) { }
+        internal XElement Element;
+
+        public object addControlEx(string type, string name, FormBuildControl insertBefore, bool ignored)
+        {
+            var added = new XElement("Control", new XAttribute("Name", name), new XAttribute("Type", type));
+            Element.Add(added);
+            return type == "QuickFilterControl" ? new QuickFilterControlBuild { Element = added } : new FormBuildControl { Element = added };
+        }
+
+        public void name(string value) { Element.SetAttributeValue("Name", value); }
     }
+
     public class QuickFilterControlBuild : FormBuildControl { }
     public class FormBuildDataSource { }
 
     public class xFormRun : XppObjectBase
     {
-        public Form form() { throw new NotSupportedException("xFormRun.form"); }
-        public string name() { throw new NotSupportedException("xFormRun.name"); }
+        internal Form Design;
+        public Form form() { return Design; }
+        public string name() { return (string)Design.Root.Attribute("Name"); }
     }
 
     public class FormRun : xFormRun
     {
+        private static readonly Dictionary<string, Type> controlTypes = new Dictionary<string, Type>(StringComparer.OrdinalIgnoreCase)
+        {
+            ["String"] = typeof(FormStringControl), ["ComboBox"] = typeof(FormComboBoxControl),
+            ["CommandButton"] = typeof(FormCommandButtonControl), ["FilterPane"] = typeof(FilterPaneControl),
+        };
+        internal readonly List<FormDataSource> DataSources = new List<FormDataSource>();
+        internal readonly List<FormControl> Controls = new List<FormControl>();
+        internal bool Closed;
+        private xArgs arguments;
+        private int runNext;
+
         public FormRun() { }
         public virtual int kernelhandle() { return handle(); }
-        public virtual void init() { throw new NotSupportedException("FormRun.init"); }
-        public virtual void run() { throw new NotSupportedException("FormRun.run"); }
-        public virtual void close() { }
+
+        /// <summary>Loads the design of the form that the args name.</summary>
+        public void @new(xArgs args)
+        {
+            arguments = args;
+            Design = new Form(args.name());
+        }
+
+        public xArgs args() { return arguments; }
+
+        /// <summary>Builds the data sources and controls of the design, then the form's members and data methods.</summary>
+        public virtual void init()
+        {
+            foreach (XElement element in Design.Root.Elements("DataSource"))
+            {
+                var dataSource = (FormDataSource)Element(element, typeof(FormDataSource));
+                dataSource.Init((string)element.Attribute("Name"), Metadata.Table((string)element.Attribute("Table")));
+                DataSources.Add(dataSource);
+            }
+            foreach (XElement element in Design.Root.Descendants("Control"))
+            {
+                var control = (FormControl)Element(element, controlTypes.TryGetValue((string)element.Attribute("Type") ?? "", out Type type) ? type : typeof(FormControl));
+                string dataSource = element.AncestorsAndSelf().Select(e => (string)e.Attribute("DataSource")).FirstOrDefault(n => n != null);
+                control.Init(this, element, dataSource == null ? null : (FormDataSource)this.dataSource(dataSource));
+                Controls.Add(control);
+            }
+            __InitMember();
+            __InitDataMethods();
+        }
+
+        /// <summary>An element the form overrides is its nested class named in the design's Class attribute, made through its (IntPtr, object) constructor.</summary>
+        private object Element(XElement element, Type standard)
+        {
+            string className = (string)element.Attribute("Class");
+            if (className == null)
+            {
+                return Activator.CreateInstance(standard);
+            }
+            Type type = GetType().GetNestedType(className, BindingFlags.Public | BindingFlags.NonPublic) ?? throw new ArgumentException("No class " + className + " in form " + name());
+            return Activator.CreateInstance(type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { IntPtr.Zero, this }, null);
+        }
+
+        /// <summary>The [ExtensionOf("FormRun")] wrappers run around the standard run, which queries each data source that searches by itself.</summary>
+        public virtual void run()
+        {
+            runNext = 0;
+            FormRunCoCHelper.__nf7bd29e02504a42676452a7d(this);
+        }
+
+        public virtual void close() { Closed = true; }
         public virtual void closeOk() { close(); }
         public virtual void __InitMember() { }
         public virtual void __InitDataMethods() { }
         protected virtual void addFilterPaneRanges() { }
-        public void @new(xArgs args) { throw new NotSupportedException("FormRun.new"); }
         public void RegisterXppILImplementation(string name) { }
-        public xArgs args() { throw new NotSupportedException("FormRun.args"); }
-        public FormObjectSet dataSource(object nameOrId) { throw new NotSupportedException("FormRun.dataSource"); }
-        public int controlId(string name) { throw new NotSupportedException("FormRun.controlId"); }
-        public FormControl control(int id) { throw new NotSupportedException("FormRun.control"); }
+        public FormObjectSet dataSource(object name) { return DataSources.FirstOrDefault(d => string.Equals(d.Name, Convert.ToString(name), StringComparison.OrdinalIgnoreCase)); }
+        public int controlId(string name) { return Controls.FindIndex(c => string.Equals(c.Name, name, StringComparison.OrdinalIgnoreCase)) + 1; }
+        public FormControl control(int id) { return id > 0 && id <= Controls.Count ? Controls[id - 1] : null; }
         public void addDisplayMethod(string method, int a, int b, int c, int d, string dataSource, bool ignored) { }
 
         public class FormRunCoCHelper
         {
-            public static void __nf7bd29e02504a42676452a7d(FormRun formRun) { throw new NotSupportedException("FormRun.run"); }
+            public static void __nf7bd29e02504a42676452a7d(FormRun formRun)
+            {
+                MethodInfo next = ChainOfCommand.Next("FormRun", "run", ref formRun.runNext);
+                if (next != null)
+                {
+                    ChainOfCommand.Call(next, formRun);
+                    return;
+                }
+                foreach (FormDataSource dataSource in formRun.DataSources.Where(d => d.AutoSearch))
+                {
+                    dataSource.executeQuery();
+                }
+            }
         }
     }
 
-    public class FormObjectSet { public Common cursor() { throw new NotSupportedException("FormObjectSet.cursor"); } }
+    public class FormObjectSet
+    {
+        internal Common Cursor;
+        public Common cursor() { return Cursor; }
+    }
 
     public class FormDataSource : FormObjectSet
     {
+        internal string Name;
+        internal bool AutoSearch = true;
+        internal readonly List<Common> Rows = new List<Common>();
+        private QueryBuildDataSource queryDataSource;
+
         public FormDataSource() { }
         public FormDataSource(IntPtr handle) { }
-        public virtual void executeQuery() { throw new NotSupportedException("FormDataSource.executeQuery"); }
+
+        internal void Init(string name, TableInfo table)
+        {
+            Name = name;
+            Cursor = table.NewBuffer();
+            Cursor.DataSourceOf = this;
+            queryDataSource = new QueryBuildDataSource();
+        }
+
+        /// <summary>Selects the rows of the cursor's table that match the query's ranges; the cursor holds the first.</summary>
+        public virtual void executeQuery()
+        {
+            Common select = Cursor.makeRecord();
+            select.Search(select.__tablehandle());
+            foreach (QueryBuildRange range in queryDataSource.Ranges.Where(r => r.Value != ""))
+            {
+                object value = FormControl.Parse(range.Value, select.Table.Field(range.FieldId).Type);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(select, range.FieldId), new valueNode(value), 18), select);
+            }
+            Rows.Clear();
+            while (select.NextRec())
+            {
+                Rows.Add(Copy(select));
+            }
+            if (Rows.Count > 0)
+            {
+                Cursor.data(Rows[0]);
+            }
+            else
+            {
+                Cursor.Clear();
+            }
+        }
+
+        /// <summary>Saves the cursor: a new record is inserted, a stored one updated.</summary>
+        internal void Write()
+        {
+            if (Cursor.RecId == 0)
+            {
+                Cursor.Insert();
+                Rows.Add(Copy(Cursor));
+            }
+            else
+            {
+                Cursor.Update();
+                Rows.First(r => r.RecId == Cursor.RecId).data(Cursor);
+            }
+        }
+
+        private Common Copy(Common record)
+        {
+            Common row = record.makeRecord().data(record);
+            row.DataSourceOf = this;
+            return row;
+        }
+
         public void refresh() { }
-        public bool autoSearch(bool value) { return value; }
-        public QueryBuildDataSource queryBuildDataSource() { throw new NotSupportedException("FormDataSource.queryBuildDataSource"); }
+        public bool autoSearch(bool value) { AutoSearch = value; return value; }
+        public QueryBuildDataSource queryBuildDataSource() { return queryDataSource; }
         public Query query() { throw new NotSupportedException("FormDataSource.query"); }
         public QueryRun queryRun() { throw new NotSupportedException("FormDataSource.queryRun"); }
     }
 
-    public class QueryBuildDataSource { }
-    public class QueryBuildRange { }
+    public class QueryBuildDataSource
+    {
+        internal readonly List<QueryBuildRange> Ranges = new List<QueryBuildRange>();
+    }
 
-    public class FormControl { public void setFocus() { } }
+    /// <summary>A range on a field: the value the user puts in it (empty: no filter) must equal the field.</summary>
+    public class QueryBuildRange
+    {
+        internal readonly int FieldId;
+        internal string Value = "";
+        internal QueryBuildRange(int fieldId) { FieldId = fieldId; }
+    }
+
+    public class FormControl
+    {
+        internal string Name, DataField, Command;
+        internal FormRun Owner;
+        internal FormDataSource DataSource;
+        private Type valueType = typeof(string);
+        private object typed;
+
+        /// <summary>A value the user typed, as the given field or control type (enums by name or number).</summary>
+        internal static object Parse(string text, Type type)
+        {
+            if (type.IsEnum)
+            {
+                return Enum.Parse(type, text, true);
+            }
+            if (type == typeof(bool))
+            {
+                return text == "1" || text.Equals("true", StringComparison.OrdinalIgnoreCase) || text.Equals("yes", StringComparison.OrdinalIgnoreCase);
+            }
+            return Convert.ChangeType(text, type, CultureInfo.InvariantCulture);
+        }
+
+        internal void Init(FormRun form, XElement element, FormDataSource dataSource)
+        {
+            Owner = form;
+            Name = (string)element.Attribute("Name");
+            DataField = (string)element.Attribute("DataField");
+            Command = (string)element.Attribute("Command");
+            DataSource = dataSource;
+            string enumType = (string)element.Attribute("EnumType");
+            valueType = DataField != null ? dataSource.Cursor.Table.Field(DataField).Type : enumType != null ? Metadata.FindType(enumType) : typeof(string);
+        }
+
+        /// <summary>The control's value: a bound control's is its field on the data source's cursor.</summary>
+        internal object Value
+        {
+            get { return DataField != null ? DataSource.Cursor.getFieldValue(DataField) : typed ?? (valueType == typeof(string) ? "" : Activator.CreateInstance(valueType)); }
+            set { if (DataField != null) DataSource.Cursor.setFieldValue(DataField, value); else typed = value; }
+        }
+
+        /// <summary>What the user types into the control, as the control's type; then modified() runs.</summary>
+        internal void Input(string text)
+        {
+            Value = Parse(text, valueType);
+            modified();
+        }
+
+        public void setFocus() { }
+
+        /// <summary>A control bound to a field saves its record.</summary>
+        public virtual bool modified()
+        {
+            if (DataField != null)
+            {
+                DataSource.Write();
+            }
+            return true;
+        }
+
+        public virtual void clicked() { }
+    }
+
     public class FilterPaneControl : FormControl
     {
         public static string DefaultName() { return "FilterPane"; }
         public void OpenFilterPane() { }
     }
-    public class FormStringControl : FormControl { public string valueStr() { throw new NotSupportedException("FormStringControl.valueStr"); } }
-    public class FormCommandButtonControl : FormControl { }
+
+    public class FormStringControl : FormControl { public string valueStr() { return Convert.ToString(Value); } }
+
+    /// <summary>A command button: OK closes the form with closeOk, Cancel closes it.</summary>
+    public class FormCommandButtonControl : FormControl
+    {
+        public override void clicked()
+        {
+            if (Command == "OK")
+            {
+                Owner.closeOk();
+            }
+            else if (Command == "Cancel")
+            {
+                Owner.close();
+            }
+        }
+    }
+
     public class FormComboBoxControl : FormControl
     {
         public FormComboBoxControl() { }
         public FormComboBoxControl(IntPtr handle) { }
-        public virtual bool modified() { return true; }
-        public int selection() { throw new NotSupportedException("FormComboBoxControl.selection"); }
+        public int selection() { return Convert.ToInt32(Value); }
     }
 
     public static class FormExtensionDataMethodResolver

@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
@@ -42,13 +43,27 @@ namespace Dynamics.AX.Application
         /// <summary>The current user's highest granted right on a menu item, from the user's grants in UserSecGovRelatedObjects.</summary>
         public AccessRight menuItemAccessRight(SecurableType type, string name)
         {
-            throw new NotSupportedException("SecurityRights.menuItemAccessRight");
+            // Each grant flag gives its right (numbered as in AccessRight); the highest wins.
+            using var command = Session.Command("SELECT MAX(CASE WHEN DeleteAccess = @p3 THEN 5 WHEN CorrectAccess = @p3 THEN 4 WHEN CreateAccess = @p3 THEN 3"
+                + " WHEN UpdateAccess = @p3 THEN 2 WHEN ReadAccess = @p3 THEN 1 ELSE 0 END) FROM UserSecGovRelatedObjects"
+                + " WHERE \"User\" = @p0 AND SecurableObject = @p1 AND SecurableType = @p2",
+                new object[] { Session.CurrentUserId, name, type, SysSecGrantOption.Grant });
+            return command.ExecuteScalar() is long right ? (AccessRight)right : AccessRight.NoAccess;
         }
     }
 
     public static class SysQuery
     {
-        public static QueryBuildRange findOrCreateRange(QueryBuildDataSource dataSource, int fieldId) { throw new NotSupportedException("SysQuery.findOrCreateRange"); }
+        public static QueryBuildRange findOrCreateRange(QueryBuildDataSource dataSource, int fieldId)
+        {
+            QueryBuildRange range = dataSource.Ranges.FirstOrDefault(r => r.FieldId == fieldId);
+            if (range == null)
+            {
+                range = new QueryBuildRange(fieldId);
+                dataSource.Ranges.Add(range);
+            }
+            return range;
+        }
     }
 
     public static class SysSecurity
@@ -68,9 +83,9 @@ namespace Dynamics.AX.Application
 
     public class SysComputedColumn
     {
-        public static string @if(string condition, string then, string otherwise) { throw new NotSupportedException("SysComputedColumn.if"); }
-        public static string isNullExpression(string expression) { throw new NotSupportedException("SysComputedColumn.isNullExpression"); }
-        public static string returnLiteral(object value) { throw new NotSupportedException("SysComputedColumn.returnLiteral"); }
+        public static string @if(string condition, string then, string otherwise) { return "CASE WHEN " + condition + " THEN " + then + " ELSE " + otherwise + " END"; }
+        public static string isNullExpression(string expression) { return expression + " IS NULL"; }
+        public static string returnLiteral(object value) { return "'" + Convert.ToString(value).Replace("'", "''") + "'"; }
     }
 
     // SysOperation framework.
@@ -82,18 +97,34 @@ namespace Dynamics.AX.Application
 
     public class SysOperationServiceController : XppObjectBase
     {
+        private string className, methodName;
         public SysOperationServiceController() { }
         public SysOperationServiceController(string className) { }
         public SysOperationServiceController(string className, string methodName) { }
         public SysOperationServiceController(string className, string methodName, SysOperationExecutionMode mode) { }
         public SysOperationServiceController(string className, string methodName, SysOperationExecutionMode mode, bool a, bool b, bool c) { }
+        // The X++ constructor: the generated subclass calls it after the C# one.
         public void @new() { }
-        public void @new(string className) { }
-        public void @new(string className, string methodName) { }
-        public void @new(string className, string methodName, SysOperationExecutionMode mode) { }
-        public void @new(string className, string methodName, SysOperationExecutionMode mode, bool a, bool b, bool c) { }
+        public void @new(string className) { this.className = className; }
+        public void @new(string className, string methodName) { this.className = className; this.methodName = methodName; }
+        public void @new(string className, string methodName, SysOperationExecutionMode mode) { @new(className, methodName); }
+        public void @new(string className, string methodName, SysOperationExecutionMode mode, bool a, bool b, bool c) { @new(className, methodName); }
         public virtual string defaultCaption() { return ""; }
-        public object startOperation() { throw new NotSupportedException("SysOperationServiceController.startOperation"); }
+
+        /// <summary>Runs the operation here and now under its caption: makes the method's contract, initializes it, makes the service and calls the method.</summary>
+        public void startOperation()
+        {
+            Message.Shown?.Invoke(defaultCaption());
+            Type service = Metadata.FindType(className) ?? throw new ArgumentException("No class " + className);
+            MethodInfo method = service.GetMethod(methodName, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase)
+                ?? throw new ArgumentException("No method " + className + "." + methodName);
+            object[] contracts = method.GetParameters().Select(p => Activator.CreateInstance(p.ParameterType)).ToArray();
+            foreach (SysOperationInitializable contract in contracts.OfType<SysOperationInitializable>())
+            {
+                contract.initialize();
+            }
+            method.Invoke(Activator.CreateInstance(service), BindingFlags.DoNotWrapExceptions, null, contracts, null);
+        }
     }
 
     // Licensing package of the module's maker (not the host's).
