@@ -73,7 +73,7 @@ public static class Program
                 args.stateMachineTransitionTo(words[1]);
                 if (Metadata.FindForm(words[1]) != null)
                 {
-                    Open(args);
+                    Opened(FormRun.Open(args));
                 }
                 else
                 {
@@ -83,7 +83,7 @@ public static class Program
             case "form":
                 args = new Args();
                 args.name(words[0]);
-                Open(args);
+                Opened(FormRun.Open(args));
                 break;
             case "grid":
                 Grid(Current());
@@ -97,8 +97,17 @@ public static class Program
                 Control(words[0]).Input(words.Length > 1 ? words[1] : "");
                 break;
             case "click":
-                Control(words[0]).clicked();
+                FormControl control = Control(words[0]);
+                control.clicked();
                 Closed();
+                if (control is FormFunctionButtonControl button && button.Opened != null)
+                {
+                    Opened(button.Opened);
+                }
+                break;
+            case "mark":
+                Current().DataSources[0].Mark(words.Select(int.Parse));
+                Console.WriteLine("Marked " + string.Join(", ", words));
                 break;
             case "close":
                 Current().close();
@@ -115,13 +124,8 @@ public static class Program
         }
     }
 
-    /// <summary>Opens the form that the args name, as the host does: the form's class made with the args, then init and run.</summary>
-    private static void Open(Args args)
+    private static void Opened(FormRun form)
     {
-        Type type = Metadata.FindForm(args.name()) ?? throw new ArgumentException("No form " + args.name());
-        var form = (FormRun)Activator.CreateInstance(type, args);
-        form.init();
-        form.run();
         forms.Push(form);
         Console.WriteLine("Form " + form.name());
     }

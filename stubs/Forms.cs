@@ -78,8 +78,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     /// <summary>
     /// A form's design, from the forms part's resource designs/NAME.xml: DataSource elements (Name, Table, Class) and
-    /// nested Control elements (Name, Type: String, ComboBox, CommandButton, FilterPane or any other for a plain control;
-    /// DataSource, also taken from an enclosing control, and DataField bind it; EnumType, Command OK or Cancel, Class).
+    /// nested Control elements (Name, Type: String, ComboBox, CommandButton, MenuItemButton, FilterPane or any other for a
+    /// plain control; DataSource, also taken from an enclosing control, and DataField bind it; EnumType, Command OK or Cancel,
+    /// MenuItem, Class).
     /// Class names the form's nested class that overrides the element.
     /// </summary>
     public class Form
@@ -137,6 +138,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
             ["String"] = typeof(FormStringControl), ["ComboBox"] = typeof(FormComboBoxControl),
             ["CommandButton"] = typeof(FormCommandButtonControl), ["FilterPane"] = typeof(FilterPaneControl),
+            ["MenuItemButton"] = typeof(FormFunctionButtonControl),
         };
         internal readonly List<FormDataSource> DataSources = new List<FormDataSource>();
         internal readonly List<FormControl> Controls = new List<FormControl>();
@@ -155,6 +157,16 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         public xArgs args() { return arguments; }
+
+        /// <summary>Opens the form that the args name, as the host does: the form's class made with the args, then init and run.</summary>
+        internal static FormRun Open(xArgs args)
+        {
+            Type type = Metadata.FindForm(args.name()) ?? throw new ArgumentException("No form " + args.name());
+            var form = (FormRun)Activator.CreateInstance(type, args);
+            form.init();
+            form.run();
+            return form;
+        }
 
         /// <summary>Builds the data sources and controls of the design, then the form's members and data methods.</summary>
         public virtual void init()
@@ -235,6 +247,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         internal string Name;
         internal bool AutoSearch = true;
         internal readonly List<Common> Rows = new List<Common>();
+        internal readonly List<Common> Marked = new List<Common>();
         private QueryBuildDataSource queryDataSource;
 
         public FormDataSource() { }
@@ -259,6 +272,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(select, range.FieldId), new valueNode(value), 18), select);
             }
             Rows.Clear();
+            Marked.Clear();
             while (select.NextRec())
             {
                 Rows.Add(Copy(select));
@@ -270,6 +284,17 @@ namespace Microsoft.Dynamics.Ax.Xpp
             else
             {
                 Cursor.Clear();
+            }
+        }
+
+        /// <summary>Marks the rows of these numbers (from 1, as the grid shows them); the cursor goes to the last one.</summary>
+        internal void Mark(IEnumerable<int> numbers)
+        {
+            Marked.Clear();
+            Marked.AddRange(numbers.Select(n => Rows[n - 1]));
+            if (Marked.Count > 0)
+            {
+                Cursor.data(Marked[Marked.Count - 1]);
             }
         }
 
@@ -317,7 +342,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     public class FormControl
     {
-        internal string Name, DataField, Command;
+        internal string Name, DataField, Command, MenuItem;
         internal FormRun Owner;
         internal FormDataSource DataSource;
         private Type valueType = typeof(string);
@@ -343,6 +368,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             Name = (string)element.Attribute("Name");
             DataField = (string)element.Attribute("DataField");
             Command = (string)element.Attribute("Command");
+            MenuItem = (string)element.Attribute("MenuItem");
             DataSource = dataSource;
             string enumType = (string)element.Attribute("EnumType");
             valueType = DataField != null ? dataSource.Cursor.Table.Field(DataField).Type : enumType != null ? Metadata.FindType(enumType) : typeof(string);
@@ -401,6 +427,25 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
     }
 
+    /// <summary>A menu item button: navigates to its display menu item, whose form opens with the data source's current record.</summary>
+    public class FormFunctionButtonControl : FormControl
+    {
+        internal FormRun Opened;
+
+        public override void clicked()
+        {
+            Opened = null;
+            var args = new Args();
+            args.menuItemType(MenuItemType.Display);
+            args.menuItemName(MenuItem);
+            args.name(MenuItem);
+            args.caller(Owner);
+            args.record(DataSource?.Cursor);
+            args.stateMachineTransitionTo(MenuItem);
+            Opened = FormRun.Open(args);
+        }
+    }
+
     public class FormComboBoxControl : FormControl
     {
         public FormComboBoxControl() { }
@@ -420,11 +465,14 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static void MakeCoCNextCallOnNonOverridenMethod(string method, object[] args) { }
     }
 
+    /// <summary>Walks the marked rows of a data source (with none marked, its current record); after the last comes a plain Common.</summary>
     public class MultiSelectionHelper
     {
+        private List<Common> records;
+        private int position;
         public static MultiSelectionHelper construct() { return new MultiSelectionHelper(); }
-        public void parmDatasource(FormDataSource dataSource) { throw new NotSupportedException("MultiSelectionHelper.parmDatasource"); }
-        public Common getFirst() { throw new NotSupportedException("MultiSelectionHelper.getFirst"); }
-        public Common getNext() { throw new NotSupportedException("MultiSelectionHelper.getNext"); }
+        public void parmDatasource(FormDataSource dataSource) { records = dataSource.Marked.Count > 0 ? dataSource.Marked.ToList() : new List<Common> { dataSource.Cursor }; }
+        public Common getFirst() { position = 0; return getNext(); }
+        public Common getNext() { return position < records.Count ? records[position++] : new Common(); }
     }
 }
