@@ -33,7 +33,11 @@ public static class Program
                 {
                     e = e.InnerException;
                 }
-                Console.WriteLine("Error: " + e.Message);
+                // An X++ exception was already shown by the message that raised it.
+                if (!(e is XppException))
+                {
+                    Console.WriteLine("Error: " + e.Message);
+                }
             }
         }
         return 0;
