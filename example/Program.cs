@@ -170,9 +170,8 @@ public static class Program
     /// <summary>The value of FIELD=VALUE, typed as the field: enums by name or number.</summary>
     private static object Parse(Common record, string word)
     {
-        string value = word.Substring(word.IndexOf('=') + 1);
         Type type = (record.Table.Field(word.Substring(0, word.IndexOf('='))) ?? throw new ArgumentException("No field " + word)).Type;
-        return type.IsEnum ? Enum.Parse(type, value, true) : type == typeof(bool) ? (object)(value == "1" || value.Equals("true", StringComparison.OrdinalIgnoreCase)) : Convert.ChangeType(value, type);
+        return FormControl.Parse(word.Substring(word.IndexOf('=') + 1), type);
     }
 
     private static void Select(string table, IEnumerable<string> ranges)

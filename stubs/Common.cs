@@ -73,10 +73,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public virtual void __doDelete() { DoDelete(); }
         public void Insert() { __doInsert(); }
         public void Update() { __doUpdate(); }
-        public void Delete() { __doDelete(); }
-        public void doInsert() { DoInsert(); }
-        public void doUpdate() { DoUpdate(); }
-        public void doDelete() { DoDelete(); }
 
         private void DoInsert()
         {

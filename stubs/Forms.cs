@@ -38,15 +38,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
     {
         private string formName, menuItem;
         private MenuItemType itemType;
-        private object callerObject;
         private Common callerRecord;
         public string name() { return formName; }
         public void name(string value) { formName = value; }
         public object @object() { return null; }
         public Common record() { return callerRecord; }
         public void record(Common value) { callerRecord = value; }
-        public object caller() { return callerObject; }
-        public void caller(object value) { callerObject = value; }
         public string menuItemName() { return menuItem ?? ""; }
         public void menuItemName(string value) { menuItem = value; }
         public MenuItemType menuItemType() { return itemType; }
@@ -439,7 +436,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
             args.menuItemType(MenuItemType.Display);
             args.menuItemName(MenuItem);
             args.name(MenuItem);
-            args.caller(Owner);
             args.record(DataSource?.Cursor);
             args.stateMachineTransitionTo(MenuItem);
             Opened = FormRun.Open(args);

@@ -17,9 +17,8 @@ namespace Dynamics.AX.Application
     public static class Global
     {
         public static int enum2int(Enum value) { return Convert.ToInt32(value); }
-        // The result is the X++ exception kind: 0 info, 1 warning, 3 error.
+        // The result is the X++ exception kind: 0 info, 3 error.
         public static int info(string text) { Message.Add(MessageSeverity.Informational, text); return 0; }
-        public static int warning(string text) { Message.Add(MessageSeverity.Warning, text); return 1; }
         public static int error(string text) { Message.Add(MessageSeverity.Error, text); return 3; }
     }
 

@@ -10,7 +10,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     public enum XppEventHandlerCalledWhen { Pre, Post, XppEventHandlerCalledWhen_Pre = Pre, XppEventHandlerCalledWhen_Post = Post }
     public enum FieldNameGenerationMode { Normal, FieldList }
     public enum NoYes { No, Yes }
-    public enum MessageSeverity { Informational, Warning, Error }
+    public enum MessageSeverity { Informational, Error }
     public enum Types { String, Container }
 
     [AttributeUsage(AttributeTargets.All)]
