@@ -156,15 +156,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return typeof(Common).Assembly.GetTypes().FirstOrDefault(t => t.Namespace == "Microsoft.Dynamics.Ax.Xpp" && t.Name == name);
         }
 
-        public static Type ClassType(int id)
-        {
-            lock (tablesByName)
-            {
-                string name = classIds.First(c => c.Value == id).Key;
-                return FindType(name) ?? FindForm(name) ?? HostClass(name);
-            }
-        }
-
         /// <summary>Text resources that the module parts ship (view definitions, table-extension fields), by file name.</summary>
         public static IEnumerable<(string Name, string Text)> Resources(string suffix)
         {

@@ -38,6 +38,5 @@ namespace Dynamics.AX.Application
         public xMLNodeListIterator(XmlNodeList list) { this.list = list; }
         public bool moreValues() { return position < list.Nodes.Count; }
         public object value() { return moreValues() && list.Nodes[position] is System.Xml.XmlElement e ? new XmlElement(e) : null; }
-        public void nextValue() { position++; }
     }
 }

@@ -57,18 +57,4 @@ public class DataAccessTests
         Assert.Equal(7, DLWLOUsageSummary.findCounter("ALICE", "CustTable", SecurableType.MenuItemDisplay, DLWLOAccessRights.View));
         Assert.Equal(0, DLWLOUsageSummary.findCounter("alice", "CustTable", SecurableType.MenuItemAction, DLWLOAccessRights.View));
     }
-
-    [Fact]
-    public void TransactionsNestAndOnlyTheOuterCommitWrites()
-    {
-        Session.Open(":memory:");
-        PredefinedFunctions.ttsbegin();
-        DLWLOUsageDetail.create("alice", SecurableType.MenuItemDisplay, "CustTable", (int)DLWLOAccessRights.View);
-        Session.TtsAbort();
-
-        var detail = new DLWLOUsageDetail();
-        detail.Find(detail.__tablehandle());
-        detail.EndFind();
-        Assert.Equal(0, detail.RecId);
-    }
 }

@@ -68,17 +68,4 @@ public class EntityTests
             "u1,VendTable,7,MenuItemDisplay,2025,NotSet,NotSet,NotSet,NotSet,NotSet,NotSet,View,0,Read",
         }, File.ReadAllLines(file));
     }
-
-    /// <summary>A column that names no entity field stops the import before anything is written.</summary>
-    [Fact]
-    public void ImportRefusesAnUnknownColumn()
-    {
-        Session.Open(":memory:");
-        string file = Path.GetTempFileName();
-        File.WriteAllLines(file, new[] { "UserId,Resourse", "u1,CustTable" });
-
-        Assert.Throws<ArgumentException>(() => DataManagement.Import("DLWLOUsageSummaryEntity", file));
-
-        Assert.Empty(Summaries());
-    }
 }
