@@ -48,13 +48,15 @@ public class DataAccessTests
     }
 
     [Fact]
-    public void FindCounterReturnsTheMatchingRowsCounterOrZero()
+    public void FindCounterReturnsTheCounterOfTheRowWithTheAccessRightOrZero()
     {
         Session.Open(":memory:");
-        var summary = new DLWLOUsageSummary { UserId = "alice", Resource = "CustTable", SecurableType = SecurableType.MenuItemDisplay, Counter = 7 };
+        new DLWLOUsageSummary { UserId = "alice", Resource = "CustTable", SecurableType = SecurableType.MenuItemDisplay, AccessRight = DLWLOAccessRights.Edit, Counter = 4 }.Insert();
+        var summary = new DLWLOUsageSummary { UserId = "alice", Resource = "CustTable", SecurableType = SecurableType.MenuItemDisplay, AccessRight = DLWLOAccessRights.View, Counter = 7 };
         summary.Insert();
 
         Assert.Equal(7, DLWLOUsageSummary.findCounter("ALICE", "CustTable", SecurableType.MenuItemDisplay, DLWLOAccessRights.View));
+        Assert.Equal(4, DLWLOUsageSummary.findCounter("alice", "CustTable", SecurableType.MenuItemDisplay, DLWLOAccessRights.Edit));
         Assert.Equal(0, DLWLOUsageSummary.findCounter("alice", "CustTable", SecurableType.MenuItemAction, DLWLOAccessRights.View));
     }
 }

@@ -218,7 +218,10 @@ namespace Dynamics.AX.Application
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWLOFixDoubleUsageSummary.main", 1, "ixsalio");
                 }
-                // newSummary is not disposed here, unlike the other buffers.
+                if (newSummary != null)
+                {
+                    newSummary.dispose();
+                }
                 if (groupedSummary != null)
                 {
                     groupedSummary.dispose();

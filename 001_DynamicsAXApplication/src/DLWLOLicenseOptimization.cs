@@ -395,7 +395,7 @@ namespace Dynamics.AX.Application
         {
             XppPrePostArgs prePostArgs = null;
             bool _publisherScope_ = false;
-            LicensingUserDirectLicenseAssignments licensingUserDirectLicenseAssignments;
+            LicensingUserDirectLicenseAssignments licensingUserDirectLicenseAssignments = null;
             LicensingAllSkus licensingAllSkus = null;
             LicensingUserRequirementsDetailedView _rv = null;
             try
@@ -472,6 +472,7 @@ namespace Dynamics.AX.Application
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWLOLicenseOptimization.setUserEntitlementsAndAgingDetails", 1, "ixsalio");
                 }
+                licensingUserDirectLicenseAssignments?.dispose();
                 licensingAllSkus?.dispose();
                 _rv?.dispose();
             }
@@ -512,6 +513,7 @@ namespace Dynamics.AX.Application
             RecordInsertList recordInsertList;
             DLWLOUsageDetail dLWLOUsageDetail = null;
             DLWLOUsageSummary dLWLOUsageSummary = null;
+            DLWLOUsageSummary dLWLOUsageSummary2 = null;
             UserInfo userInfo = null;
             try
             {
@@ -529,7 +531,7 @@ namespace Dynamics.AX.Application
                 recordInsertList = (RecordInsertList)new RecordInsertList(DLWLOUsageSummary.__k_DLWLOUsageSummaryId).VerifyKernelClass();
                 dLWLOUsageDetail = new DLWLOUsageDetail();
                 dLWLOUsageSummary = new DLWLOUsageSummary();
-                DLWLOUsageSummary dLWLOUsageSummary2 = new DLWLOUsageSummary();
+                dLWLOUsageSummary2 = new DLWLOUsageSummary();
                 dLWLOUsageDetail.Search(dLWLOUsageDetail.__tablehandle());
                 FieldList fieldList = new FieldList();
                 int _miUserId = DLWLOUsageDetail.__k_UserId_ID;
@@ -728,6 +730,7 @@ namespace Dynamics.AX.Application
                 dLWLOUsageDetail.Group( fieldList7 );
                 while (dLWLOUsageDetail.NextRec())
                 {
+                    userInfo?.dispose();
                     userInfo = new UserInfo();
                     userInfo.Find( userInfo.__tablehandle( ) );
                     FieldList fieldList8 = new FieldList();
@@ -773,6 +776,7 @@ namespace Dynamics.AX.Application
                 }
                 dLWLOUsageDetail?.dispose();
                 dLWLOUsageSummary?.dispose();
+                dLWLOUsageSummary2?.dispose();
                 userInfo?.dispose();
             }
         }

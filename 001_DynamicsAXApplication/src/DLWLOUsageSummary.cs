@@ -446,13 +446,13 @@ PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)_tmp_where_2,
 , 13);
                 DLWLOUsageSummary _tmp_where_4 = query;
 
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(_tmp_where_3
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(_tmp_where_3
 , PredefinedFunctions.newBinNode(
 PredefinedFunctions.newFieldExpr(
  _tmp_where_4, __k_SecurableType_ID)
 , new Microsoft.Dynamics.Ax.Xpp.valueNode((int)_UserSecGovSecurableType)
 , 18)
-, 13), (Microsoft.Dynamics.Ax.Xpp.Common)query);
+, 13), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_tmp_where_4, __k_AccessRight_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode((int)_accessRight), 18), 13), (Microsoft.Dynamics.Ax.Xpp.Common)query);
                 query.EndFind();
                 return_val = query.Counter;
                 if (findCounterPostHandler != null)
