@@ -1,10 +1,8 @@
 // Stands in for the host runtime: the security repository, its XML export and import of custom roles, and the tables that keep them.
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
 using Dynamics.AX.Application;
-using Microsoft.Data.Sqlite;
 using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Microsoft.Dynamics.AX.Security.Management
@@ -22,29 +20,15 @@ namespace Microsoft.Dynamics.AX.Security.Management
         public static string Export(SecurityRepository repository)
         {
             var roles = new XElement(RoleList);
-            foreach (object[] role in Rows("SELECT AotName, Label FROM SecurityRole ORDER BY RecId"))
+            foreach (object[] role in Session.Rows("SELECT AotName, Label FROM SecurityRole ORDER BY RecId"))
             {
                 roles.Add(new XElement("AxSecurityRole", new XElement("Name", role[0]), new XElement("Label", role[1]),
-                    new XElement("Duties", Rows("SELECT Duty FROM SecurityRoleDuty WHERE Role = @p0", role[0])
+                    new XElement("Duties", Session.Rows("SELECT Duty FROM SecurityRoleDuty WHERE Role = @p0", new[] { role[0] })
                         .Select(d => new XElement("AxSecurityDutyReference", new XElement("Name", d[0])))),
-                    new XElement("Privileges", Rows("SELECT Privilege FROM SecurityRolePrivilege WHERE Role = @p0", role[0])
+                    new XElement("Privileges", Session.Rows("SELECT Privilege FROM SecurityRolePrivilege WHERE Role = @p0", new[] { role[0] })
                         .Select(p => new XElement("AxSecurityPrivilegeReference", new XElement("Name", p[0]))))));
             }
             return new XDocument(new XElement("SecurityCustomizations", new XElement("RepositoryCustomizationsOfAxSecurityRoleNcCATIYq", roles))).ToString();
-        }
-
-        private static List<object[]> Rows(string sql, params object[] values)
-        {
-            var rows = new List<object[]>();
-            using SqliteCommand command = Session.Command(sql, values);
-            using SqliteDataReader reader = command.ExecuteReader();
-            while (reader.Read())
-            {
-                var row = new object[reader.FieldCount];
-                reader.GetValues(row);
-                rows.Add(row);
-            }
-            return rows;
         }
 
         /// <summary>Stores each AxSecurityRole of the XML with its duties and privileges, replacing a stored role of the same name.</summary>

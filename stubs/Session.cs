@@ -47,14 +47,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             var views = Metadata.Resources(".sql").ToDictionary(r => r.Name, r => r.Text, StringComparer.OrdinalIgnoreCase);
             foreach (TableInfo table in Metadata.Tables().Where(t => !views.ContainsKey(t.Name)))
             {
-                var existing = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
-                using (SqliteDataReader reader = Command("PRAGMA table_info(\"" + table.Name + "\")").ExecuteReader())
-                {
-                    while (reader.Read())
-                    {
-                        existing.Add(reader.GetString(1));
-                    }
-                }
+                var existing = new HashSet<string>(Rows("PRAGMA table_info(\"" + table.Name + "\")").Select(r => (string)r[1]), StringComparer.OrdinalIgnoreCase);
                 if (existing.Count == 0)
                 {
                     string columns = string.Join(", ", table.Fields.Skip(1).Select(f => "\"" + f.Name + "\" " + ColumnType(f)));
@@ -132,6 +125,21 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 command.Parameters.AddWithValue("@p" + i++, ToDb(value));
             }
             return command;
+        }
+
+        /// <summary>The rows that a select returns, each as its column values.</summary>
+        public static List<object[]> Rows(string sql, IEnumerable<object> parameters = null)
+        {
+            var rows = new List<object[]>();
+            using SqliteCommand command = Command(sql, parameters);
+            using SqliteDataReader reader = command.ExecuteReader();
+            while (reader.Read())
+            {
+                var row = new object[reader.FieldCount];
+                reader.GetValues(row);
+                rows.Add(row);
+            }
+            return rows;
         }
 
         public static int Execute(string sql, IEnumerable<object> parameters = null)

@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Microsoft.Data.Sqlite;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
@@ -53,7 +52,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         private readonly StatementKind kind;
         private readonly List<StatementPart> parts = new List<StatementPart>();
         private readonly List<(int FieldId, exprNode Value)> assignments = new List<(int, exprNode)>();
-        private List<List<(StatementPart Part, FieldInfo Field)>> columns;
+        private List<(StatementPart Part, FieldInfo Field)> columns;
         private List<object[]> rows;
         private int position;
         public bool FirstOnly;
@@ -213,18 +212,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
             {
                 var parameters = new List<object>();
                 string sql = "SELECT " + SelectList(out List<(StatementPart, FieldInfo)> selected) + FromWhere(parameters) + GroupBy() + (FirstOnly ? " LIMIT 1" : "");
-                rows = new List<object[]>();
-                using (SqliteCommand command = Session.Command(sql, parameters))
-                using (SqliteDataReader reader = command.ExecuteReader())
-                {
-                    while (reader.Read())
-                    {
-                        var row = new object[reader.FieldCount];
-                        reader.GetValues(row);
-                        rows.Add(row);
-                    }
-                }
-                columns = new List<List<(StatementPart, FieldInfo)>> { selected };
+                rows = Session.Rows(sql, parameters);
+                columns = selected;
             }
             if (position >= rows.Count)
             {
@@ -238,11 +227,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
             foreach (StatementPart part in Selected)
             {
                 var values = new Dictionary<int, object>();
-                for (int i = 0; i < columns[0].Count; i++)
+                for (int i = 0; i < columns.Count; i++)
                 {
-                    if (columns[0][i].Part == part)
+                    if (columns[i].Part == part)
                     {
-                        values[columns[0][i].Field.Id] = Session.FromDb(current[i], columns[0][i].Field.Type);
+                        values[columns[i].Field.Id] = Session.FromDb(current[i], columns[i].Field.Type);
                     }
                 }
                 part.Buffer.Load(values);
