@@ -8,7 +8,7 @@ using Xunit;
 
 public class BuildTests
 {
-    /// <summary>Every table, view, class and form of the three parts resolves its table, field, index and class names.</summary>
+    /// <summary>Every table, view, class and form of the module resolves its table, field, index and class names.</summary>
     [Fact]
     public void EveryTypeOfTheModuleInitializes()
     {
