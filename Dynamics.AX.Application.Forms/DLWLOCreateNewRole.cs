@@ -15,10 +15,10 @@ namespace Dynamics.AX.Application.Forms
         private const string MethodPrefix = "Dynamics.AX.Application.Forms.DLWLOCreateNewRole::";
 
         private const int OperatorEquals = 18;
-        private const int OperatorNotEquals = 20;
-        private const int OperatorAssign = 23;
-        private const int OperatorOuterAnd = 13;
-        private const int OperatorInnerAnd = 14;
+        private const int OperatorGreater = 20;
+        private const int OperatorPlus = 23;
+        private const int OperatorAnd = 13;
+        private const int OperatorOr = 14;
         private const int FieldPlain = 0;
         private const int FieldAggregate = 119;
         private const int GroupOrder = 1;
@@ -284,25 +284,25 @@ namespace Dynamics.AX.Application.Forms
                 DLWLOCreateNewRoleEntitlements entitlements = this.DLWLOCreateNewRoleEntitlements;
                 allSkus = new LicensingAllSkus();
 
-                ((Xpp.Common)entitlements).Find(entitlements.__tablehandle());
-                ((Xpp.Common)entitlements).DeleteAll();
-                ((Xpp.Common)entitlements).InsertPrepare();
+                entitlements.Find(entitlements.__tablehandle());
+                entitlements.DeleteAll();
+                entitlements.InsertPrepare();
                 Xpp.FieldList targetFields = new Xpp.FieldList();
                 targetFields.Add(Dynamics.AX.Application.DLWLOCreateNewRoleEntitlements.__k_SkuName_ID, FieldPlain);
                 targetFields.Add(Dynamics.AX.Application.DLWLOCreateNewRoleEntitlements.__k_SkuRecId_ID, FieldPlain);
-                ((Xpp.Common)allSkus).Find(allSkus.__tablehandle());
+                allSkus.Find(allSkus.__tablehandle());
                 Xpp.FieldList sourceFields = new Xpp.FieldList();
                 sourceFields.Add(LicensingAllSkus.__k_SkuName_ID, FieldPlain);
                 sourceFields.Add(Xpp.PredefinedFunctions.Fieldname2id(allSkus.__tablehandle(), "recid"), FieldPlain);
-                ((Xpp.Common)allSkus).AggregationList(sourceFields);
-                ((Xpp.Common)entitlements).InsertInto(targetFields, allSkus);
+                allSkus.AggregationList(sourceFields);
+                entitlements.InsertInto(targetFields, allSkus);
 
                 Xpp.Set duties = new Xpp.Set(Xpp.Types.Container);
                 Xpp.Set privileges = new Xpp.Set(Xpp.Types.Container);
                 Xpp.Set resources = new Xpp.Set(Xpp.Types.Container);
 
                 DLWLOUserSecGovRelatedObjectUserEntryPointView entryPoint = asEntryPointView(multiSelectionHelper.getFirst());
-                while (Xpp.TrueFalseHelper.TrueFalse(((Xpp.Common)entryPoint).RecId))
+                while (Xpp.TrueFalseHelper.TrueFalse(entryPoint.RecId))
                 {
                     if (!string.IsNullOrEmpty(entryPoint.DLWLODutyIdentifier)
                         && this.addSecurityObjectsType == Dynamics.AX.Application.ExtensibleEnumValues.DLWLOAddSecurityObjectsType_Values.Duty)
@@ -352,8 +352,8 @@ namespace Dynamics.AX.Application.Forms
             finally
             {
                 Traces.WriteEventXppMethodExit(SourceFile, MethodPrefix + "calculateLicenses", 133u);
-                ((Xpp.Common)allSkus)?.dispose();
-                ((Xpp.Common)entitlementObjects)?.dispose();
+                allSkus?.dispose();
+                entitlementObjects?.dispose();
             }
         }
 
@@ -364,7 +364,7 @@ namespace Dynamics.AX.Application.Forms
                 return (DLWLOUserSecGovRelatedObjectUserEntryPointView)record.GetMapTable();
             }
             DLWLOUserSecGovRelatedObjectUserEntryPointView emptyView = new DLWLOUserSecGovRelatedObjectUserEntryPointView();
-            ((Xpp.Common)emptyView).SetNullCursor();
+            emptyView.SetNullCursor();
             return emptyView;
         }
 
@@ -387,8 +387,8 @@ namespace Dynamics.AX.Application.Forms
         {
             return Xpp.PredefinedFunctions.newBinNode(
                 Xpp.PredefinedFunctions.newBinNode(Xpp.PredefinedFunctions.newFieldExpr(view, accessLevelField), new Xpp.valueNode((int)accessLevel), OperatorEquals),
-                Xpp.PredefinedFunctions.newBinNode(Xpp.PredefinedFunctions.newFieldExpr(view, notRequiredField), new Xpp.valueNode(0), OperatorNotEquals),
-                OperatorInnerAnd);
+                Xpp.PredefinedFunctions.newBinNode(Xpp.PredefinedFunctions.newFieldExpr(view, notRequiredField), new Xpp.valueNode(0), OperatorGreater),
+                OperatorOr);
         }
 
         private void applyDutyRequirements(string dutyIdentifier, AccessLevel accessLevel)
@@ -396,34 +396,34 @@ namespace Dynamics.AX.Application.Forms
             DLWLOLicensingDutyRequirementsDetailedView requirements = new DLWLOLicensingDutyRequirementsDetailedView();
             try
             {
-                ((Xpp.Common)requirements).Search(requirements.__tablehandle());
+                requirements.Search(requirements.__tablehandle());
                 Xpp.FieldList selection = new Xpp.FieldList();
                 selection.Add(DLWLOLicensingDutyRequirementsDetailedView.__k_SKuRecId_ID, FieldPlain);
                 selection.Add(DLWLOLicensingDutyRequirementsDetailedView.__k_Entitled_ID, FieldAggregate);
                 selection.Add(DLWLOLicensingDutyRequirementsDetailedView.__k_NotEntitled_ID, FieldAggregate);
                 selection.Add(DLWLOLicensingDutyRequirementsDetailedView.__k_NotRequired_ID, FieldAggregate);
-                ((Xpp.Common)requirements).AggregationList(selection);
+                requirements.AggregationList(selection);
 
                 Xpp.PredefinedFunctions.Where(
                     Xpp.PredefinedFunctions.newBinNode(
                         Xpp.PredefinedFunctions.newBinNode(Xpp.PredefinedFunctions.newFieldExpr(requirements, DLWLOLicensingDutyRequirementsDetailedView.__k_DutyIdentifier_ID), new Xpp.valueNode(dutyIdentifier), OperatorEquals),
                         accessLevelAndRequiredCondition(requirements, DLWLOLicensingDutyRequirementsDetailedView.__k_AccessLevel_ID, accessLevel, DLWLOLicensingDutyRequirementsDetailedView.__k_NotRequired_ID),
-                        OperatorOuterAnd),
+                        OperatorAnd),
                     requirements);
 
                 Xpp.FieldList grouping = new Xpp.FieldList();
                 grouping.Add(DLWLOLicensingDutyRequirementsDetailedView.__k_SKuRecId_ID, GroupOrder);
                 grouping.Add(DLWLOLicensingDutyRequirementsDetailedView.__k_DutyIdentifier_ID, GroupOrder);
-                ((Xpp.Common)requirements).Group(grouping);
+                requirements.Group(grouping);
 
-                while (((Xpp.Common)requirements).NextRec())
+                while (requirements.NextRec())
                 {
                     this.updateEntitlementsForSku(requirements.Entitled, requirements.NotEntitled, requirements.NotRequired, requirements.SKuRecId);
                 }
             }
             finally
             {
-                ((Xpp.Common)requirements).dispose();
+                requirements.dispose();
             }
         }
 
@@ -432,29 +432,29 @@ namespace Dynamics.AX.Application.Forms
             DLWLOLicensingPrivilegeRequirementsDetailedView requirements = new DLWLOLicensingPrivilegeRequirementsDetailedView();
             try
             {
-                ((Xpp.Common)requirements).Search(requirements.__tablehandle());
-                ((Xpp.Common)requirements).AggregationList(privilegeRequirementsSelection());
+                requirements.Search(requirements.__tablehandle());
+                requirements.AggregationList(privilegeRequirementsSelection());
 
                 Xpp.PredefinedFunctions.Where(
                     Xpp.PredefinedFunctions.newBinNode(
                         Xpp.PredefinedFunctions.newBinNode(Xpp.PredefinedFunctions.newFieldExpr(requirements, DLWLOLicensingPrivilegeRequirementsDetailedView.__k_PrivilegeIdentifier_ID), new Xpp.valueNode(privilegeIdentifier), OperatorEquals),
                         accessLevelAndRequiredCondition(requirements, DLWLOLicensingPrivilegeRequirementsDetailedView.__k_AccessLevel_ID, accessLevel, DLWLOLicensingPrivilegeRequirementsDetailedView.__k_NotRequired_ID),
-                        OperatorOuterAnd),
+                        OperatorAnd),
                     requirements);
 
                 Xpp.FieldList grouping = new Xpp.FieldList();
                 grouping.Add(DLWLOLicensingPrivilegeRequirementsDetailedView.__k_SKuRecId_ID, GroupOrder);
                 grouping.Add(DLWLOLicensingPrivilegeRequirementsDetailedView.__k_PrivilegeIdentifier_ID, GroupOrder);
-                ((Xpp.Common)requirements).Group(grouping);
+                requirements.Group(grouping);
 
-                while (((Xpp.Common)requirements).NextRec())
+                while (requirements.NextRec())
                 {
                     this.updateEntitlementsForSku(requirements.Entitled, requirements.NotEntitled, requirements.NotRequired, requirements.SKuRecId);
                 }
             }
             finally
             {
-                ((Xpp.Common)requirements).dispose();
+                requirements.dispose();
             }
         }
 
@@ -463,13 +463,13 @@ namespace Dynamics.AX.Application.Forms
             DLWLOLicensingPrivilegeRequirementsDetailedView requirements = new DLWLOLicensingPrivilegeRequirementsDetailedView();
             try
             {
-                ((Xpp.Common)requirements).Search(requirements.__tablehandle());
-                ((Xpp.Common)requirements).AggregationList(privilegeRequirementsSelection());
-                ((Xpp.Common)entitlementObjects).Join(JoinKind, requirements, entitlementObjects.__tablehandle());
+                requirements.Search(requirements.__tablehandle());
+                requirements.AggregationList(privilegeRequirementsSelection());
+                entitlementObjects.Join(JoinKind, requirements, entitlementObjects.__tablehandle());
 
                 Xpp.FieldList objectSelection = new Xpp.FieldList();
                 objectSelection.Add(LicensingEntitlementObjects.__k_AOTName_ID, FieldPlain);
-                ((Xpp.Common)entitlementObjects).AggregationList(objectSelection);
+                entitlementObjects.AggregationList(objectSelection);
 
                 Xpp.exprNode objectMatches = Xpp.PredefinedFunctions.newBinNode(
                     Xpp.PredefinedFunctions.newBinNode(
@@ -477,30 +477,30 @@ namespace Dynamics.AX.Application.Forms
                         Xpp.PredefinedFunctions.newFieldExpr(requirements, DLWLOLicensingPrivilegeRequirementsDetailedView.__k_EntitlementObject_ID),
                         OperatorEquals),
                     Xpp.PredefinedFunctions.newBinNode(Xpp.PredefinedFunctions.newFieldExpr(entitlementObjects, LicensingEntitlementObjects.__k_AOTName_ID), new Xpp.valueNode(aotName), OperatorEquals),
-                    OperatorOuterAnd);
+                    OperatorAnd);
 
                 Xpp.PredefinedFunctions.Where(
                     Xpp.PredefinedFunctions.newBinNode(
                         objectMatches,
                         accessLevelAndRequiredCondition(requirements, DLWLOLicensingPrivilegeRequirementsDetailedView.__k_AccessLevel_ID, accessLevel, DLWLOLicensingPrivilegeRequirementsDetailedView.__k_NotRequired_ID),
-                        OperatorOuterAnd),
+                        OperatorAnd),
                     entitlementObjects);
 
                 Xpp.FieldList objectGrouping = new Xpp.FieldList();
                 objectGrouping.Add(LicensingEntitlementObjects.__k_AOTName_ID, GroupOrder);
                 Dictionary<Xpp.Common, Xpp.FieldList> joinedGrouping = Xpp.PredefinedFunctions.GetFieldQCollection();
                 Xpp.PredefinedFunctions.AddFieldQ(joinedGrouping, requirements, requirements.__tablehandle(), DLWLOLicensingPrivilegeRequirementsDetailedView.__k_SKuRecId_ID, GroupOrder, 0);
-                ((Xpp.Common)entitlementObjects).Group(objectGrouping);
+                entitlementObjects.Group(objectGrouping);
                 Xpp.PredefinedFunctions.GroupQ(joinedGrouping);
 
-                while (((Xpp.Common)requirements).NextRec())
+                while (requirements.NextRec())
                 {
                     this.updateEntitlementsForSku(requirements.Entitled, requirements.NotEntitled, requirements.NotRequired, requirements.SKuRecId);
                 }
             }
             finally
             {
-                ((Xpp.Common)requirements).dispose();
+                requirements.dispose();
             }
         }
 
@@ -517,20 +517,20 @@ namespace Dynamics.AX.Application.Forms
         private void updateEntitlementsForSku(int entitled, int notEntitled, int notRequired, long skuRecId)
         {
             DLWLOCreateNewRoleEntitlements entitlements = this.DLWLOCreateNewRoleEntitlements;
-            ((Xpp.Common)entitlements).UpdateStart();
+            entitlements.UpdateStart();
             setUpdatedField(entitlements, Dynamics.AX.Application.DLWLOCreateNewRoleEntitlements.__k_Entitled_ID, entitled);
             setUpdatedField(entitlements, Dynamics.AX.Application.DLWLOCreateNewRoleEntitlements.__k_NotEntitled_ID, notEntitled);
             setUpdatedField(entitlements, Dynamics.AX.Application.DLWLOCreateNewRoleEntitlements.__k_NotRequired_ID, notRequired);
             Xpp.PredefinedFunctions.Where(
                 Xpp.PredefinedFunctions.newBinNode(Xpp.PredefinedFunctions.newFieldExpr(entitlements, Dynamics.AX.Application.DLWLOCreateNewRoleEntitlements.__k_SkuRecId_ID), new Xpp.valueNode(skuRecId), OperatorEquals),
                 entitlements);
-            ((Xpp.Common)entitlements).UpdateAll();
+            entitlements.UpdateAll();
         }
 
         private static void setUpdatedField(Xpp.Common entitlements, int fieldId, int value)
         {
             Xpp.PredefinedFunctions.Where(
-                Xpp.PredefinedFunctions.newBinNode(Xpp.PredefinedFunctions.newFieldExpr(entitlements, fieldId), new Xpp.valueNode(value), OperatorAssign),
+                Xpp.PredefinedFunctions.newBinNode(Xpp.PredefinedFunctions.newFieldExpr(entitlements, fieldId), new Xpp.valueNode(value), OperatorPlus),
                 entitlements);
             entitlements.UpdateField(fieldId);
         }

@@ -87,7 +87,7 @@ namespace Dynamics.AX.Application.Forms
         public void initCore()
         {
             bool __f = false;
-            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs __PrePostArgsObject = default;
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxForm_DLWLOParameters.xpp", "Dynamics.AX.Application.Forms.DLWLOParameters::init", 8);
@@ -99,16 +99,16 @@ namespace Dynamics.AX.Application.Forms
                     {__InitializeExtDesign(this);}
                     if (initPreHandler != null | initPostHandler != null)
                     {
-                        __PrePostArgsObject = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs((object)this);
+                        prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
                         if (initPreHandler != null)
-                        {initPreHandler(__PrePostArgsObject);}
+                        {initPreHandler(prePostArgs);}
                     }
                     Dynamics.AX.Application.DLWLOParameters.find();
                     base.init();
                     if (initPostHandler != null)
                     {
-                        __PrePostArgsObject.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                        initPostHandler(__PrePostArgsObject);
+                        prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                        initPostHandler(prePostArgs);
                     }
                 }
                 finally
@@ -130,8 +130,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxForm_DLWLOParameters.xpp", "Dynamics.AX.Application.Forms.DLWLOParameters::__InitMember", 0);
                 __f = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWLOParameters.__InitMember", 1, "ixsalio");
-                FormDataSource parametersDataSource = (FormDataSource)((FormObjectSet)base.dataSource((object)"DLWLOParameters"));
-                DLWLOParameters_ds = parametersDataSource;
+                DLWLOParameters_ds = (FormDataSource)base.dataSource("DLWLOParameters");
             }
             finally
             {
@@ -154,7 +153,7 @@ namespace Dynamics.AX.Application.Forms
                 addDisplayMethod("MainDataChangeCommon_ApplicationCommon_Extension.changeState_MDCF", 1, 0, 0, 0, "DLWLOParameters", true);
                 if (CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions == null)
                 {CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions = Microsoft.Dynamics.Ax.Xpp.FormExtensionDataMethodResolver.CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions("DLWLOParameters");}
-                CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions((xFormRun)this);
+                CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions(this);
             }
             finally
             {
@@ -187,7 +186,7 @@ namespace Dynamics.AX.Application.Forms
         {
                 if (_DLWLOParameters == null)
                 {
-                    FormObjectSet __a = (FormObjectSet)(this.dataSource((object)"DLWLOParameters"));
+                    FormObjectSet __a = this.dataSource("DLWLOParameters");
                     if (__a == null) {return new Dynamics.AX.Application.DLWLOParameters();}
                     _DLWLOParameters = __a.cursor() as Dynamics.AX.Application.DLWLOParameters;
                 }
@@ -205,7 +204,7 @@ namespace Dynamics.AX.Application.Forms
         {
                 if (_DLWLOParameters_q == null)
                 {
-                    FormObjectSet __a = (FormObjectSet)(this.dataSource((object)"DLWLOParameters"));
+                    FormObjectSet __a = this.dataSource("DLWLOParameters");
                     _DLWLOParameters_q = ((FormDataSource)__a).query() as Query;
                 }
                 return _DLWLOParameters_q;
@@ -222,7 +221,7 @@ namespace Dynamics.AX.Application.Forms
         {
                 if (_DLWLOParameters_qr == null)
                 {
-                    FormObjectSet __a = (FormObjectSet)(this.dataSource((object)"DLWLOParameters"));
+                    FormObjectSet __a = this.dataSource("DLWLOParameters");
                     _DLWLOParameters_qr = ((FormDataSource)__a).queryRun() as QueryRun;
                 }
                 return _DLWLOParameters_qr;
@@ -256,9 +255,9 @@ namespace Dynamics.AX.Application.Forms
 {
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxForm_DLWLOParameters.xpp", "Dynamics.AX.Application.Forms.DLWLOParameters::__InitializeExtDesign", 29);
             __f = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWLOParameters.__InitializeExtDesign", 1, "ixsalio");
-            Microsoft.Dynamics.Ax.Xpp.Form __b = ((xFormRun)formRun).form();
+            Microsoft.Dynamics.Ax.Xpp.Form __b = formRun.form();
             FormBuildDesign design = __b.design();
-            FormBuildDataSource parametersDataSource = __b.dataSource((object)"DLWLOParameters");
+            FormBuildDataSource parametersDataSource = __b.dataSource("DLWLOParameters");
             __a = __b;
         }
         finally
@@ -283,11 +282,10 @@ namespace Dynamics.AX.Application.Forms
             public static void initNext(DLWLOParameters instance)
             {
                 Stack<int> __d = instance.getNextCallStack("init");
-                Stack<int> __c = __d;
-                if (__d != null && initList != null && __c.Count != 0)
+                if (__d != null && initList != null && __d.Count != 0)
                 {
                     int __a;
-                    if ((__a = __c.Peek()) < initList.Count)
+                    if ((__a = __d.Peek()) < initList.Count)
                     {
                         while (__a < initTypeList.Count)
                         {
@@ -295,15 +293,13 @@ namespace Dynamics.AX.Application.Forms
                             __a++;
                         }
                         if (__a >= initList.Count)
-                        {__c.Pop();__c.Push(__a);}
+                        {__d.Pop();__d.Push(__a);}
                         else
                         {
                             InitDelegate __b = initList[__a];
-                            DLWLOParameters __obj = instance;
-                            Stack<int> __stack = __c;
-                            __stack.Pop();
-                            __stack.Push(__a + 1);
-                            __b(__obj);
+                            __d.Pop();
+                            __d.Push(__a + 1);
+                            __b(instance);
                             return;
                         }
                     }

@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application.Forms
         public static XppPrePostDelegate CoC_run__Pre;
         public static XppPrePostDelegate CoC_run__Post;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Dictionary<string, Stack<int>> CoC_counters;
+        private Dictionary<string, Stack<int>> invocationStacks;
         public FilterPaneControl filterPane;
         public long filterMessageId;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -44,7 +44,7 @@ namespace Dynamics.AX.Application.Forms
 
         private void __InitFields()
         {
-            filterMessageId = (long) 0;
+            filterMessageId = 0;
         }
 
         public override int handle()
@@ -77,7 +77,7 @@ namespace Dynamics.AX.Application.Forms
         {
             if (DLWLOUSageCoCHelper.initList.Count > 0)
             {
-                Stack<int> stack = CoC_counters_GetCounterStack("init");
+                Stack<int> stack = getInvocationStack("init");
                 stack.Push(0);
                 try
                 {
@@ -88,7 +88,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
-                        CoC_counters_RemoveCounterStack("init");
+                        removeInvocationStack("init");
                 }
             }
             else
@@ -98,27 +98,27 @@ namespace Dynamics.AX.Application.Forms
         public void initInternal()
         {
             XppPrePostArgs xppPrePostArgs = null;
-            bool flag = false;
+            bool enteredPublisherScope = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/DLWLicenseOptimization\AxForm_DLWLOUSage.xpp", "Dynamics.AX.Application.Forms.DLWLOUSage::init", 12U);
-                flag = ManagedSessionState.EnterPublisherScope("form:DLWLOUSage.init", (byte) 1, "ixsalio");
-                ReflectionCallHelper.TrackFormInitializationMethodStarted("`init", (xFormRun) this);
+                enteredPublisherScope = ManagedSessionState.EnterPublisherScope("form:DLWLOUSage.init", 1, "ixsalio");
+                ReflectionCallHelper.TrackFormInitializationMethodStarted("`init", this);
                 try
                 {
-                    DisposableExtDesignETWEvent designETweEvent = ReflectionCallHelper.DisposableInitExtDesignETWEvent();
+                    DisposableExtDesignETWEvent extDesignEvent = ReflectionCallHelper.DisposableInitExtDesignETWEvent();
                     try
                     {
-                        __InitializeExtDesign((FormRun) this);
+                        __InitializeExtDesign(this);
                     }
                     finally
                     {
-                        if (designETweEvent != null)
-                            designETweEvent.Dispose();
+                        if (extDesignEvent != null)
+                            extDesignEvent.Dispose();
                     }
                     if (CoC_init__Pre != null || CoC_init__Post != null)
                     {
-                        xppPrePostArgs = new XppPrePostArgs((object) this);
+                        xppPrePostArgs = new XppPrePostArgs(this);
                         if (CoC_init__Pre != null)
                             CoC_init__Pre(xppPrePostArgs);
                     }
@@ -133,14 +133,14 @@ namespace Dynamics.AX.Application.Forms
                 }
                 finally
                 {
-                    ReflectionCallHelper.TrackFormInitializationMethodEnded("`init", (xFormRun) this);
+                    ReflectionCallHelper.TrackFormInitializationMethodEnded("`init", this);
                 }
             }
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/DLWLicenseOptimization\AxForm_DLWLOUSage.xpp", "Dynamics.AX.Application.Forms.DLWLOUSage::init", 12U);
-                if (flag)
-                    ManagedSessionState.LeavePublisherScope("form:DLWLOUSage.init", (byte) 1, "ixsalio");
+                if (enteredPublisherScope)
+                    ManagedSessionState.LeavePublisherScope("form:DLWLOUSage.init", 1, "ixsalio");
             }
         }
 
@@ -149,7 +149,7 @@ namespace Dynamics.AX.Application.Forms
         {
             if (DLWLOUSageCoCHelper.runList.Count > 0)
             {
-                Stack<int> stack = CoC_counters_GetCounterStack("run");
+                Stack<int> stack = getInvocationStack("run");
                 stack.Push(0);
                 try
                 {
@@ -160,7 +160,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
-                        CoC_counters_RemoveCounterStack("run");
+                        removeInvocationStack("run");
                 }
             }
             else
@@ -170,17 +170,17 @@ namespace Dynamics.AX.Application.Forms
         public void runInternal()
         {
             XppPrePostArgs xppPrePostArgs = null;
-            bool flag = false;
+            bool enteredPublisherScope = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/DLWLicenseOptimization\AxForm_DLWLOUSage.xpp", "Dynamics.AX.Application.Forms.DLWLOUSage::run", 21U);
-                flag = ManagedSessionState.EnterPublisherScope("form:DLWLOUSage.run", (byte) 1, "ixsalio");
-                ReflectionCallHelper.TrackFormInitializationMethodStarted("`run", (xFormRun) this);
+                enteredPublisherScope = ManagedSessionState.EnterPublisherScope("form:DLWLOUSage.run", 1, "ixsalio");
+                ReflectionCallHelper.TrackFormInitializationMethodStarted("`run", this);
                 try
                 {
                     if (CoC_run__Pre != null || CoC_run__Post != null)
                     {
-                        xppPrePostArgs = new XppPrePostArgs((object) this);
+                        xppPrePostArgs = new XppPrePostArgs(this);
                         if (CoC_run__Pre != null)
                             CoC_run__Pre(xppPrePostArgs);
                     }
@@ -195,14 +195,14 @@ namespace Dynamics.AX.Application.Forms
                 }
                 finally
                 {
-                    ReflectionCallHelper.TrackFormInitializationMethodEnded("`run", (xFormRun) this);
+                    ReflectionCallHelper.TrackFormInitializationMethodEnded("`run", this);
                 }
             }
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/DLWLicenseOptimization\AxForm_DLWLOUSage.xpp", "Dynamics.AX.Application.Forms.DLWLOUSage::run", 21U);
-                if (flag)
-                    ManagedSessionState.LeavePublisherScope("form:DLWLOUSage.run", (byte) 1, "ixsalio");
+                if (enteredPublisherScope)
+                    ManagedSessionState.LeavePublisherScope("form:DLWLOUSage.run", 1, "ixsalio");
             }
         }
 
@@ -211,7 +211,7 @@ namespace Dynamics.AX.Application.Forms
         {
             if (DLWLOUSageCoCHelper.addFilterPaneRangesList.Count > 0)
             {
-                Stack<int> stack = CoC_counters_GetCounterStack("addFilterPaneRanges");
+                Stack<int> stack = getInvocationStack("addFilterPaneRanges");
                 stack.Push(0);
                 try
                 {
@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
-                        CoC_counters_RemoveCounterStack("addFilterPaneRanges");
+                        removeInvocationStack("addFilterPaneRanges");
                 }
             }
             else
@@ -231,11 +231,11 @@ namespace Dynamics.AX.Application.Forms
 
         protected void addFilterPaneRangesInternal()
         {
-            bool flag = false;
+            bool enteredPublisherScope = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/DLWLicenseOptimization\AxForm_DLWLOUSage.xpp", "Dynamics.AX.Application.Forms.DLWLOUSage::addFilterPaneRanges", 32U);
-                flag = ManagedSessionState.EnterPublisherScope("form:DLWLOUSage.addFilterPaneRanges", (byte) 1, "ixsalio");
+                enteredPublisherScope = ManagedSessionState.EnterPublisherScope("form:DLWLOUSage.addFilterPaneRanges", 1, "ixsalio");
                 QueryBuildDataSource queryBuildDataSource = this.DLWLOUserSecGovRelatedObjectUserEntryPointView_ds.queryBuildDataSource();
                 SysQuery.findOrCreateRange(queryBuildDataSource, Dynamics.AX.Application.DLWLOUserSecGovRelatedObjectUserEntryPointView.__k_User_ID);
                 SysQuery.findOrCreateRange(queryBuildDataSource, Dynamics.AX.Application.DLWLOUserSecGovRelatedObjectUserEntryPointView.__k_RoleName_ID);
@@ -247,8 +247,8 @@ namespace Dynamics.AX.Application.Forms
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/DLWLicenseOptimization\AxForm_DLWLOUSage.xpp", "Dynamics.AX.Application.Forms.DLWLOUSage::addFilterPaneRanges", 32U);
-                if (flag)
-                    ManagedSessionState.LeavePublisherScope("form:DLWLOUSage.addFilterPaneRanges", (byte) 1, "ixsalio");
+                if (enteredPublisherScope)
+                    ManagedSessionState.LeavePublisherScope("form:DLWLOUSage.addFilterPaneRanges", 1, "ixsalio");
             }
         }
 
@@ -258,7 +258,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/DLWLicenseOptimization\AxForm_DLWLOUSage.xpp", "Dynamics.AX.Application.Forms.DLWLOUSage::openFilterPane", 40U);
                 this.filterPane.OpenFilterPane();
-                ((FormControl) this.filterPane).setFocus();
+                this.filterPane.setFocus();
                 this.filterMessageId = Message.Add(MessageSeverity.Informational, LabelHelper.GetLabel("CLIFiltering", "FilterOnOpen_PleaseFilter"));
             }
             finally
@@ -270,58 +270,57 @@ namespace Dynamics.AX.Application.Forms
         [GeneratedCode("xppc", "7.0.0.0")]
         public override void __InitMember()
         {
-            bool flag = false;
+            bool enteredPublisherScope = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/DLWLicenseOptimization\AxForm_DLWLOUSage.xpp", "Dynamics.AX.Application.Forms.DLWLOUSage::__InitMember", 0U);
-                flag = ManagedSessionState.EnterPublisherScope("form:DLWLOUSage.__InitMember", (byte) 1, "ixsalio");
-                DLWLOUSage.UserEntryPointViewDataSource dlwlouserSecGovRelatedObjectUserEntryPointViewDs = (DLWLOUSage.UserEntryPointViewDataSource) base.dataSource((object) "DLWLOUserSecGovRelatedObjectUserEntryPointView");
-                this.DLWLOUserSecGovRelatedObjectUserEntryPointView_ds = dlwlouserSecGovRelatedObjectUserEntryPointViewDs;
+                enteredPublisherScope = ManagedSessionState.EnterPublisherScope("form:DLWLOUSage.__InitMember", 1, "ixsalio");
+                this.DLWLOUserSecGovRelatedObjectUserEntryPointView_ds = (DLWLOUSage.UserEntryPointViewDataSource) base.dataSource("DLWLOUserSecGovRelatedObjectUserEntryPointView");
             }
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/DLWLicenseOptimization\AxForm_DLWLOUSage.xpp", "Dynamics.AX.Application.Forms.DLWLOUSage::__InitMember", 0U);
-                if (flag)
-                    ManagedSessionState.LeavePublisherScope("form:DLWLOUSage.__InitMember", (byte) 1, "ixsalio");
+                if (enteredPublisherScope)
+                    ManagedSessionState.LeavePublisherScope("form:DLWLOUSage.__InitMember", 1, "ixsalio");
             }
         }
 
         [GeneratedCode("xppc", "7.0.0.0")]
         public override void __InitDataMethods()
         {
-            bool flag = false;
+            bool enteredPublisherScope = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/DLWLicenseOptimization\AxForm_DLWLOUSage.xpp", "Dynamics.AX.Application.Forms.DLWLOUSage::__InitDataMethods", 0U);
-                flag = ManagedSessionState.EnterPublisherScope("form:DLWLOUSage.__InitDataMethods", (byte) 1, "ixsalio");
-                this.addDisplayMethod("MainDataChangeCommon_ApplicationCommon_Extension.changeState_MDCF", (byte) 1, (byte) 0, (byte) 0, (byte) 0, "DLWLOUserSecGovRelatedObjectUserEntryPointView", true);
+                enteredPublisherScope = ManagedSessionState.EnterPublisherScope("form:DLWLOUSage.__InitDataMethods", 1, "ixsalio");
+                this.addDisplayMethod("MainDataChangeCommon_ApplicationCommon_Extension.changeState_MDCF", 1, 0, 0, 0, "DLWLOUserSecGovRelatedObjectUserEntryPointView", true);
                 if (DLWLOUSage.CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions == null)
                     DLWLOUSage.CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions = FormExtensionDataMethodResolver.CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions("DLWLOUSage");
-                DLWLOUSage.CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions((xFormRun) this);
+                DLWLOUSage.CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions(this);
             }
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/DLWLicenseOptimization\AxForm_DLWLOUSage.xpp", "Dynamics.AX.Application.Forms.DLWLOUSage::__InitDataMethods", 0U);
-                if (flag)
-                    ManagedSessionState.LeavePublisherScope("form:DLWLOUSage.__InitDataMethods", (byte) 1, "ixsalio");
+                if (enteredPublisherScope)
+                    ManagedSessionState.LeavePublisherScope("form:DLWLOUSage.__InitDataMethods", 1, "ixsalio");
             }
         }
 
-        private Stack<int> CoC_counters_GetCounterStack(string methodName)
+        private Stack<int> getInvocationStack(string methodName)
         {
-            if (this.CoC_counters == null)
-                this.CoC_counters = new Dictionary<string, Stack<int>>();
+            if (this.invocationStacks == null)
+                this.invocationStacks = new Dictionary<string, Stack<int>>();
             Stack<int> stack;
-            if (this.CoC_counters.TryGetValue(methodName, out stack))
+            if (this.invocationStacks.TryGetValue(methodName, out stack))
                 return stack;
             stack = new Stack<int>();
-            this.CoC_counters.Add(methodName, stack);
+            this.invocationStacks.Add(methodName, stack);
             return stack;
         }
 
-        private void CoC_counters_RemoveCounterStack(string methodName)
+        private void removeInvocationStack(string methodName)
         {
-            this.CoC_counters.Remove(methodName);
+            this.invocationStacks.Remove(methodName);
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
@@ -329,7 +328,7 @@ namespace Dynamics.AX.Application.Forms
         {
             get
             {
-                return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof (DLWLOUSage), (object) this);
+                return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof (DLWLOUSage), this);
             }
         }
 
@@ -339,7 +338,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 if (this._DLWLOUserSecGovRelatedObjectUserEntryPointView == null)
                 {
-                    FormObjectSet formObjectSet = this.dataSource((object) "DLWLOUserSecGovRelatedObjectUserEntryPointView");
+                    FormObjectSet formObjectSet = this.dataSource("DLWLOUserSecGovRelatedObjectUserEntryPointView");
                     if (formObjectSet == null)
                         return new DLWLOUserSecGovRelatedObjectUserEntryPointView();
                     this._DLWLOUserSecGovRelatedObjectUserEntryPointView = formObjectSet.cursor() as DLWLOUserSecGovRelatedObjectUserEntryPointView;
@@ -358,7 +357,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 if (this._DLWLOUserSecGovRelatedObjectUserEntryPointView_q == null)
                 {
-                    FormObjectSet formObjectSet = this.dataSource((object) "DLWLOUserSecGovRelatedObjectUserEntryPointView");
+                    FormObjectSet formObjectSet = this.dataSource("DLWLOUserSecGovRelatedObjectUserEntryPointView");
                     this._DLWLOUserSecGovRelatedObjectUserEntryPointView_q = ((FormDataSource) formObjectSet).query() as Query;
                 }
                 return this._DLWLOUserSecGovRelatedObjectUserEntryPointView_q;
@@ -375,7 +374,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 if (this._DLWLOUserSecGovRelatedObjectUserEntryPointView_qr == null)
                 {
-                    FormObjectSet formObjectSet = this.dataSource((object) "DLWLOUserSecGovRelatedObjectUserEntryPointView");
+                    FormObjectSet formObjectSet = this.dataSource("DLWLOUserSecGovRelatedObjectUserEntryPointView");
                     this._DLWLOUserSecGovRelatedObjectUserEntryPointView_qr = ((FormDataSource) formObjectSet).queryRun() as QueryRun;
                 }
                 return this._DLWLOUserSecGovRelatedObjectUserEntryPointView_qr;
@@ -405,31 +404,31 @@ namespace Dynamics.AX.Application.Forms
 
         internal static Form __InitializeExtDesign([In] FormRun formRun)
         {
-            bool flag = false;
-            Form form;
+            bool enteredPublisherScope = false;
+            Form returnValue;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/DLWLicenseOptimization\AxForm_DLWLOUSage.xpp", "Dynamics.AX.Application.Forms.DLWLOUSage::__InitializeExtDesign", 87U);
-                flag = ManagedSessionState.EnterPublisherScope("form:DLWLOUSage.__InitializeExtDesign", (byte) 1, "ixsalio");
-                Form form1 = ((xFormRun) formRun).form();
-                FormBuildDesign formBuildDesign1 = (FormBuildDesign) null;
-                FormBuildControl formBuildControl1 = (FormBuildControl) null;
-                FormBuildDataSource formBuildDataSource1 = (FormBuildDataSource) null;
-                QuickFilterControlBuild filterControlBuild = (QuickFilterControlBuild) null;
-                formBuildDesign1 = form1.design();
-                formBuildDataSource1 = form1.dataSource((object) "DLWLOUserSecGovRelatedObjectUserEntryPointView");
-                formBuildControl1 = formBuildDesign1.control((object) "FormGroupControl1") as FormBuildControl;
-                filterControlBuild = (QuickFilterControlBuild) formBuildControl1.addControlEx("QuickFilterControl", "QuickFilterControl1", (FormBuildControl) null, true);
-                ((FormBuildControl) filterControlBuild).name("QuickFilterControl1");
-                form = form1;
+                enteredPublisherScope = ManagedSessionState.EnterPublisherScope("form:DLWLOUSage.__InitializeExtDesign", 1, "ixsalio");
+                Form form = formRun.form();
+                FormBuildDesign design = null;
+                FormBuildControl groupControl = null;
+                FormBuildDataSource dataSource = null;
+                QuickFilterControlBuild filterControlBuild = null;
+                design = form.design();
+                dataSource = form.dataSource("DLWLOUserSecGovRelatedObjectUserEntryPointView");
+                groupControl = design.control("FormGroupControl1") as FormBuildControl;
+                filterControlBuild = (QuickFilterControlBuild) groupControl.addControlEx("QuickFilterControl", "QuickFilterControl1", null, true);
+                filterControlBuild.name("QuickFilterControl1");
+                returnValue = form;
             }
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/DLWLicenseOptimization\AxForm_DLWLOUSage.xpp", "Dynamics.AX.Application.Forms.DLWLOUSage::__InitializeExtDesign", 87U);
-                if (flag)
-                    ManagedSessionState.LeavePublisherScope("form:DLWLOUSage.__InitializeExtDesign", (byte) 1, "ixsalio");
+                if (enteredPublisherScope)
+                    ManagedSessionState.LeavePublisherScope("form:DLWLOUSage.__InitializeExtDesign", 1, "ixsalio");
             }
-            return form;
+            return returnValue;
         }
 
         private class UserEntryPointViewDataSource : FormDataSource
@@ -485,12 +484,12 @@ namespace Dynamics.AX.Application.Forms
             {
                 if (FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("executeQuery", "DLWLOUserSecGovRelatedObjectUserEntryPointView", "DLWLOUSage"))
                 {
-                    FormNestedElementsCoCSubscriptionsManager.InitializeCoCState((object) this, "executeQuery", "DLWLOUserSecGovRelatedObjectUserEntryPointView", "DLWLOUSage");
-                    object[] objArray = new object[1]
+                    FormNestedElementsCoCSubscriptionsManager.InitializeCoCState(this, "executeQuery", "DLWLOUserSecGovRelatedObjectUserEntryPointView", "DLWLOUSage");
+                    object[] arguments = new object[1]
                     {
-                        (object) this
+                        this
                     };
-                    FormNestedElementsCoCSubscriptionsManager.MakeCoCNextCallOnNonOverridenMethod("executeQuery", objArray);
+                    FormNestedElementsCoCSubscriptionsManager.MakeCoCNextCallOnNonOverridenMethod("executeQuery", arguments);
                 }
                 else
                     this.__n995b7d92b48676e535db934e();
@@ -498,11 +497,11 @@ namespace Dynamics.AX.Application.Forms
 
             public void __n995b7d92b48676e535db934e()
             {
-                bool flag = false;
+                bool enteredPublisherScope = false;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/DLWLicenseOptimization\AxForm_DLWLOUSage.xpp", "Dynamics.AX.Application.Forms.DLWLOUSage+DLWLOUserSecGovRelatedObjectUserEntryPointView::executeQuery", 50U);
-                    flag = ManagedSessionState.EnterPublisherScope("form:DLWLOUSage.executeQuery", (byte) 1, "ixsalio");
+                    enteredPublisherScope = ManagedSessionState.EnterPublisherScope("form:DLWLOUSage.executeQuery", 1, "ixsalio");
                     Global.info(LabelHelper.GetLabel("DLWLO", "DLWLO059"));
                     base.executeQuery();
                     Global.info(LabelHelper.GetLabel("DLWLO", "DLWLO060"));
@@ -510,8 +509,8 @@ namespace Dynamics.AX.Application.Forms
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/DLWLicenseOptimization\AxForm_DLWLOUSage.xpp", "Dynamics.AX.Application.Forms.DLWLOUSage+DLWLOUserSecGovRelatedObjectUserEntryPointView::executeQuery", 50U);
-                    if (flag)
-                        ManagedSessionState.LeavePublisherScope("form:DLWLOUSage.executeQuery", (byte) 1, "ixsalio");
+                    if (enteredPublisherScope)
+                        ManagedSessionState.LeavePublisherScope("form:DLWLOUSage.executeQuery", 1, "ixsalio");
                 }
             }
         }
@@ -532,7 +531,7 @@ namespace Dynamics.AX.Application.Forms
             [DebuggerHidden]
             public static void CoC_init(DLWLOUSage instance)
             {
-                Stack<int> stack = instance.CoC_counters_GetCounterStack("init");
+                Stack<int> stack = instance.getInvocationStack("init");
                 if ((stack != null) && (initList != null) && (stack.Count != 0))
                 {
                     int index = stack.Peek();
@@ -540,8 +539,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         for (; index < initTypeList.Count; ++index)
                         {
-                            bool flag = ((object) instance).GetType().Equals(initTypeList[index]) || ((object) instance).GetType().IsSubclassOf(initTypeList[index]);
-                            if (flag)
+                            if (instance.GetType().Equals(initTypeList[index]) || instance.GetType().IsSubclassOf(initTypeList[index]))
                                 break;
                         }
                         if (index < initList.Count)
@@ -562,7 +560,7 @@ namespace Dynamics.AX.Application.Forms
             [DebuggerHidden]
             public static void CoC_run(DLWLOUSage instance)
             {
-                Stack<int> stack = instance.CoC_counters_GetCounterStack("run");
+                Stack<int> stack = instance.getInvocationStack("run");
                 if ((stack != null) && (runList != null) && (stack.Count != 0))
                 {
                     int index = stack.Peek();
@@ -570,8 +568,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         for (; index < runTypeList.Count; ++index)
                         {
-                            bool flag = ((object) instance).GetType().Equals(runTypeList[index]) || ((object) instance).GetType().IsSubclassOf(runTypeList[index]);
-                            if (flag)
+                            if (instance.GetType().Equals(runTypeList[index]) || instance.GetType().IsSubclassOf(runTypeList[index]))
                                 break;
                         }
                         if (index < runList.Count)
@@ -592,7 +589,7 @@ namespace Dynamics.AX.Application.Forms
             [DebuggerHidden]
             public static void CoC_addFilterPaneRanges(DLWLOUSage instance)
             {
-                Stack<int> stack = instance.CoC_counters_GetCounterStack("addFilterPaneRanges");
+                Stack<int> stack = instance.getInvocationStack("addFilterPaneRanges");
                 if ((stack != null) && (addFilterPaneRangesList != null) && (stack.Count != 0))
                 {
                     int index = stack.Peek();
@@ -600,8 +597,7 @@ namespace Dynamics.AX.Application.Forms
                     {
                         for (; index < addFilterPaneRangesTypeList.Count; ++index)
                         {
-                            bool flag = ((object) instance).GetType().Equals(addFilterPaneRangesTypeList[index]) || ((object) instance).GetType().IsSubclassOf(addFilterPaneRangesTypeList[index]);
-                            if (flag)
+                            if (instance.GetType().Equals(addFilterPaneRangesTypeList[index]) || instance.GetType().IsSubclassOf(addFilterPaneRangesTypeList[index]))
                                 break;
                         }
                         if (index < addFilterPaneRangesList.Count)
