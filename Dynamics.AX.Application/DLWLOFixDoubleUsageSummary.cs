@@ -93,7 +93,7 @@ namespace Dynamics.AX.Application
                 // below uses prePostArgs, which exists whenever mainPostHandler is not null.
                 if ((mainPreHandler != null) || (mainPostHandler != null))
                 {
-                    prePostArgs = new XppPrePostArgs((object) null);
+                    prePostArgs = new XppPrePostArgs(null);
                     if (mainPreHandler != null)
                     {
                         prePostArgs.addArg("_args", _args);
@@ -173,33 +173,33 @@ namespace Dynamics.AX.Application
                     // duplicates rather than the counter of any one row.
                     newSummary.Counter = groupedSummary.Counter;
                     newSummary.Year = groupedSummary.Year;
-                    ((Common) userInfo).Find(((Common) userInfo).__tablehandle());
+                    userInfo.Find(userInfo.__tablehandle());
                     FieldList userFieldList = new FieldList();
-                    int recIdFieldId = PredefinedFunctions.Fieldname2id(((Common) userInfo).__tablehandle(), "RecId");
+                    int recIdFieldId = PredefinedFunctions.Fieldname2id(userInfo.__tablehandle(), "RecId");
                     userFieldList.Add(recIdFieldId, 0);
-                    ((Common) userInfo).AggregationList(userFieldList);
-                    ((Common) userInfo).FirstOnly();
+                    userInfo.AggregationList(userFieldList);
+                    userInfo.FirstOnly();
                     // Looks up the first UserInfo whose id equals the truncated user id; when no
                     // user matches, the buffer stays empty and its RecId is written as the link.
-                    PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr((Common) userInfo, UserInfo.__k_id_ID), (exprNode) new valueNode(newSummary.UserId), 18), (Common) userInfo);
-                    ((Common) userInfo).EndFind();
-                    newSummary.UserRefRecid = ((Common) userInfo).RecId;
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userInfo, UserInfo.__k_id_ID), new valueNode(newSummary.UserId), 18), userInfo);
+                    userInfo.EndFind();
+                    newSummary.UserRefRecid = userInfo.RecId;
                     // The insert has to come before the delete, because the delete filter needs
                     // the RecId of this row to keep it out.
                     newSummary.Insert();
                     duplicateSummary.Find(duplicateSummary.__tablehandle());
                     // The delete filter uses the untruncated group user id, while the new row and
                     // the user lookup use the truncated one.
-                    binNode userIdNode = PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr(duplicateSummary, DLWLOUsageSummary.__k_UserId_ID), (exprNode) new valueNode(groupedSummary.UserId), 18);
+                    binNode userIdNode = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(duplicateSummary, DLWLOUsageSummary.__k_UserId_ID), new valueNode(groupedSummary.UserId), 18);
                     // Every later key term is joined to the previous node with AND, so a row is
                     // deleted only when all five group fields match the current group.
-                    binNode securableTypeNode = PredefinedFunctions.newBinNode((exprNode) userIdNode, (exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr(duplicateSummary, DLWLOUsageSummary.__k_SecurableType_ID), (exprNode) new valueNode((int) groupedSummary.SecurableType), 18), 13);
-                    binNode resourceNode = PredefinedFunctions.newBinNode((exprNode) securableTypeNode, (exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr(duplicateSummary, DLWLOUsageSummary.__k_Resource_ID), (exprNode) new valueNode(groupedSummary.Resource), 18), 13);
-                    binNode accessRightNode = PredefinedFunctions.newBinNode((exprNode) resourceNode, (exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr(duplicateSummary, DLWLOUsageSummary.__k_AccessRight_ID), (exprNode) new valueNode((int) groupedSummary.AccessRight), 18), 13);
-                    binNode yearNode = PredefinedFunctions.newBinNode((exprNode) accessRightNode, (exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr(duplicateSummary, DLWLOUsageSummary.__k_Year_ID), (exprNode) new valueNode(groupedSummary.Year), 18), 13);
+                    binNode securableTypeNode = PredefinedFunctions.newBinNode(userIdNode, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(duplicateSummary, DLWLOUsageSummary.__k_SecurableType_ID), new valueNode((int) groupedSummary.SecurableType), 18), 13);
+                    binNode resourceNode = PredefinedFunctions.newBinNode(securableTypeNode, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(duplicateSummary, DLWLOUsageSummary.__k_Resource_ID), new valueNode(groupedSummary.Resource), 18), 13);
+                    binNode accessRightNode = PredefinedFunctions.newBinNode(resourceNode, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(duplicateSummary, DLWLOUsageSummary.__k_AccessRight_ID), new valueNode((int) groupedSummary.AccessRight), 18), 13);
+                    binNode yearNode = PredefinedFunctions.newBinNode(accessRightNode, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(duplicateSummary, DLWLOUsageSummary.__k_Year_ID), new valueNode(groupedSummary.Year), 18), 13);
                     // The new row's RecId is excluded with a not-equal term, so the delete removes
                     // every older row of the group but keeps the merged row inserted just before.
-                    PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode((exprNode) yearNode, (exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr(duplicateSummary, PredefinedFunctions.Fieldname2id(duplicateSummary.__tablehandle(), "RecId")), (exprNode) new valueNode(newSummary.RecId), 19), 13), duplicateSummary);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(yearNode, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(duplicateSummary, PredefinedFunctions.Fieldname2id(duplicateSummary.__tablehandle(), "RecId")), new valueNode(newSummary.RecId), 19), 13), duplicateSummary);
                     duplicateSummary.DeleteAll();
                 }
                 if (mainPostHandler != null)
@@ -232,7 +232,7 @@ namespace Dynamics.AX.Application
                 }
                 if (userInfo != null)
                 {
-                    ((Common) userInfo).dispose();
+                    userInfo.dispose();
                 }
             }
         }
@@ -266,12 +266,12 @@ namespace Dynamics.AX.Application
         {
             // The stack lives in session state under a key made from this type's handle and slot
             // 1, so it is kept apart for each session and not shared across the process.
-            return (Stack<int>) XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long) (IntPtr) typeof(DLWLOFixDoubleUsageSummary).TypeHandle.Value, 1));
+            return (Stack<int>) XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long) typeof(DLWLOFixDoubleUsageSummary).TypeHandle.Value, 1));
         }
 
         public static void setInvocationIndices(Stack<int> invocationIndices)
         {
-            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long) (IntPtr) typeof(DLWLOFixDoubleUsageSummary).TypeHandle.Value, 1), invocationIndices);
+            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long) typeof(DLWLOFixDoubleUsageSummary).TypeHandle.Value, 1), invocationIndices);
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
@@ -303,12 +303,11 @@ namespace Dynamics.AX.Application
                     if (index < mainList.Count)
                     {
                         MainDelegate item = mainList[index];
-                        Args args = arg0;
                         // The index is advanced before the wrapper is called, so that wrapper's
                         // own next-call goes on to the following entry.
                         invocationIndices.Pop();
                         invocationIndices.Push(index + 1);
-                        item(args);
+                        item(arg0);
                     }
                     else
                     {

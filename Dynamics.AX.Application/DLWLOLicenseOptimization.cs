@@ -28,7 +28,7 @@ namespace Dynamics.AX.Application
         public static XppPrePostDelegate pr;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Dictionary<string, Stack<int>> eventHandlerStacks;
+        private Dictionary<string, Stack<int>> invocationStacks;
 
         [DebuggerHidden]
         public DLWLOLicenseOptimization()
@@ -103,11 +103,11 @@ namespace Dynamics.AX.Application
         public static void pt([In] string _menuItemName, [In] SecurableType _UserSecGovSecurableType)
         {
             XppPrePostArgs prePostArgs = null;
-            bool _publisherScope_ = false;
+            bool enteredPublisherScope = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter( @"xppSource://Source/BRALERIXLicenseOptimization\AxClass_DLWLOLicenseOptimization.xpp", @"Dynamics.AX.Application.DLWLOLicenseOptimization::createUsageEntry", 22u );
-                _publisherScope_ = ManagedSessionState.EnterPublisherScope( "class:DLWLOLicenseOptimization.createUsageEntry", 1, "ixsalio" );
+                enteredPublisherScope = ManagedSessionState.EnterPublisherScope( "class:DLWLOLicenseOptimization.createUsageEntry", 1, "ixsalio" );
                 if (DLWLOLicenseOptimization.pi != null || DLWLOLicenseOptimization.pj != null)
                 {
                     prePostArgs = new XppPrePostArgs(null);
@@ -143,7 +143,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXLicenseOptimization\AxClass_DLWLOLicenseOptimization.xpp", @"Dynamics.AX.Application.DLWLOLicenseOptimization::createUsageEntry", 22u);
-                if (_publisherScope_)
+                if (enteredPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWLOLicenseOptimization.createUsageEntry", 1, "ixsalio");
                 }
@@ -180,13 +180,13 @@ namespace Dynamics.AX.Application
 
         public static void pu( )
         {
-            bool _publisherScope_ = false;
+            bool enteredPublisherScope = false;
             XppPrePostArgs prePostArgs = null;
             UserSecGovRelatedObjects userSecGovRelatedObjects = null;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter( @"xppSource://Source/BRALERIXLicenseOptimization\AxClass_DLWLOLicenseOptimization.xpp", @"Dynamics.AX.Application.DLWLOLicenseOptimization::setAccessLevelOnRelatedObjects", 42u );
-                _publisherScope_ = ManagedSessionState.EnterPublisherScope( "class:DLWLOLicenseOptimization.setAccessLevelOnRelatedObjects", 1, "ixsalio" );
+                enteredPublisherScope = ManagedSessionState.EnterPublisherScope( "class:DLWLOLicenseOptimization.setAccessLevelOnRelatedObjects", 1, "ixsalio" );
                 if (DLWLOLicenseOptimization.pk != null || DLWLOLicenseOptimization.pl != null)
                 {
                     prePostArgs = new XppPrePostArgs(null);
@@ -225,7 +225,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXLicenseOptimization\AxClass_DLWLOLicenseOptimization.xpp", @"Dynamics.AX.Application.DLWLOLicenseOptimization::setAccessLevelOnRelatedObjects", 42u);
-                if (_publisherScope_)
+                if (enteredPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWLOLicenseOptimization.setAccessLevelOnRelatedObjects", 1, "ixsalio");
                 }
@@ -264,16 +264,16 @@ namespace Dynamics.AX.Application
         public static void pv( )
         {
             XppPrePostArgs prePostArgs = null;
-            bool _publisherScope_ = false;
+            bool enteredPublisherScope = false;
             DLWLOLicensingRoleRequirementsSummaryEntitledView dLWLOLicensingRoleRequirementsSummaryEntitledView = null;
             DLWLOLicensingRoleRequirementsSummaryNotEntitledView notEntitledView = null;
             DLWLOLicensingRoleRequirementsSummaryTable summaryTable = null;
             DLWLOLicensingRoleRequirementsDetailedTable dLWLOLicensingRoleRequirementsDetailedTable = null;
-            DLWLOLicensingRoleRequirementsDetailedViewWithoutNull _wo_rrdv = null;
+            DLWLOLicensingRoleRequirementsDetailedViewWithoutNull detailedViewWithoutNull = null;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter( @"xppSource://Source/BRALERIXLicenseOptimization\AxClass_DLWLOLicenseOptimization.xpp", @"Dynamics.AX.Application.DLWLOLicenseOptimization::calculateRoleEntitlements", 72u );
-                _publisherScope_ = ManagedSessionState.EnterPublisherScope("class:DLWLOLicenseOptimization.calculateRoleEntitlements", 1, "ixsalio");
+                enteredPublisherScope = ManagedSessionState.EnterPublisherScope("class:DLWLOLicenseOptimization.calculateRoleEntitlements", 1, "ixsalio");
                 if (DLWLOLicenseOptimization.pm != null || DLWLOLicenseOptimization.pn != null)
                 {
                     prePostArgs = new XppPrePostArgs(null);
@@ -287,7 +287,7 @@ namespace Dynamics.AX.Application
                 notEntitledView = new DLWLOLicensingRoleRequirementsSummaryNotEntitledView();
                 summaryTable = new DLWLOLicensingRoleRequirementsSummaryTable();
                 dLWLOLicensingRoleRequirementsDetailedTable = new DLWLOLicensingRoleRequirementsDetailedTable();
-                _wo_rrdv = new DLWLOLicensingRoleRequirementsDetailedViewWithoutNull();
+                detailedViewWithoutNull = new DLWLOLicensingRoleRequirementsDetailedViewWithoutNull();
                 dLWLOLicensingRoleRequirementsDetailedTable.Find( dLWLOLicensingRoleRequirementsDetailedTable.__tablehandle( ) );
                 dLWLOLicensingRoleRequirementsDetailedTable.DeleteAll();
                 dLWLOLicensingRoleRequirementsDetailedTable.InsertPrepare();
@@ -297,7 +297,7 @@ namespace Dynamics.AX.Application
                 fieldList.Add( DLWLOLicensingRoleRequirementsDetailedTable.__k_Entitlementobject_ID, 0 );
                 fieldList.Add( DLWLOLicensingRoleRequirementsDetailedTable.__k_AccessLevel_ID, 0 );
                 fieldList.Add( DLWLOLicensingRoleRequirementsDetailedTable.__k_Counter_ID, 0 );
-                _wo_rrdv.Find( _wo_rrdv.__tablehandle( ) );
+                detailedViewWithoutNull.Find( detailedViewWithoutNull.__tablehandle( ) );
                 FieldList fieldList2 = new FieldList();
                 int _miDLWLOSkuRecId = DLWLOLicensingRoleRequirementsDetailedViewWithoutNull.__k_SKuRecId_ID;
                 fieldList2.Add( _miDLWLOSkuRecId, 0 );
@@ -309,8 +309,8 @@ namespace Dynamics.AX.Application
                 fieldList2.Add( _miAccessLevel, 0 );
                 int _miCounterWithoutNull = DLWLOLicensingRoleRequirementsDetailedViewWithoutNull.__k_CounterWithoutNull_ID;
                 fieldList2.Add( _miCounterWithoutNull, 0 );
-                _wo_rrdv.AggregationList( fieldList2 );
-                dLWLOLicensingRoleRequirementsDetailedTable.InsertInto( fieldList, _wo_rrdv );
+                detailedViewWithoutNull.AggregationList( fieldList2 );
+                dLWLOLicensingRoleRequirementsDetailedTable.InsertInto( fieldList, detailedViewWithoutNull );
                 summaryTable.Find( summaryTable.__tablehandle( ) );
                 summaryTable.DeleteAll();
                 summaryTable.InsertPrepare();
@@ -329,18 +329,13 @@ namespace Dynamics.AX.Application
                 dLWLOLicensingRoleRequirementsSummaryEntitledView.AggregationList( fieldList4 );
                 summaryTable.InsertInto( fieldList3, dLWLOLicensingRoleRequirementsSummaryEntitledView );
                 summaryTable.UpdateStart();
-                DLWLOLicensingRoleRequirementsSummaryNotEntitledView _qs1 = notEntitledView;
-                PredefinedFunctions.Where(PredefinedFunctions.newFieldExpr(_qs1, DLWLOLicensingRoleRequirementsSummaryNotEntitledView.__k_NotEntitledUsage_ID), summaryTable);
+                PredefinedFunctions.Where(PredefinedFunctions.newFieldExpr(notEntitledView, DLWLOLicensingRoleRequirementsSummaryNotEntitledView.__k_NotEntitledUsage_ID), summaryTable);
                 summaryTable.UpdateField(DLWLOLicensingRoleRequirementsSummaryTable.__k_NotEntitledUsage_ID);
                 notEntitledView.Join(0, summaryTable, notEntitledView.__tablehandle());
-                DLWLOLicensingRoleRequirementsSummaryNotEntitledView _qs2 = notEntitledView;
-                fieldExpr _qFieldExpr3 = PredefinedFunctions.newFieldExpr(_qs2, DLWLOLicensingRoleRequirementsSummaryNotEntitledView.__k_SkuRecId_ID);
-                DLWLOLicensingRoleRequirementsSummaryTable _qs3 = summaryTable;
-                binNode _qBinNode4 = PredefinedFunctions.newBinNode(_qFieldExpr3, PredefinedFunctions.newFieldExpr(_qs3, DLWLOLicensingRoleRequirementsSummaryTable.__k_SkuRecId_ID), 18);
-                DLWLOLicensingRoleRequirementsSummaryNotEntitledView _qs4 = notEntitledView;
-                fieldExpr _qFieldExpr5 = PredefinedFunctions.newFieldExpr(_qs4, DLWLOLicensingRoleRequirementsSummaryNotEntitledView.__k_RoleRecId_ID);
-                DLWLOLicensingRoleRequirementsSummaryTable _qs5 = summaryTable;
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(_qBinNode4, PredefinedFunctions.newBinNode(_qFieldExpr5, PredefinedFunctions.newFieldExpr(_qs5, DLWLOLicensingRoleRequirementsSummaryTable.__k_RoleRecid_ID), 18), 13), notEntitledView);
+                fieldExpr _qFieldExpr3 = PredefinedFunctions.newFieldExpr(notEntitledView, DLWLOLicensingRoleRequirementsSummaryNotEntitledView.__k_SkuRecId_ID);
+                binNode _qBinNode4 = PredefinedFunctions.newBinNode(_qFieldExpr3, PredefinedFunctions.newFieldExpr(summaryTable, DLWLOLicensingRoleRequirementsSummaryTable.__k_SkuRecId_ID), 18);
+                fieldExpr _qFieldExpr5 = PredefinedFunctions.newFieldExpr(notEntitledView, DLWLOLicensingRoleRequirementsSummaryNotEntitledView.__k_RoleRecId_ID);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(_qBinNode4, PredefinedFunctions.newBinNode(_qFieldExpr5, PredefinedFunctions.newFieldExpr(summaryTable, DLWLOLicensingRoleRequirementsSummaryTable.__k_RoleRecid_ID), 18), 13), notEntitledView);
                 summaryTable.UpdateAll();
                 if (DLWLOLicenseOptimization.pn != null)
                 {
@@ -351,7 +346,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXLicenseOptimization\AxClass_DLWLOLicenseOptimization.xpp", @"Dynamics.AX.Application.DLWLOLicenseOptimization::calculateRoleEntitlements", 72u);
-                if (_publisherScope_)
+                if (enteredPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWLOLicenseOptimization.calculateRoleEntitlements", 1, "ixsalio");
                 }
@@ -359,7 +354,7 @@ namespace Dynamics.AX.Application
                 notEntitledView?.dispose();
                 summaryTable?.dispose();
                 dLWLOLicensingRoleRequirementsDetailedTable?.dispose();
-                _wo_rrdv?.dispose();
+                detailedViewWithoutNull?.dispose();
             }
         }
 
@@ -394,14 +389,14 @@ namespace Dynamics.AX.Application
         public static void pw( )
         {
             XppPrePostArgs prePostArgs = null;
-            bool _publisherScope_ = false;
+            bool enteredPublisherScope = false;
             LicensingUserDirectLicenseAssignments licensingUserDirectLicenseAssignments = null;
             LicensingAllSkus licensingAllSkus = null;
             LicensingUserRequirementsDetailedView _rv = null;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter( @"xppSource://Source/BRALERIXLicenseOptimization\AxClass_DLWLOLicenseOptimization.xpp", @"Dynamics.AX.Application.DLWLOLicenseOptimization::setUserEntitlementsAndAgingDetails", 106u );
-                _publisherScope_ = ManagedSessionState.EnterPublisherScope("class:DLWLOLicenseOptimization.setUserEntitlementsAndAgingDetails", 1, "ixsalio");
+                enteredPublisherScope = ManagedSessionState.EnterPublisherScope("class:DLWLOLicenseOptimization.setUserEntitlementsAndAgingDetails", 1, "ixsalio");
                 if (DLWLOLicenseOptimization.po != null || DLWLOLicenseOptimization.pp != null)
                 {
                     prePostArgs = new XppPrePostArgs(null);
@@ -417,10 +412,8 @@ namespace Dynamics.AX.Application
                 licensingUserDirectLicenseAssignments.Search(licensingUserDirectLicenseAssignments.__tablehandle());
                 licensingUserDirectLicenseAssignments.ForUpdate();
                 licensingAllSkus.Join(0, licensingUserDirectLicenseAssignments, licensingAllSkus.__tablehandle());
-                LicensingAllSkus _qs1 = licensingAllSkus;
-                fieldExpr _qFieldExpr2 = PredefinedFunctions.newFieldExpr(_qs1, PredefinedFunctions.Fieldname2id(_qs1.__tablehandle(), "RecId"));
-                LicensingUserDirectLicenseAssignments _qs2 = licensingUserDirectLicenseAssignments;
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(_qFieldExpr2, PredefinedFunctions.newFieldExpr(_qs2, LicensingUserDirectLicenseAssignments.__k_SkuRecId_ID), 18), licensingAllSkus);
+                fieldExpr _qFieldExpr2 = PredefinedFunctions.newFieldExpr(licensingAllSkus, PredefinedFunctions.Fieldname2id(licensingAllSkus.__tablehandle(), "RecId"));
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(_qFieldExpr2, PredefinedFunctions.newFieldExpr(licensingUserDirectLicenseAssignments, LicensingUserDirectLicenseAssignments.__k_SkuRecId_ID), 18), licensingAllSkus);
                 while (licensingUserDirectLicenseAssignments.NextRec())
                 {
                     PredefinedFunctions.ttsbegin();
@@ -429,31 +422,22 @@ namespace Dynamics.AX.Application
                     int _miRecId = PredefinedFunctions.Fieldname2id(_rv.__tablehandle(), "RecId");
                     fieldList.Add( _miRecId, 121 );
                     _rv.AggregationList( fieldList );
-                    LicensingUserRequirementsDetailedView _qs3 = _rv;
-                    binNode _qBinNode4 = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_qs3, LicensingUserRequirementsDetailedView.__k_SkuRecid_ID), new valueNode(licensingAllSkus.RecId), 18);
-                    LicensingUserRequirementsDetailedView _qs4 = _rv;
-                    binNode _qBinNode5 = PredefinedFunctions.newBinNode(_qBinNode4, PredefinedFunctions.newFieldExpr(_qs4, LicensingUserRequirementsDetailedView.__k_Entitled_ID), 13);
-                    LicensingUserRequirementsDetailedView _qs5 = _rv;
-                    binNode _qBinNode6 = PredefinedFunctions.newBinNode(_qBinNode5, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_qs5, LicensingUserRequirementsDetailedView.__k_UserRecId_ID), new valueNode(licensingUserDirectLicenseAssignments.UserRecId), 18), 13);
-                    LicensingUserRequirementsDetailedView _qs6 = _rv;
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(_qBinNode6, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_qs6, PredefinedFunctions.Fieldname2id(_qs6.__tablehandle(), "DLWLOCounter")), new valueNode(0), 20), 13), _rv);
+                    binNode _qBinNode4 = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_rv, LicensingUserRequirementsDetailedView.__k_SkuRecid_ID), new valueNode(licensingAllSkus.RecId), 18);
+                    binNode _qBinNode5 = PredefinedFunctions.newBinNode(_qBinNode4, PredefinedFunctions.newFieldExpr(_rv, LicensingUserRequirementsDetailedView.__k_Entitled_ID), 13);
+                    binNode _qBinNode6 = PredefinedFunctions.newBinNode(_qBinNode5, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_rv, LicensingUserRequirementsDetailedView.__k_UserRecId_ID), new valueNode(licensingUserDirectLicenseAssignments.UserRecId), 18), 13);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(_qBinNode6, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_rv, PredefinedFunctions.Fieldname2id(_rv.__tablehandle(), "DLWLOCounter")), new valueNode(0), 20), 13), _rv);
                     _rv.EndFind();
                     licensingUserDirectLicenseAssignments.setFieldValue("DLWLOUsedEntitlements", (int)_rv.RecId);
                     _rv.Find( _rv.__tablehandle( ) );
                     FieldList fieldList2 = new FieldList();
-                    int _qs7 = PredefinedFunctions.Fieldname2id(_rv.__tablehandle(), "RecId");
-                    fieldList2.Add( _qs7, 121 );
+                    int recIdFieldId = PredefinedFunctions.Fieldname2id(_rv.__tablehandle(), "RecId");
+                    fieldList2.Add( recIdFieldId, 121 );
                     _rv.AggregationList( fieldList2 );
-                    LicensingUserRequirementsDetailedView _qs8 = _rv;
-                    binNode _qBinNode9 = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_qs8, LicensingUserRequirementsDetailedView.__k_SkuRecid_ID), new valueNode(licensingAllSkus.RecId), 18);
-                    LicensingUserRequirementsDetailedView _qs9 = _rv;
-                    binNode _qBinNode10 = PredefinedFunctions.newBinNode(_qBinNode9, PredefinedFunctions.newNotNode(PredefinedFunctions.newFieldExpr(_qs9, LicensingUserRequirementsDetailedView.__k_Entitled_ID)), 13);
-                    LicensingUserRequirementsDetailedView _qs10 = _rv;
-                    binNode _qBinNode11 = PredefinedFunctions.newBinNode(_qBinNode10, PredefinedFunctions.newNotNode(PredefinedFunctions.newFieldExpr(_qs10, LicensingUserRequirementsDetailedView.__k_NotRequired_ID)), 13);
-                    LicensingUserRequirementsDetailedView _qs11 = _rv;
-                    binNode _qBinNode12 = PredefinedFunctions.newBinNode(_qBinNode11, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_qs11, LicensingUserRequirementsDetailedView.__k_UserRecId_ID), new valueNode(licensingUserDirectLicenseAssignments.UserRecId), 18), 13);
-                    LicensingUserRequirementsDetailedView _qs12 = _rv;
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(_qBinNode12, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_qs12, PredefinedFunctions.Fieldname2id(_qs12.__tablehandle(), "DLWLOCounter")), new valueNode(0), 20), 13), _rv);
+                    binNode _qBinNode9 = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_rv, LicensingUserRequirementsDetailedView.__k_SkuRecid_ID), new valueNode(licensingAllSkus.RecId), 18);
+                    binNode _qBinNode10 = PredefinedFunctions.newBinNode(_qBinNode9, PredefinedFunctions.newNotNode(PredefinedFunctions.newFieldExpr(_rv, LicensingUserRequirementsDetailedView.__k_Entitled_ID)), 13);
+                    binNode _qBinNode11 = PredefinedFunctions.newBinNode(_qBinNode10, PredefinedFunctions.newNotNode(PredefinedFunctions.newFieldExpr(_rv, LicensingUserRequirementsDetailedView.__k_NotRequired_ID)), 13);
+                    binNode _qBinNode12 = PredefinedFunctions.newBinNode(_qBinNode11, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_rv, LicensingUserRequirementsDetailedView.__k_UserRecId_ID), new valueNode(licensingUserDirectLicenseAssignments.UserRecId), 18), 13);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(_qBinNode12, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_rv, PredefinedFunctions.Fieldname2id(_rv.__tablehandle(), "DLWLOCounter")), new valueNode(0), 20), 13), _rv);
                     _rv.EndFind();
                     licensingUserDirectLicenseAssignments.setFieldValue("DLWLOUsedRemainingEntitlements", (int)_rv.RecId);
                     licensingUserDirectLicenseAssignments.Update();
@@ -468,7 +452,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXLicenseOptimization\AxClass_DLWLOLicenseOptimization.xpp", @"Dynamics.AX.Application.DLWLOLicenseOptimization::setUserEntitlementsAndAgingDetails", 106u);
-                if (_publisherScope_)
+                if (enteredPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWLOLicenseOptimization.setUserEntitlementsAndAgingDetails", 1, "ixsalio");
                 }
@@ -509,7 +493,7 @@ namespace Dynamics.AX.Application
         public static void px( )
         {
             XppPrePostArgs prePostArgs = null;
-            bool _publisherScope_ = false;
+            bool enteredPublisherScope = false;
             RecordInsertList recordInsertList;
             DLWLOUsageDetail dLWLOUsageDetail = null;
             DLWLOUsageSummary dLWLOUsageSummary = null;
@@ -518,7 +502,7 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter( @"xppSource://Source/BRALERIXLicenseOptimization\AxClass_DLWLOLicenseOptimization.xpp", @"Dynamics.AX.Application.DLWLOLicenseOptimization::summarizeDetails", 169u );
-                _publisherScope_ = ManagedSessionState.EnterPublisherScope("class:DLWLOLicenseOptimization.summarizeDetails", 1, "ixsalio");
+                enteredPublisherScope = ManagedSessionState.EnterPublisherScope("class:DLWLOLicenseOptimization.summarizeDetails", 1, "ixsalio");
                 if (DLWLOLicenseOptimization.pq != null || DLWLOLicenseOptimization.pr != null)
                 {
                     prePostArgs = new XppPrePostArgs(null);
@@ -560,50 +544,28 @@ namespace Dynamics.AX.Application
                 fieldList.Add( _miRecId, 121 );
                 dLWLOUsageDetail.AggregationList( fieldList );
                 dLWLOUsageSummary.Join(2, dLWLOUsageDetail, dLWLOUsageSummary.__tablehandle());
-                DLWLOUsageSummary _qs1 = dLWLOUsageSummary;
-                fieldExpr _qFieldExpr2 = PredefinedFunctions.newFieldExpr(_qs1, DLWLOUsageSummary.__k_UserId_ID);
-                DLWLOUsageDetail _qs2 = dLWLOUsageDetail;
-                binNode _qBinNode3 = PredefinedFunctions.newBinNode(_qFieldExpr2, PredefinedFunctions.newFieldExpr(_qs2, DLWLOUsageDetail.__k_UserId_ID), 18);
-                DLWLOUsageSummary _qs3 = dLWLOUsageSummary;
-                fieldExpr _qFieldExpr4 = PredefinedFunctions.newFieldExpr(_qs3, DLWLOUsageSummary.__k_SecurableType_ID);
-                DLWLOUsageDetail _qs4 = dLWLOUsageDetail;
-                binNode _qBinNode5 = PredefinedFunctions.newBinNode(_qBinNode3, PredefinedFunctions.newBinNode(_qFieldExpr4, PredefinedFunctions.newFieldExpr(_qs4, DLWLOUsageDetail.__k_SecurableType_ID), 18), 13);
-                DLWLOUsageSummary _qs5 = dLWLOUsageSummary;
-                fieldExpr _qFieldExpr6 = PredefinedFunctions.newFieldExpr(_qs5, DLWLOUsageSummary.__k_Resource_ID);
-                DLWLOUsageDetail _qs6 = dLWLOUsageDetail;
-                binNode _qBinNode7 = PredefinedFunctions.newBinNode(_qBinNode5, PredefinedFunctions.newBinNode(_qFieldExpr6, PredefinedFunctions.newFieldExpr(_qs6, DLWLOUsageDetail.__k_Resource_ID), 18), 13);
-                DLWLOUsageSummary _qs7 = dLWLOUsageSummary;
-                fieldExpr _qFieldExpr8 = PredefinedFunctions.newFieldExpr(_qs7, DLWLOUsageSummary.__k_AccessRight_ID);
-                DLWLOUsageDetail _qs8 = dLWLOUsageDetail;
-                binNode _qBinNode9 = PredefinedFunctions.newBinNode(_qBinNode7, PredefinedFunctions.newBinNode(_qFieldExpr8, PredefinedFunctions.newFieldExpr(_qs8, DLWLOUsageDetail.__k_AccessRight_ID), 18), 13);
-                DLWLOUsageSummary _qs9 = dLWLOUsageSummary;
-                fieldExpr _qFieldExpr10 = PredefinedFunctions.newFieldExpr(_qs9, DLWLOUsageSummary.__k_Year_ID);
-                DLWLOUsageDetail _qs10 = dLWLOUsageDetail;
-                binNode _qBinNode11 = PredefinedFunctions.newBinNode(_qBinNode9, PredefinedFunctions.newBinNode(_qFieldExpr10, PredefinedFunctions.newFieldExpr(_qs10, DLWLOUsageDetail.__k_Year_ID), 18), 13);
-                DLWLOUsageSummary _qs11 = dLWLOUsageSummary;
-                fieldExpr _qFieldExpr12 = PredefinedFunctions.newFieldExpr(_qs11, DLWLOUsageSummary.__k_DeleteAccess_ID);
-                DLWLOUsageDetail _qs12 = dLWLOUsageDetail;
-                binNode _qBinNode13 = PredefinedFunctions.newBinNode(_qBinNode11, PredefinedFunctions.newBinNode(_qFieldExpr12, PredefinedFunctions.newFieldExpr(_qs12, DLWLOUsageDetail.__k_DeleteAccess_ID), 18), 13);
-                DLWLOUsageSummary _qs13 = dLWLOUsageSummary;
-                fieldExpr _qFieldExpr14 = PredefinedFunctions.newFieldExpr(_qs13, DLWLOUsageSummary.__k_CorrectAccess_ID);
-                DLWLOUsageDetail _qs14 = dLWLOUsageDetail;
-                binNode _qBinNode15 = PredefinedFunctions.newBinNode(_qBinNode13, PredefinedFunctions.newBinNode(_qFieldExpr14, PredefinedFunctions.newFieldExpr(_qs14, DLWLOUsageDetail.__k_CorrectAccess_ID), 18), 13);
-                DLWLOUsageSummary _qs15 = dLWLOUsageSummary;
-                fieldExpr _qFieldExpr16 = PredefinedFunctions.newFieldExpr(_qs15, DLWLOUsageSummary.__k_CreateAccess_ID);
-                DLWLOUsageDetail _qs16 = dLWLOUsageDetail;
-                binNode _qBinNode17 = PredefinedFunctions.newBinNode(_qBinNode15, PredefinedFunctions.newBinNode(_qFieldExpr16, PredefinedFunctions.newFieldExpr(_qs16, DLWLOUsageDetail.__k_CreateAccess_ID), 18), 13);
-                DLWLOUsageSummary _qs17 = dLWLOUsageSummary;
-                fieldExpr _qFieldExpr18 = PredefinedFunctions.newFieldExpr(_qs17, DLWLOUsageSummary.__k_UpdateAccess_ID);
-                DLWLOUsageDetail _qs18 = dLWLOUsageDetail;
-                binNode _qBinNode19 = PredefinedFunctions.newBinNode(_qBinNode17, PredefinedFunctions.newBinNode(_qFieldExpr18, PredefinedFunctions.newFieldExpr(_qs18, DLWLOUsageDetail.__k_UpdateAccess_ID), 18), 13);
-                DLWLOUsageSummary _qs19 = dLWLOUsageSummary;
-                fieldExpr _qFieldExpr20 = PredefinedFunctions.newFieldExpr(_qs19, DLWLOUsageSummary.__k_ReadAccess_ID);
-                DLWLOUsageDetail _qs20 = dLWLOUsageDetail;
-                binNode _qBinNode21 = PredefinedFunctions.newBinNode(_qBinNode19, PredefinedFunctions.newBinNode(_qFieldExpr20, PredefinedFunctions.newFieldExpr(_qs20, DLWLOUsageDetail.__k_ReadAccess_ID), 18), 13);
-                DLWLOUsageSummary _qs21 = dLWLOUsageSummary;
-                fieldExpr _qFieldExpr22 = PredefinedFunctions.newFieldExpr(_qs21, DLWLOUsageSummary.__k_InvokeAccess_ID);
-                DLWLOUsageDetail _qs22 = dLWLOUsageDetail;
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(_qBinNode21, PredefinedFunctions.newBinNode(_qFieldExpr22, PredefinedFunctions.newFieldExpr(_qs22, DLWLOUsageDetail.__k_InvokeAccess_ID), 18), 13), dLWLOUsageSummary);
+                fieldExpr _qFieldExpr2 = PredefinedFunctions.newFieldExpr(dLWLOUsageSummary, DLWLOUsageSummary.__k_UserId_ID);
+                binNode _qBinNode3 = PredefinedFunctions.newBinNode(_qFieldExpr2, PredefinedFunctions.newFieldExpr(dLWLOUsageDetail, DLWLOUsageDetail.__k_UserId_ID), 18);
+                fieldExpr _qFieldExpr4 = PredefinedFunctions.newFieldExpr(dLWLOUsageSummary, DLWLOUsageSummary.__k_SecurableType_ID);
+                binNode _qBinNode5 = PredefinedFunctions.newBinNode(_qBinNode3, PredefinedFunctions.newBinNode(_qFieldExpr4, PredefinedFunctions.newFieldExpr(dLWLOUsageDetail, DLWLOUsageDetail.__k_SecurableType_ID), 18), 13);
+                fieldExpr _qFieldExpr6 = PredefinedFunctions.newFieldExpr(dLWLOUsageSummary, DLWLOUsageSummary.__k_Resource_ID);
+                binNode _qBinNode7 = PredefinedFunctions.newBinNode(_qBinNode5, PredefinedFunctions.newBinNode(_qFieldExpr6, PredefinedFunctions.newFieldExpr(dLWLOUsageDetail, DLWLOUsageDetail.__k_Resource_ID), 18), 13);
+                fieldExpr _qFieldExpr8 = PredefinedFunctions.newFieldExpr(dLWLOUsageSummary, DLWLOUsageSummary.__k_AccessRight_ID);
+                binNode _qBinNode9 = PredefinedFunctions.newBinNode(_qBinNode7, PredefinedFunctions.newBinNode(_qFieldExpr8, PredefinedFunctions.newFieldExpr(dLWLOUsageDetail, DLWLOUsageDetail.__k_AccessRight_ID), 18), 13);
+                fieldExpr _qFieldExpr10 = PredefinedFunctions.newFieldExpr(dLWLOUsageSummary, DLWLOUsageSummary.__k_Year_ID);
+                binNode _qBinNode11 = PredefinedFunctions.newBinNode(_qBinNode9, PredefinedFunctions.newBinNode(_qFieldExpr10, PredefinedFunctions.newFieldExpr(dLWLOUsageDetail, DLWLOUsageDetail.__k_Year_ID), 18), 13);
+                fieldExpr _qFieldExpr12 = PredefinedFunctions.newFieldExpr(dLWLOUsageSummary, DLWLOUsageSummary.__k_DeleteAccess_ID);
+                binNode _qBinNode13 = PredefinedFunctions.newBinNode(_qBinNode11, PredefinedFunctions.newBinNode(_qFieldExpr12, PredefinedFunctions.newFieldExpr(dLWLOUsageDetail, DLWLOUsageDetail.__k_DeleteAccess_ID), 18), 13);
+                fieldExpr _qFieldExpr14 = PredefinedFunctions.newFieldExpr(dLWLOUsageSummary, DLWLOUsageSummary.__k_CorrectAccess_ID);
+                binNode _qBinNode15 = PredefinedFunctions.newBinNode(_qBinNode13, PredefinedFunctions.newBinNode(_qFieldExpr14, PredefinedFunctions.newFieldExpr(dLWLOUsageDetail, DLWLOUsageDetail.__k_CorrectAccess_ID), 18), 13);
+                fieldExpr _qFieldExpr16 = PredefinedFunctions.newFieldExpr(dLWLOUsageSummary, DLWLOUsageSummary.__k_CreateAccess_ID);
+                binNode _qBinNode17 = PredefinedFunctions.newBinNode(_qBinNode15, PredefinedFunctions.newBinNode(_qFieldExpr16, PredefinedFunctions.newFieldExpr(dLWLOUsageDetail, DLWLOUsageDetail.__k_CreateAccess_ID), 18), 13);
+                fieldExpr _qFieldExpr18 = PredefinedFunctions.newFieldExpr(dLWLOUsageSummary, DLWLOUsageSummary.__k_UpdateAccess_ID);
+                binNode _qBinNode19 = PredefinedFunctions.newBinNode(_qBinNode17, PredefinedFunctions.newBinNode(_qFieldExpr18, PredefinedFunctions.newFieldExpr(dLWLOUsageDetail, DLWLOUsageDetail.__k_UpdateAccess_ID), 18), 13);
+                fieldExpr _qFieldExpr20 = PredefinedFunctions.newFieldExpr(dLWLOUsageSummary, DLWLOUsageSummary.__k_ReadAccess_ID);
+                binNode _qBinNode21 = PredefinedFunctions.newBinNode(_qBinNode19, PredefinedFunctions.newBinNode(_qFieldExpr20, PredefinedFunctions.newFieldExpr(dLWLOUsageDetail, DLWLOUsageDetail.__k_ReadAccess_ID), 18), 13);
+                fieldExpr _qFieldExpr22 = PredefinedFunctions.newFieldExpr(dLWLOUsageSummary, DLWLOUsageSummary.__k_InvokeAccess_ID);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(_qBinNode21, PredefinedFunctions.newBinNode(_qFieldExpr22, PredefinedFunctions.newFieldExpr(dLWLOUsageDetail, DLWLOUsageDetail.__k_InvokeAccess_ID), 18), 13), dLWLOUsageSummary);
                 FieldList fieldList5 = new FieldList();
                 fieldList5.Add( DLWLOUsageDetail.__k_UserId_ID, 1 );
                 fieldList5.Add( DLWLOUsageDetail.__k_AccessLevel_ID, 1 );
@@ -621,25 +583,19 @@ namespace Dynamics.AX.Application
                 while (dLWLOUsageDetail.NextRec())
                 {
                     dLWLOUsageSummary2.UpdateStart();
-                    DLWLOUsageSummary _qs23 = dLWLOUsageSummary2;
-                    exprNode _qExprNode24 = PredefinedFunctions.newFieldExpr(_qs23, DLWLOUsageSummary.__k_Counter_ID);
+                    exprNode _qExprNode24 = PredefinedFunctions.newFieldExpr(dLWLOUsageSummary2, DLWLOUsageSummary.__k_Counter_ID);
                     long currentDetailSummarized = dLWLOUsageDetail.RecId;
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(_qExprNode24, new valueNode( currentDetailSummarized), 23), dLWLOUsageSummary2);
                     dLWLOUsageSummary2.UpdateField(DLWLOUsageSummary.__k_Counter_ID);
-                    DLWLOUsageSummary _qs24 = dLWLOUsageSummary2;
-                    fieldExpr _qFieldExpr25 = PredefinedFunctions.newFieldExpr(_qs24, DLWLOUsageSummary.__k_UserId_ID);
+                    fieldExpr _qFieldExpr25 = PredefinedFunctions.newFieldExpr(dLWLOUsageSummary2, DLWLOUsageSummary.__k_UserId_ID);
                     binNode _qBinNode26 = PredefinedFunctions.newBinNode(_qFieldExpr25, new valueNode( dLWLOUsageDetail.UserId), 18);
-                    DLWLOUsageSummary _qs26 = dLWLOUsageSummary2;
-                    fieldExpr _qFieldExpr27 = PredefinedFunctions.newFieldExpr(_qs26, DLWLOUsageSummary.__k_SecurableType_ID);
+                    fieldExpr _qFieldExpr27 = PredefinedFunctions.newFieldExpr(dLWLOUsageSummary2, DLWLOUsageSummary.__k_SecurableType_ID);
                     binNode _qBinNode28 = PredefinedFunctions.newBinNode(_qBinNode26, PredefinedFunctions.newBinNode(_qFieldExpr27, new valueNode( (int)dLWLOUsageDetail.SecurableType), 18), 13);
-                    DLWLOUsageSummary _qs28 = dLWLOUsageSummary2;
-                    fieldExpr _qFieldExpr29 = PredefinedFunctions.newFieldExpr(_qs28, DLWLOUsageSummary.__k_Resource_ID);
+                    fieldExpr _qFieldExpr29 = PredefinedFunctions.newFieldExpr(dLWLOUsageSummary2, DLWLOUsageSummary.__k_Resource_ID);
                     binNode _qBinNode30 = PredefinedFunctions.newBinNode(_qBinNode28, PredefinedFunctions.newBinNode(_qFieldExpr29, new valueNode( dLWLOUsageDetail.Resource), 18), 13);
-                    DLWLOUsageSummary _qs30 = dLWLOUsageSummary2;
-                    fieldExpr _qFieldExpr31 = PredefinedFunctions.newFieldExpr(_qs30, DLWLOUsageSummary.__k_AccessRight_ID);
+                    fieldExpr _qFieldExpr31 = PredefinedFunctions.newFieldExpr(dLWLOUsageSummary2, DLWLOUsageSummary.__k_AccessRight_ID);
                     binNode _qBinNode32 = PredefinedFunctions.newBinNode(_qBinNode30, PredefinedFunctions.newBinNode(_qFieldExpr31, new valueNode( (int)dLWLOUsageDetail.AccessRight), 18), 13);
-                    DLWLOUsageSummary _qs32 = dLWLOUsageSummary2;
-                    fieldExpr _qFieldExpr33 = PredefinedFunctions.newFieldExpr(_qs32, DLWLOUsageSummary.__k_Year_ID);
+                    fieldExpr _qFieldExpr33 = PredefinedFunctions.newFieldExpr(dLWLOUsageSummary2, DLWLOUsageSummary.__k_Year_ID);
                     binNode _qBinNode34 = PredefinedFunctions.newBinNode(_qBinNode32, PredefinedFunctions.newBinNode(_qFieldExpr33, new valueNode( dLWLOUsageDetail.Year), 18), 13);
                     binNode _qBinNodeDelete = PredefinedFunctions.newBinNode(_qBinNode34, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(dLWLOUsageSummary2, DLWLOUsageSummary.__k_DeleteAccess_ID), new valueNode((int)dLWLOUsageDetail.DeleteAccess), 18), 13);
                     binNode _qBinNodeCorrect = PredefinedFunctions.newBinNode(_qBinNodeDelete, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(dLWLOUsageSummary2, DLWLOUsageSummary.__k_CorrectAccess_ID), new valueNode((int)dLWLOUsageDetail.CorrectAccess), 18), 13);
@@ -662,58 +618,34 @@ namespace Dynamics.AX.Application
                 fieldList6.Add( _miResource2, 0 );
                 int _miAccessRight2 = DLWLOUsageDetail.__k_AccessRight_ID;
                 fieldList6.Add( _miAccessRight2, 0 );
-                int _qs35 = PredefinedFunctions.Fieldname2id(dLWLOUsageDetail.__tablehandle(), "RecId");
-                fieldList6.Add( _qs35, 121 );
+                int recIdFieldId = PredefinedFunctions.Fieldname2id(dLWLOUsageDetail.__tablehandle(), "RecId");
+                fieldList6.Add( recIdFieldId, 121 );
                 dLWLOUsageDetail.AggregationList( fieldList6 );
                 dLWLOUsageSummary.Join(3, dLWLOUsageDetail, dLWLOUsageSummary.__tablehandle());
-                DLWLOUsageSummary _qs36 = dLWLOUsageSummary;
-                fieldExpr _qFieldExpr37 = PredefinedFunctions.newFieldExpr(_qs36, DLWLOUsageSummary.__k_UserId_ID);
-                DLWLOUsageDetail _qs37 = dLWLOUsageDetail;
-                binNode _qBinNode38 = PredefinedFunctions.newBinNode(_qFieldExpr37, PredefinedFunctions.newFieldExpr(_qs37, DLWLOUsageDetail.__k_UserId_ID), 18);
-                DLWLOUsageSummary _qs38 = dLWLOUsageSummary;
-                fieldExpr _qFieldExpr39 = PredefinedFunctions.newFieldExpr(_qs38, DLWLOUsageSummary.__k_SecurableType_ID);
-                DLWLOUsageDetail _qs39 = dLWLOUsageDetail;
-                binNode _qBinNode40 = PredefinedFunctions.newBinNode(_qBinNode38, PredefinedFunctions.newBinNode(_qFieldExpr39, PredefinedFunctions.newFieldExpr(_qs39, DLWLOUsageDetail.__k_SecurableType_ID), 18), 13);
-                DLWLOUsageSummary _qs40 = dLWLOUsageSummary;
-                fieldExpr _qFieldExpr41 = PredefinedFunctions.newFieldExpr(_qs40, DLWLOUsageSummary.__k_Resource_ID);
-                DLWLOUsageDetail _qs41 = dLWLOUsageDetail;
-                binNode _qBinNode42 = PredefinedFunctions.newBinNode(_qBinNode40, PredefinedFunctions.newBinNode(_qFieldExpr41, PredefinedFunctions.newFieldExpr(_qs41, DLWLOUsageDetail.__k_Resource_ID), 18), 13);
-                DLWLOUsageSummary _qs42 = dLWLOUsageSummary;
-                fieldExpr _qFieldExpr43 = PredefinedFunctions.newFieldExpr(_qs42, DLWLOUsageSummary.__k_AccessRight_ID);
-                DLWLOUsageDetail _qs43 = dLWLOUsageDetail;
-                binNode _qBinNode44 = PredefinedFunctions.newBinNode(_qBinNode42, PredefinedFunctions.newBinNode(_qFieldExpr43, PredefinedFunctions.newFieldExpr(_qs43, DLWLOUsageDetail.__k_AccessRight_ID), 18), 13);
-                DLWLOUsageSummary _qs44 = dLWLOUsageSummary;
-                fieldExpr _qFieldExpr45 = PredefinedFunctions.newFieldExpr(_qs44, DLWLOUsageSummary.__k_Year_ID);
-                DLWLOUsageDetail _qs45 = dLWLOUsageDetail;
-                binNode _qBinNode46 = PredefinedFunctions.newBinNode(_qBinNode44, PredefinedFunctions.newBinNode(_qFieldExpr45, PredefinedFunctions.newFieldExpr(_qs45, DLWLOUsageDetail.__k_Year_ID), 18), 13);
-                DLWLOUsageSummary _qs46 = dLWLOUsageSummary;
-                fieldExpr _qFieldExpr47 = PredefinedFunctions.newFieldExpr(_qs46, DLWLOUsageSummary.__k_DeleteAccess_ID);
-                DLWLOUsageDetail _qs47 = dLWLOUsageDetail;
-                binNode _qBinNode48 = PredefinedFunctions.newBinNode(_qBinNode46, PredefinedFunctions.newBinNode(_qFieldExpr47, PredefinedFunctions.newFieldExpr(_qs47, DLWLOUsageDetail.__k_DeleteAccess_ID), 18), 13);
-                DLWLOUsageSummary _qs48 = dLWLOUsageSummary;
-                fieldExpr _qFieldExpr49 = PredefinedFunctions.newFieldExpr(_qs48, DLWLOUsageSummary.__k_CorrectAccess_ID);
-                DLWLOUsageDetail _qs49 = dLWLOUsageDetail;
-                binNode _qBinNode50 = PredefinedFunctions.newBinNode(_qBinNode48, PredefinedFunctions.newBinNode(_qFieldExpr49, PredefinedFunctions.newFieldExpr(_qs49, DLWLOUsageDetail.__k_CorrectAccess_ID), 18), 13);
-                DLWLOUsageSummary _qs50 = dLWLOUsageSummary;
-                fieldExpr _qFieldExpr51 = PredefinedFunctions.newFieldExpr(_qs50, DLWLOUsageSummary.__k_CreateAccess_ID);
-                DLWLOUsageDetail _qs51 = dLWLOUsageDetail;
-                binNode _qBinNode52 = PredefinedFunctions.newBinNode(_qBinNode50, PredefinedFunctions.newBinNode(_qFieldExpr51, PredefinedFunctions.newFieldExpr(_qs51, DLWLOUsageDetail.__k_CreateAccess_ID), 18), 13);
-                DLWLOUsageSummary _qs52 = dLWLOUsageSummary;
-                fieldExpr _qFieldExpr53 = PredefinedFunctions.newFieldExpr(_qs52, DLWLOUsageSummary.__k_UpdateAccess_ID);
-                DLWLOUsageDetail _qs53 = dLWLOUsageDetail;
-                binNode _qBinNode54 = PredefinedFunctions.newBinNode(_qBinNode52, PredefinedFunctions.newBinNode(_qFieldExpr53, PredefinedFunctions.newFieldExpr(_qs53, DLWLOUsageDetail.__k_UpdateAccess_ID), 18), 13);
-                DLWLOUsageSummary _qs54 = dLWLOUsageSummary;
-                fieldExpr _qFieldExpr55 = PredefinedFunctions.newFieldExpr(_qs54, DLWLOUsageSummary.__k_ReadAccess_ID);
-                DLWLOUsageDetail _qs55 = dLWLOUsageDetail;
-                binNode _qBinNode56 = PredefinedFunctions.newBinNode(_qBinNode54, PredefinedFunctions.newBinNode(_qFieldExpr55, PredefinedFunctions.newFieldExpr(_qs55, DLWLOUsageDetail.__k_ReadAccess_ID), 18), 13);
-                DLWLOUsageSummary _qs56 = dLWLOUsageSummary;
-                fieldExpr _qFieldExpr57 = PredefinedFunctions.newFieldExpr(_qs56, DLWLOUsageSummary.__k_InvokeAccess_ID);
-                DLWLOUsageDetail _qs57 = dLWLOUsageDetail;
-                binNode _qBinNode58 = PredefinedFunctions.newBinNode(_qBinNode56, PredefinedFunctions.newBinNode(_qFieldExpr57, PredefinedFunctions.newFieldExpr(_qs57, DLWLOUsageDetail.__k_InvokeAccess_ID), 18), 13);
-                DLWLOUsageSummary _qs58 = dLWLOUsageSummary;
-                fieldExpr _qFieldExpr59 = PredefinedFunctions.newFieldExpr(_qs58, DLWLOUsageSummary.__k_AccessLevel_ID);
-                DLWLOUsageDetail _qs59 = dLWLOUsageDetail;
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(_qBinNode58, PredefinedFunctions.newBinNode(_qFieldExpr59, PredefinedFunctions.newFieldExpr(_qs59, DLWLOUsageDetail.__k_AccessLevel_ID), 18), 13), dLWLOUsageSummary);
+                fieldExpr _qFieldExpr37 = PredefinedFunctions.newFieldExpr(dLWLOUsageSummary, DLWLOUsageSummary.__k_UserId_ID);
+                binNode _qBinNode38 = PredefinedFunctions.newBinNode(_qFieldExpr37, PredefinedFunctions.newFieldExpr(dLWLOUsageDetail, DLWLOUsageDetail.__k_UserId_ID), 18);
+                fieldExpr _qFieldExpr39 = PredefinedFunctions.newFieldExpr(dLWLOUsageSummary, DLWLOUsageSummary.__k_SecurableType_ID);
+                binNode _qBinNode40 = PredefinedFunctions.newBinNode(_qBinNode38, PredefinedFunctions.newBinNode(_qFieldExpr39, PredefinedFunctions.newFieldExpr(dLWLOUsageDetail, DLWLOUsageDetail.__k_SecurableType_ID), 18), 13);
+                fieldExpr _qFieldExpr41 = PredefinedFunctions.newFieldExpr(dLWLOUsageSummary, DLWLOUsageSummary.__k_Resource_ID);
+                binNode _qBinNode42 = PredefinedFunctions.newBinNode(_qBinNode40, PredefinedFunctions.newBinNode(_qFieldExpr41, PredefinedFunctions.newFieldExpr(dLWLOUsageDetail, DLWLOUsageDetail.__k_Resource_ID), 18), 13);
+                fieldExpr _qFieldExpr43 = PredefinedFunctions.newFieldExpr(dLWLOUsageSummary, DLWLOUsageSummary.__k_AccessRight_ID);
+                binNode _qBinNode44 = PredefinedFunctions.newBinNode(_qBinNode42, PredefinedFunctions.newBinNode(_qFieldExpr43, PredefinedFunctions.newFieldExpr(dLWLOUsageDetail, DLWLOUsageDetail.__k_AccessRight_ID), 18), 13);
+                fieldExpr _qFieldExpr45 = PredefinedFunctions.newFieldExpr(dLWLOUsageSummary, DLWLOUsageSummary.__k_Year_ID);
+                binNode _qBinNode46 = PredefinedFunctions.newBinNode(_qBinNode44, PredefinedFunctions.newBinNode(_qFieldExpr45, PredefinedFunctions.newFieldExpr(dLWLOUsageDetail, DLWLOUsageDetail.__k_Year_ID), 18), 13);
+                fieldExpr _qFieldExpr47 = PredefinedFunctions.newFieldExpr(dLWLOUsageSummary, DLWLOUsageSummary.__k_DeleteAccess_ID);
+                binNode _qBinNode48 = PredefinedFunctions.newBinNode(_qBinNode46, PredefinedFunctions.newBinNode(_qFieldExpr47, PredefinedFunctions.newFieldExpr(dLWLOUsageDetail, DLWLOUsageDetail.__k_DeleteAccess_ID), 18), 13);
+                fieldExpr _qFieldExpr49 = PredefinedFunctions.newFieldExpr(dLWLOUsageSummary, DLWLOUsageSummary.__k_CorrectAccess_ID);
+                binNode _qBinNode50 = PredefinedFunctions.newBinNode(_qBinNode48, PredefinedFunctions.newBinNode(_qFieldExpr49, PredefinedFunctions.newFieldExpr(dLWLOUsageDetail, DLWLOUsageDetail.__k_CorrectAccess_ID), 18), 13);
+                fieldExpr _qFieldExpr51 = PredefinedFunctions.newFieldExpr(dLWLOUsageSummary, DLWLOUsageSummary.__k_CreateAccess_ID);
+                binNode _qBinNode52 = PredefinedFunctions.newBinNode(_qBinNode50, PredefinedFunctions.newBinNode(_qFieldExpr51, PredefinedFunctions.newFieldExpr(dLWLOUsageDetail, DLWLOUsageDetail.__k_CreateAccess_ID), 18), 13);
+                fieldExpr _qFieldExpr53 = PredefinedFunctions.newFieldExpr(dLWLOUsageSummary, DLWLOUsageSummary.__k_UpdateAccess_ID);
+                binNode _qBinNode54 = PredefinedFunctions.newBinNode(_qBinNode52, PredefinedFunctions.newBinNode(_qFieldExpr53, PredefinedFunctions.newFieldExpr(dLWLOUsageDetail, DLWLOUsageDetail.__k_UpdateAccess_ID), 18), 13);
+                fieldExpr _qFieldExpr55 = PredefinedFunctions.newFieldExpr(dLWLOUsageSummary, DLWLOUsageSummary.__k_ReadAccess_ID);
+                binNode _qBinNode56 = PredefinedFunctions.newBinNode(_qBinNode54, PredefinedFunctions.newBinNode(_qFieldExpr55, PredefinedFunctions.newFieldExpr(dLWLOUsageDetail, DLWLOUsageDetail.__k_ReadAccess_ID), 18), 13);
+                fieldExpr _qFieldExpr57 = PredefinedFunctions.newFieldExpr(dLWLOUsageSummary, DLWLOUsageSummary.__k_InvokeAccess_ID);
+                binNode _qBinNode58 = PredefinedFunctions.newBinNode(_qBinNode56, PredefinedFunctions.newBinNode(_qFieldExpr57, PredefinedFunctions.newFieldExpr(dLWLOUsageDetail, DLWLOUsageDetail.__k_InvokeAccess_ID), 18), 13);
+                fieldExpr _qFieldExpr59 = PredefinedFunctions.newFieldExpr(dLWLOUsageSummary, DLWLOUsageSummary.__k_AccessLevel_ID);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(_qBinNode58, PredefinedFunctions.newBinNode(_qFieldExpr59, PredefinedFunctions.newFieldExpr(dLWLOUsageDetail, DLWLOUsageDetail.__k_AccessLevel_ID), 18), 13), dLWLOUsageSummary);
                 FieldList fieldList7 = new FieldList();
                 fieldList7.Add( DLWLOUsageDetail.__k_UserId_ID, 1 );
                 fieldList7.Add( DLWLOUsageDetail.__k_AccessLevel_ID, 1 );
@@ -770,7 +702,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXLicenseOptimization\AxClass_DLWLOLicenseOptimization.xpp", @"Dynamics.AX.Application.DLWLOLicenseOptimization::summarizeDetails", 169u);
-                if (_publisherScope_)
+                if (enteredPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWLOLicenseOptimization.summarizeDetails", 1, "ixsalio");
                 }
@@ -781,24 +713,24 @@ namespace Dynamics.AX.Application
             }
         }
 
-        private Stack<int> getEventHandlerStack(string eventKey)
+        private Stack<int> getInvocationStack(string eventKey)
         {
-            if (eventHandlerStacks == null)
+            if (invocationStacks == null)
             {
-                eventHandlerStacks = new Dictionary<string, Stack<int>>();
+                invocationStacks = new Dictionary<string, Stack<int>>();
             }
-            if (eventHandlerStacks.TryGetValue(eventKey, out var value))
+            if (invocationStacks.TryGetValue(eventKey, out var value))
             {
                 return value;
             }
             value = new Stack<int>();
-            eventHandlerStacks.Add(eventKey, value);
+            invocationStacks.Add(eventKey, value);
             return value;
         }
 
-        private void removeEventHandlerStack(string eventKey)
+        private void removeInvocationStack(string eventKey)
         {
-            eventHandlerStacks.Remove(eventKey);
+            invocationStacks.Remove(eventKey);
         }
 
         [SpecialName]

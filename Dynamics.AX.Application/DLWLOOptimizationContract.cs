@@ -25,7 +25,7 @@ namespace Dynamics.AX.Application
         public static XppPrePostDelegate postInitialize;
 
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-        private Dictionary<string, Stack<int>> callstacks;
+        private Dictionary<string, Stack<int>> invocationStacks;
 
         [DebuggerHidden()]
         public DLWLOOptimizationContract()
@@ -88,26 +88,26 @@ namespace Dynamics.AX.Application
         }
         public void initializeImpl()
         {
-            XppPrePostArgs initializeArgs = null;
+            XppPrePostArgs prePostArgs = null;
             var publisherScopeEntered = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxClass_DLWLOOptimizationContract.xpp", "Dynamics.AX.Application.DLWLOOptimizationContract::initialize", 17);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWLOOptimizationContract.initialize", 1, "ixsalio");
 
-                if ((object)DLWLOOptimizationContract.preInitialize != null || (object)DLWLOOptimizationContract.postInitialize != null)
+                if (DLWLOOptimizationContract.preInitialize != null || DLWLOOptimizationContract.postInitialize != null)
                 {
-                    initializeArgs = new XppPrePostArgs(this);
-                    if ((object)DLWLOOptimizationContract.preInitialize != null)
+                    prePostArgs = new XppPrePostArgs(this);
+                    if (DLWLOOptimizationContract.preInitialize != null)
                     {
-                        DLWLOOptimizationContract.preInitialize(initializeArgs);
+                        DLWLOOptimizationContract.preInitialize(prePostArgs);
                     }
                 }
 
-                if ((object)DLWLOOptimizationContract.postInitialize != null)
+                if (DLWLOOptimizationContract.postInitialize != null)
                 {
-                    initializeArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    DLWLOOptimizationContract.postInitialize(initializeArgs);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    DLWLOOptimizationContract.postInitialize(prePostArgs);
                 }
             }
             finally
@@ -121,22 +121,22 @@ namespace Dynamics.AX.Application
         }
         private Stack<int> GetCallstack(string methodName)
         {
-            if (callstacks == null)
+            if (invocationStacks == null)
             {
-                callstacks = new Dictionary<string, Stack<int>>();
+                invocationStacks = new Dictionary<string, Stack<int>>();
             }
 
             Stack<int> s;
-            if (!callstacks.TryGetValue(methodName, out s))
+            if (!invocationStacks.TryGetValue(methodName, out s))
             {
                 s = new Stack<int>();
-                callstacks.Add(methodName, s);
+                invocationStacks.Add(methodName, s);
             }
             return s;
         }
         private void RemoveCallstack(string methodName)
         {
-            callstacks.Remove(methodName);
+            invocationStacks.Remove(methodName);
         }
         public delegate void initializeCoCDelegate(DLWLOOptimizationContract _instance);//Method Pointer Signature
         public class DLWLOOptimizationContractCoCHelper

@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application
         public static XppPrePostDelegate preDefaultCaption;
         public static XppPrePostDelegate postDefaultCaption;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Dictionary<string, Stack<int>> callStacks;
+        private Dictionary<string, Stack<int>> invocationStacks;
 
         [DebuggerHidden]
         public DLWLOOptimizationController()
@@ -85,34 +85,34 @@ namespace Dynamics.AX.Application
         public static void mainOriginal([In] Args args)
         {
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXLicenseOptimization\AxClass_DLWLOOptimizationController.xpp", "Dynamics.AX.Application.DLWLOOptimizationController::main", 19);
-            bool flag = ManagedSessionState.EnterPublisherScope("class:DLWLOOptimizationController.main", 1, "ixsalio");
+            bool enteredPublisherScope = ManagedSessionState.EnterPublisherScope("class:DLWLOOptimizationController.main", 1, "ixsalio");
             try
             {
-                XppPrePostArgs args2 = null;
+                XppPrePostArgs prePostArgs = null;
                 DLWLOOptimizationController controller;
                 if ((preMain != null) || (postMain != null))
                 {
-                    args2 = new XppPrePostArgs(null);
+                    prePostArgs = new XppPrePostArgs(null);
                     if (preMain != null)
                     {
-                        args2.addArg("args", args);
-                        preMain(args2);
-                        args = (Args) args2.getArg("args");
+                        prePostArgs.addArg("args", args);
+                        preMain(prePostArgs);
+                        args = (Args) prePostArgs.getArg("args");
                     }
                 }
                 controller = new DLWLOOptimizationController("DLWLOOptimizationService", "run", SysOperationExecutionMode.Synchronous);
                 controller.startOperation();
                 if (postMain != null)
                 {
-                    args2.setArg("args", args);
-                    args2.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    postMain(args2);
+                    prePostArgs.setArg("args", args);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    postMain(prePostArgs);
                 }
             }
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXLicenseOptimization\AxClass_DLWLOOptimizationController.xpp", "Dynamics.AX.Application.DLWLOOptimizationController::main", 19);
-                if (flag)
+                if (enteredPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWLOOptimizationController.main", 1, "ixsalio");
                 }
@@ -126,12 +126,12 @@ namespace Dynamics.AX.Application
             {
                 return this.defaultCaptionOriginal();
             }
-            string str;
+            string returnValue;
             Stack<int> stack = this.getCallStack("defaultCaption");
             stack.Push(0);
             try
             {
-             str = DLWLOOptimizationControllerCoCHelper.nextDefaultCaption(this);
+             returnValue = DLWLOOptimizationControllerCoCHelper.nextDefaultCaption(this);
             }
             finally
             {
@@ -141,14 +141,14 @@ namespace Dynamics.AX.Application
                     this.removeCallStack("defaultCaption");
                 }
             }
-            return str;
+            return returnValue;
         }
 
         public string defaultCaptionOriginal()
         {
-            string str;
+            string returnValue;
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXLicenseOptimization\AxClass_DLWLOOptimizationController.xpp", "Dynamics.AX.Application.DLWLOOptimizationController::defaultCaption", 30);
-            bool flag = ManagedSessionState.EnterPublisherScope("class:DLWLOOptimizationController.defaultCaption", 1, "ixsalio");
+            bool enteredPublisherScope = ManagedSessionState.EnterPublisherScope("class:DLWLOOptimizationController.defaultCaption", 1, "ixsalio");
             XppPrePostArgs args = null;
             try
             {
@@ -160,45 +160,45 @@ namespace Dynamics.AX.Application
                         preDefaultCaption(args);
                     }
                 }
-                str = EdtHelper.GetEdtStringTruncated(LabelHelper.GetLabel("DLWLO", "DLWLO041"), "ClassDescription");
+                returnValue = EdtHelper.GetEdtStringTruncated(LabelHelper.GetLabel("DLWLO", "DLWLO041"), "ClassDescription");
                 if (postDefaultCaption != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    args.setReturnValue(str);
+                    args.setReturnValue(returnValue);
                     postDefaultCaption(args);
-                    str = CastHelper.ObjectToString(args.getReturnValue());
+                    returnValue = CastHelper.ObjectToString(args.getReturnValue());
                 }
             }
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXLicenseOptimization\AxClass_DLWLOOptimizationController.xpp", "Dynamics.AX.Application.DLWLOOptimizationController::defaultCaption", 30);
-                if (flag)
+                if (enteredPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWLOOptimizationController.defaultCaption", 1, "ixsalio");
                 }
             }
-            return str;
+            return returnValue;
         }
 
         private Stack<int> getCallStack(string _methodName)
         {
-            if (this.callStacks == null)
+            if (this.invocationStacks == null)
             {
-                this.callStacks = new Dictionary<string, Stack<int>>();
+                this.invocationStacks = new Dictionary<string, Stack<int>>();
             }
             Stack<int> stack = new Stack<int>();
-            if (this.callStacks.TryGetValue(_methodName, out stack))
+            if (this.invocationStacks.TryGetValue(_methodName, out stack))
             {
                 return stack;
             }
             stack = new Stack<int>();
-            this.callStacks.Add(_methodName, stack);
+            this.invocationStacks.Add(_methodName, stack);
             return stack;
         }
 
         private void removeCallStack(string _methodName)
         {
-            this.callStacks.Remove(_methodName);
+            this.invocationStacks.Remove(_methodName);
         }
 
         [SpecialName]

@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
 		    public static XppPrePostDelegate post2;
 
 		    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		    private Dictionary<string, Stack<int>> runInvocations;
+		    private Dictionary<string, Stack<int>> invocationStacks;
 
 		    [DebuggerHidden]
 		    public DLWLOOptimizationService()
@@ -70,25 +70,25 @@ namespace Dynamics.AX.Application
 
 		    public void runOriginal([In]DLWLOOptimizationContract _contract)
 		    {
-		        bool __publisherScopeActive = false;
+		        bool enteredPublisherScope = false;
 		        
-		        XppPrePostArgs xpp_prepost_args = default(XppPrePostArgs);
+		        XppPrePostArgs prePostArgs = default(XppPrePostArgs);
 		        
 		        try
 		        {
 		            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxClass_DLWLOOptimizationService.xpp", "Dynamics.AX.Application.DLWLOOptimizationService::run", 15U);
 
-		            __publisherScopeActive = ManagedSessionState.EnterPublisherScope("class:DLWLOOptimizationService.run", 1, "delaware");
+		            enteredPublisherScope = ManagedSessionState.EnterPublisherScope("class:DLWLOOptimizationService.run", 1, "delaware");
 		            
 		            if ((post1 != null) || (post2 != null))
 		            {
-		                xpp_prepost_args = new XppPrePostArgs(this);
+		                prePostArgs = new XppPrePostArgs(this);
 		                
 		                if (post1 != null)
 		                {
-		                    xpp_prepost_args.addArg("_contract", _contract);
-		                    post1(xpp_prepost_args);
-		                    _contract = (DLWLOOptimizationContract)xpp_prepost_args.getArg("_contract");
+		                    prePostArgs.addArg("_contract", _contract);
+		                    post1(prePostArgs);
+		                    _contract = (DLWLOOptimizationContract)prePostArgs.getArg("_contract");
 		                }
 		            }
 		            
@@ -99,16 +99,16 @@ namespace Dynamics.AX.Application
 		            
 		            if (post2 != null)
 		            {
-		                xpp_prepost_args.setArg("_contract", _contract);
-		                xpp_prepost_args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-		                post2(xpp_prepost_args);
+		                prePostArgs.setArg("_contract", _contract);
+		                prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+		                post2(prePostArgs);
 		            }
 		        }
 		        finally
 		        {
 		            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXLicenseOptimization\\AxClass_DLWLOOptimizationService.xpp", "Dynamics.AX.Application.DLWLOOptimizationService::run", 15U);
 
-		            if (__publisherScopeActive)
+		            if (enteredPublisherScope)
 		            {
 		                ManagedSessionState.LeavePublisherScope("class:DLWLOOptimizationService.run", 1, "delaware");
 		            }
@@ -126,17 +126,17 @@ namespace Dynamics.AX.Application
 
 			private Stack<int> getInvocations(string operation)
 			{
-				if (runInvocations == null)
+				if (invocationStacks == null)
 				{
-					runInvocations = new Dictionary<string, Stack<int>>();
+					invocationStacks = new Dictionary<string, Stack<int>>();
 				}
 				
 				Stack<int> invocations;
 				
-				if (!runInvocations.TryGetValue(operation, out invocations))
+				if (!invocationStacks.TryGetValue(operation, out invocations))
 				{
 					invocations = new Stack<int>();
-					runInvocations.Add(operation, invocations);
+					invocationStacks.Add(operation, invocations);
 				}
 				
 				return invocations;
@@ -144,7 +144,7 @@ namespace Dynamics.AX.Application
 			
 			private void deleteInvocations(string operation)
 			{
-				runInvocations.Remove(operation);
+				invocationStacks.Remove(operation);
 			}
 		
 		    #region - Extensions Local Data
@@ -191,15 +191,12 @@ namespace Dynamics.AX.Application
                             else
                             {
                                 runDelegate targetMethod = runList[invocation];
-                                DLWLOOptimizationService referencedInstance = instance;
-                                DLWLOOptimizationContract referencedArg0 = arg0;
                                 
                                 
-                                Stack<int> referencedInvocations1 = referencedInvocations;
-                                referencedInvocations1.Pop();
-                                referencedInvocations1.Push(invocation + 1);
+                                referencedInvocations.Pop();
+                                referencedInvocations.Push(invocation + 1);
                                 
-                                targetMethod.Invoke(referencedInstance, referencedArg0);
+                                targetMethod.Invoke(instance, arg0);
                                 return;
                             }
                         }

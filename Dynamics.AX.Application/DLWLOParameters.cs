@@ -174,12 +174,12 @@ namespace Dynamics.AX.Application
         public static DLWLOParameters lo([In()] Boolean _forUpdate, [DefaultParameterValue(true), In()] Boolean _v)
         {
             XppPrePostArgs e = null;
-            bool _publisherSourceScope = false;
+            bool enteredPublisherScope = false;
             DLWLOParameters xppVarResult;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxTable_DLWLOParameters.xpp", "Dynamics.AX.Application.DLWLOParameters::find", 22);
-                _publisherSourceScope = ManagedSessionState.EnterPublisherScope("table:" + "DLWLOParameters" + "." + "find", 1, "ixsalio");
+                enteredPublisherScope = ManagedSessionState.EnterPublisherScope("table:" + "DLWLOParameters" + "." + "find", 1, "ixsalio");
                 if (((DLWLOParameters.lj != null)
                     || (DLWLOParameters.lk != null)))
                 {
@@ -229,7 +229,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXLicenseOptimization\\AxTable_DLWLOParameters.xpp", "Dynamics.AX.Application.DLWLOParameters::find", 22);
-                if (_publisherSourceScope)
+                if (enteredPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:" + "DLWLOParameters" + "." + "find", 1, "ixsalio");
                 }
@@ -271,12 +271,12 @@ namespace Dynamics.AX.Application
         public static bool lp()
         {
             XppPrePostArgs e = null;
-            bool _publisherSourceScope = false;
+            bool enteredPublisherScope = false;
             bool xppVarResult;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxTable_DLWLOParameters.xpp", "Dynamics.AX.Application.DLWLOParameters::exists", 31);
-                _publisherSourceScope = ManagedSessionState.EnterPublisherScope("table:" + "DLWLOParameters" + "." + "exists", 1, "ixsalio");
+                enteredPublisherScope = ManagedSessionState.EnterPublisherScope("table:" + "DLWLOParameters" + "." + "exists", 1, "ixsalio");
                 if (((DLWLOParameters.ll != null)
                     || (DLWLOParameters.lm != null)))
                 {
@@ -302,7 +302,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXLicenseOptimization\\AxTable_DLWLOParameters.xpp", "Dynamics.AX.Application.DLWLOParameters::exists", 31);
-                if (_publisherSourceScope)
+                if (enteredPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:" + "DLWLOParameters" + "." + "exists", 1, "ixsalio");
                 }
@@ -327,15 +327,15 @@ namespace Dynamics.AX.Application
                 this.ln = new Dictionary<string, Stack<int>>();
             }
 
-            Stack<int> xppVarT_s;
-            if (this.ln.TryGetValue(d, out xppVarT_s))
+            Stack<int> stack;
+            if (this.ln.TryGetValue(d, out stack))
             {
-                return xppVarT_s;
+                return stack;
             }
 
-            xppVarT_s = new Stack<int>();
-            this.ln.Add(d, xppVarT_s);
-            return xppVarT_s;
+            stack = new Stack<int>();
+            this.ln.Add(d, stack);
+            return stack;
         }
 
         private void lr(String d)
@@ -424,10 +424,9 @@ namespace Dynamics.AX.Application
                     if (((nPos = xppVarStack_notnull.Peek()) < findList.Count))
                     {
                         DLWLOParameters.o fi = findList[nPos];
-                        var tArgsa3e = arg0;
                         xppVarStack_notnull.Pop();
                         xppVarStack_notnull.Push(nPos + 1);
-                        return fi(tArgsa3e);
+                        return fi(arg0);
                     }
                 }
 
