@@ -49,19 +49,19 @@ namespace Dynamics.AX.Application
         [GeneratedCode("xppc", "7.0.0.0")]
         protected  void @new()
         {
-            bool developerTraceCallScope = false;
+            bool enteredPublisherScope = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXLicenseOptimization\AxClass_DLWLOUserSecGovEntryPointsLoaderUsage.xpp", @"Dynamics.AX.Application.DLWLOUserSecGovEntryPointsLoaderUsage::new", 6);
                 
-                developerTraceCallScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DLWLOUserSecGovEntryPointsLoaderUsage.new", 1, @"ixsalio");
+                enteredPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DLWLOUserSecGovEntryPointsLoaderUsage.new", 1, @"ixsalio");
                 #line 7
                 base.newmethod();
             }
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXLicenseOptimization\AxClass_DLWLOUserSecGovEntryPointsLoaderUsage.xpp", @"Dynamics.AX.Application.DLWLOUserSecGovEntryPointsLoaderUsage::new", 6);
-                if (developerTraceCallScope)
+                if (enteredPublisherScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:DLWLOUserSecGovEntryPointsLoaderUsage.new", 1, @"ixsalio");
                 }
@@ -70,13 +70,13 @@ namespace Dynamics.AX.Application
         
         public static DLWLOUserSecGovEntryPointsLoaderUsage construct()
         {
-            bool developerTraceCallScope = false;
+            bool enteredPublisherScope = false;
 
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXLicenseOptimization\AxClass_DLWLOUserSecGovEntryPointsLoaderUsage.xpp", @"Dynamics.AX.Application.DLWLOUserSecGovEntryPointsLoaderUsage::construct", 11);
                 
-                developerTraceCallScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DLWLOUserSecGovEntryPointsLoaderUsage.construct", 1, @"ixsalio");
+                enteredPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DLWLOUserSecGovEntryPointsLoaderUsage.construct", 1, @"ixsalio");
                 #line 13
                 return new DLWLOUserSecGovEntryPointsLoaderUsage();
                 
@@ -85,7 +85,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXLicenseOptimization\AxClass_DLWLOUserSecGovEntryPointsLoaderUsage.xpp", @"Dynamics.AX.Application.DLWLOUserSecGovEntryPointsLoaderUsage::construct", 11);
-                if (developerTraceCallScope)
+                if (enteredPublisherScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:DLWLOUserSecGovEntryPointsLoaderUsage.construct", 1, @"ixsalio");
                 }

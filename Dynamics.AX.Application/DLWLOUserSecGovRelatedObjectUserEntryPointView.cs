@@ -113,9 +113,9 @@ namespace Dynamics.AX.Application
                 __k_Counter_ID = PredefinedFunctions.Fieldname2id(__k_DLWLOUserSecGovRelatedObjectUserEntryPointViewId, "Counter");
                 __k_NoneEntitled_ID = PredefinedFunctions.Fieldname2id(__k_DLWLOUserSecGovRelatedObjectUserEntryPointViewId, "NoneEntitled");
             }
-            catch (Exception unhandledException)
+            catch (Exception exception)
             {
-                throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", unhandledException);
+                throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception);
             }
         }
 
@@ -247,7 +247,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.FieldSet((bool)value, __k_EnforceViewPermissions_ID);
+                this.FieldSet(value, __k_EnforceViewPermissions_ID);
             }
         }
 
@@ -439,7 +439,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.FieldSet((long)value, __k_UserRefRecid_ID);
+                this.FieldSet(value, __k_UserRefRecid_ID);
             }
         }
 
@@ -580,21 +580,21 @@ namespace Dynamics.AX.Application
 
         public static string SCMEntitled_k_CoCIL()
         {
-            XppPrePostArgs xppPreHandlerPostEventArgs = null;
+            XppPrePostArgs prePostArgs = null;
             bool inPublisherScope = false;
             string result = default(string);
 
 
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOUserSecGovRelatedObjectUserEntryPointView.xpp", "Dynamics.AX.Application.DLWLOUserSecGovRelatedObjectUserEntryPointView::SCMEntitled", (uint)9);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOUserSecGovRelatedObjectUserEntryPointView.xpp", "Dynamics.AX.Application.DLWLOUserSecGovRelatedObjectUserEntryPointView::SCMEntitled", 9);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("table:DLWLOUserSecGovRelatedObjectUserEntryPointView.SCMEntitled", 1, "ixsalio");
                 if (SCMEntitled_Pre != null || SCMEntitled_Post != null)
                 {
-                    xppPreHandlerPostEventArgs = new XppPrePostArgs(null);
+                    prePostArgs = new XppPrePostArgs(null);
                     if (SCMEntitled_Pre != null)
                     {
-                        SCMEntitled_Pre(xppPreHandlerPostEventArgs);
+                        SCMEntitled_Pre(prePostArgs);
                     }
                 }
 
@@ -606,15 +606,15 @@ namespace Dynamics.AX.Application
 
                 if (SCMEntitled_Post != null)
                 {
-                    xppPreHandlerPostEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    xppPreHandlerPostEventArgs.setReturnValue(result);
-                    SCMEntitled_Post(xppPreHandlerPostEventArgs);
-                    result = CastHelper.ObjectToString(xppPreHandlerPostEventArgs.getReturnValue());
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(result);
+                    SCMEntitled_Post(prePostArgs);
+                    result = CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
             finally
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOUserSecGovRelatedObjectUserEntryPointView.xpp", "Dynamics.AX.Application.DLWLOUserSecGovRelatedObjectUserEntryPointView::SCMEntitled", (uint)9);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOUserSecGovRelatedObjectUserEntryPointView.xpp", "Dynamics.AX.Application.DLWLOUserSecGovRelatedObjectUserEntryPointView::SCMEntitled", 9);
                 if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:DLWLOUserSecGovRelatedObjectUserEntryPointView.SCMEntitled", 1, "ixsalio");
@@ -651,21 +651,21 @@ namespace Dynamics.AX.Application
 
         public static string NoneEntitled_k_CoCIL()
         {
-            XppPrePostArgs xppPreHandlerPostEventArgs = null;
+            XppPrePostArgs prePostArgs = null;
             bool inPublisherScope = false;
             string result = default(string);
 
 
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOUserSecGovRelatedObjectUserEntryPointView.xpp", "Dynamics.AX.Application.DLWLOUserSecGovRelatedObjectUserEntryPointView::NoneEntitled", (uint)16);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOUserSecGovRelatedObjectUserEntryPointView.xpp", "Dynamics.AX.Application.DLWLOUserSecGovRelatedObjectUserEntryPointView::NoneEntitled", 16);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("table:DLWLOUserSecGovRelatedObjectUserEntryPointView.NoneEntitled", 1, "ixsalio");
                 if (NoneEntitled_Pre != null || NoneEntitled_Post != null)
                 {
-                    xppPreHandlerPostEventArgs = new XppPrePostArgs(null);
+                    prePostArgs = new XppPrePostArgs(null);
                     if (NoneEntitled_Pre != null)
                     {
-                        NoneEntitled_Pre(xppPreHandlerPostEventArgs);
+                        NoneEntitled_Pre(prePostArgs);
                     }
                 }
 
@@ -677,15 +677,15 @@ namespace Dynamics.AX.Application
 
                 if (NoneEntitled_Post != null)
                 {
-                    xppPreHandlerPostEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    xppPreHandlerPostEventArgs.setReturnValue(result);
-                    NoneEntitled_Post(xppPreHandlerPostEventArgs);
-                    result = CastHelper.ObjectToString(xppPreHandlerPostEventArgs.getReturnValue());
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(result);
+                    NoneEntitled_Post(prePostArgs);
+                    result = CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
             finally
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOUserSecGovRelatedObjectUserEntryPointView.xpp", "Dynamics.AX.Application.DLWLOUserSecGovRelatedObjectUserEntryPointView::NoneEntitled", (uint)16);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOUserSecGovRelatedObjectUserEntryPointView.xpp", "Dynamics.AX.Application.DLWLOUserSecGovRelatedObjectUserEntryPointView::NoneEntitled", 16);
                 if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:DLWLOUserSecGovRelatedObjectUserEntryPointView.NoneEntitled", 1, "ixsalio");
@@ -722,21 +722,21 @@ namespace Dynamics.AX.Application
 
         public static string FinanceEntitled_k_CoCIL()
         {
-            XppPrePostArgs xppPreHandlerPostEventArgs = null;
+            XppPrePostArgs prePostArgs = null;
             bool inPublisherScope = false;
             string result = default(string);
 
 
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOUserSecGovRelatedObjectUserEntryPointView.xpp", "Dynamics.AX.Application.DLWLOUserSecGovRelatedObjectUserEntryPointView::FinanceEntitled", (uint)23);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOUserSecGovRelatedObjectUserEntryPointView.xpp", "Dynamics.AX.Application.DLWLOUserSecGovRelatedObjectUserEntryPointView::FinanceEntitled", 23);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("table:DLWLOUserSecGovRelatedObjectUserEntryPointView.FinanceEntitled", 1, "ixsalio");
                 if (FinanceEntitled_Pre != null || FinanceEntitled_Post != null)
                 {
-                    xppPreHandlerPostEventArgs = new XppPrePostArgs(null);
+                    prePostArgs = new XppPrePostArgs(null);
                     if (FinanceEntitled_Pre != null)
                     {
-                        FinanceEntitled_Pre(xppPreHandlerPostEventArgs);
+                        FinanceEntitled_Pre(prePostArgs);
                     }
                 }
 
@@ -748,15 +748,15 @@ namespace Dynamics.AX.Application
 
                 if (FinanceEntitled_Post != null)
                 {
-                    xppPreHandlerPostEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    xppPreHandlerPostEventArgs.setReturnValue(result);
-                    FinanceEntitled_Post(xppPreHandlerPostEventArgs);
-                    result = CastHelper.ObjectToString(xppPreHandlerPostEventArgs.getReturnValue());
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(result);
+                    FinanceEntitled_Post(prePostArgs);
+                    result = CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
             finally
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOUserSecGovRelatedObjectUserEntryPointView.xpp", "Dynamics.AX.Application.DLWLOUserSecGovRelatedObjectUserEntryPointView::FinanceEntitled", (uint)23);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOUserSecGovRelatedObjectUserEntryPointView.xpp", "Dynamics.AX.Application.DLWLOUserSecGovRelatedObjectUserEntryPointView::FinanceEntitled", 23);
                 if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:DLWLOUserSecGovRelatedObjectUserEntryPointView.FinanceEntitled", 1, "ixsalio");
@@ -793,21 +793,21 @@ namespace Dynamics.AX.Application
 
         public static string HREntitled_k_CoCIL()
         {
-            XppPrePostArgs xppPreHandlerPostEventArgs = null;
+            XppPrePostArgs prePostArgs = null;
             bool inPublisherScope = false;
             string result = default(string);
 
 
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOUserSecGovRelatedObjectUserEntryPointView.xpp", "Dynamics.AX.Application.DLWLOUserSecGovRelatedObjectUserEntryPointView::HREntitled", (uint)30);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOUserSecGovRelatedObjectUserEntryPointView.xpp", "Dynamics.AX.Application.DLWLOUserSecGovRelatedObjectUserEntryPointView::HREntitled", 30);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("table:DLWLOUserSecGovRelatedObjectUserEntryPointView.HREntitled", 1, "ixsalio");
                 if (HREntitled_Pre != null || HREntitled_Post != null)
                 {
-                    xppPreHandlerPostEventArgs = new XppPrePostArgs(null);
+                    prePostArgs = new XppPrePostArgs(null);
                     if (HREntitled_Pre != null)
                     {
-                        HREntitled_Pre(xppPreHandlerPostEventArgs);
+                        HREntitled_Pre(prePostArgs);
                     }
                 }
 
@@ -819,15 +819,15 @@ namespace Dynamics.AX.Application
 
                 if (HREntitled_Post != null)
                 {
-                    xppPreHandlerPostEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    xppPreHandlerPostEventArgs.setReturnValue(result);
-                    HREntitled_Post(xppPreHandlerPostEventArgs);
-                    result = CastHelper.ObjectToString(xppPreHandlerPostEventArgs.getReturnValue());
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(result);
+                    HREntitled_Post(prePostArgs);
+                    result = CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
             finally
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOUserSecGovRelatedObjectUserEntryPointView.xpp", "Dynamics.AX.Application.DLWLOUserSecGovRelatedObjectUserEntryPointView::HREntitled", (uint)30);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOUserSecGovRelatedObjectUserEntryPointView.xpp", "Dynamics.AX.Application.DLWLOUserSecGovRelatedObjectUserEntryPointView::HREntitled", 30);
                 if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:DLWLOUserSecGovRelatedObjectUserEntryPointView.HREntitled", 1, "ixsalio");
@@ -864,21 +864,21 @@ namespace Dynamics.AX.Application
 
         public static string CommerceEntitled_k_CoCIL()
         {
-            XppPrePostArgs xppPreHandlerPostEventArgs = null;
+            XppPrePostArgs prePostArgs = null;
             bool inPublisherScope = false;
             string result = default(string);
 
 
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOUserSecGovRelatedObjectUserEntryPointView.xpp", "Dynamics.AX.Application.DLWLOUserSecGovRelatedObjectUserEntryPointView::CommerceEntitled", (uint)37);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOUserSecGovRelatedObjectUserEntryPointView.xpp", "Dynamics.AX.Application.DLWLOUserSecGovRelatedObjectUserEntryPointView::CommerceEntitled", 37);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("table:DLWLOUserSecGovRelatedObjectUserEntryPointView.CommerceEntitled", 1, "ixsalio");
                 if (CommerceEntitled_Pre != null || CommerceEntitled_Post != null)
                 {
-                    xppPreHandlerPostEventArgs = new XppPrePostArgs(null);
+                    prePostArgs = new XppPrePostArgs(null);
                     if (CommerceEntitled_Pre != null)
                     {
-                        CommerceEntitled_Pre(xppPreHandlerPostEventArgs);
+                        CommerceEntitled_Pre(prePostArgs);
                     }
                 }
 
@@ -890,15 +890,15 @@ namespace Dynamics.AX.Application
 
                 if (CommerceEntitled_Post != null)
                 {
-                    xppPreHandlerPostEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    xppPreHandlerPostEventArgs.setReturnValue(result);
-                    CommerceEntitled_Post(xppPreHandlerPostEventArgs);
-                    result = CastHelper.ObjectToString(xppPreHandlerPostEventArgs.getReturnValue());
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(result);
+                    CommerceEntitled_Post(prePostArgs);
+                    result = CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
             finally
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOUserSecGovRelatedObjectUserEntryPointView.xpp", "Dynamics.AX.Application.DLWLOUserSecGovRelatedObjectUserEntryPointView::CommerceEntitled", (uint)37);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOUserSecGovRelatedObjectUserEntryPointView.xpp", "Dynamics.AX.Application.DLWLOUserSecGovRelatedObjectUserEntryPointView::CommerceEntitled", 37);
                 if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:DLWLOUserSecGovRelatedObjectUserEntryPointView.CommerceEntitled", 1, "ixsalio");
@@ -935,21 +935,21 @@ namespace Dynamics.AX.Application
 
         public static string ProjectOperationsEntitled_k_CoCIL()
         {
-            XppPrePostArgs xppPreHandlerPostEventArgs = null;
+            XppPrePostArgs prePostArgs = null;
             bool inPublisherScope = false;
             string result = default(string);
 
 
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOUserSecGovRelatedObjectUserEntryPointView.xpp", "Dynamics.AX.Application.DLWLOUserSecGovRelatedObjectUserEntryPointView::ProjectOperationsEntitled", (uint)44);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOUserSecGovRelatedObjectUserEntryPointView.xpp", "Dynamics.AX.Application.DLWLOUserSecGovRelatedObjectUserEntryPointView::ProjectOperationsEntitled", 44);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("table:DLWLOUserSecGovRelatedObjectUserEntryPointView.ProjectOperationsEntitled", 1, "ixsalio");
                 if (ProjectOperationsEntitled_Pre != null || ProjectOperationsEntitled_Post != null)
                 {
-                    xppPreHandlerPostEventArgs = new XppPrePostArgs(null);
+                    prePostArgs = new XppPrePostArgs(null);
                     if (ProjectOperationsEntitled_Pre != null)
                     {
-                        ProjectOperationsEntitled_Pre(xppPreHandlerPostEventArgs);
+                        ProjectOperationsEntitled_Pre(prePostArgs);
                     }
                 }
 
@@ -961,15 +961,15 @@ namespace Dynamics.AX.Application
 
                 if (ProjectOperationsEntitled_Post != null)
                 {
-                    xppPreHandlerPostEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    xppPreHandlerPostEventArgs.setReturnValue(result);
-                    ProjectOperationsEntitled_Post(xppPreHandlerPostEventArgs);
-                    result = CastHelper.ObjectToString(xppPreHandlerPostEventArgs.getReturnValue());
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(result);
+                    ProjectOperationsEntitled_Post(prePostArgs);
+                    result = CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
             finally
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOUserSecGovRelatedObjectUserEntryPointView.xpp", "Dynamics.AX.Application.DLWLOUserSecGovRelatedObjectUserEntryPointView::ProjectOperationsEntitled", (uint)44);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOUserSecGovRelatedObjectUserEntryPointView.xpp", "Dynamics.AX.Application.DLWLOUserSecGovRelatedObjectUserEntryPointView::ProjectOperationsEntitled", 44);
                 if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:DLWLOUserSecGovRelatedObjectUserEntryPointView.ProjectOperationsEntitled", 1, "ixsalio");
@@ -1006,21 +1006,21 @@ namespace Dynamics.AX.Application
 
         public static string FinancePremiumEntitled_k_CoCIL()
         {
-            XppPrePostArgs xppPreHandlerPostEventArgs = null;
+            XppPrePostArgs prePostArgs = null;
             bool inPublisherScope = false;
             string result = default(string);
 
 
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOUserSecGovRelatedObjectUserEntryPointView.xpp", "Dynamics.AX.Application.DLWLOUserSecGovRelatedObjectUserEntryPointView::FinancePremiumEntitled", (uint)51);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOUserSecGovRelatedObjectUserEntryPointView.xpp", "Dynamics.AX.Application.DLWLOUserSecGovRelatedObjectUserEntryPointView::FinancePremiumEntitled", 51);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("table:DLWLOUserSecGovRelatedObjectUserEntryPointView.FinancePremiumEntitled", 1, "ixsalio");
                 if (FinancePremiumEntitled_Pre != null || FinancePremiumEntitled_Post != null)
                 {
-                    xppPreHandlerPostEventArgs = new XppPrePostArgs(null);
+                    prePostArgs = new XppPrePostArgs(null);
                     if (FinancePremiumEntitled_Pre != null)
                     {
-                        FinancePremiumEntitled_Pre(xppPreHandlerPostEventArgs);
+                        FinancePremiumEntitled_Pre(prePostArgs);
                     }
                 }
 
@@ -1032,15 +1032,15 @@ namespace Dynamics.AX.Application
 
                 if (FinancePremiumEntitled_Post != null)
                 {
-                    xppPreHandlerPostEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    xppPreHandlerPostEventArgs.setReturnValue(result);
-                    FinancePremiumEntitled_Post(xppPreHandlerPostEventArgs);
-                    result = CastHelper.ObjectToString(xppPreHandlerPostEventArgs.getReturnValue());
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(result);
+                    FinancePremiumEntitled_Post(prePostArgs);
+                    result = CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
             finally
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOUserSecGovRelatedObjectUserEntryPointView.xpp", "Dynamics.AX.Application.DLWLOUserSecGovRelatedObjectUserEntryPointView::FinancePremiumEntitled", (uint)51);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOUserSecGovRelatedObjectUserEntryPointView.xpp", "Dynamics.AX.Application.DLWLOUserSecGovRelatedObjectUserEntryPointView::FinancePremiumEntitled", 51);
                 if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:DLWLOUserSecGovRelatedObjectUserEntryPointView.FinancePremiumEntitled", 1, "ixsalio");
@@ -1077,21 +1077,21 @@ namespace Dynamics.AX.Application
 
         public static string SCMPremiumEntitled_k_CoCIL()
         {
-            XppPrePostArgs xppPreHandlerPostEventArgs = null;
+            XppPrePostArgs prePostArgs = null;
             bool inPublisherScope = false;
             string result = default(string);
 
 
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOUserSecGovRelatedObjectUserEntryPointView.xpp", "Dynamics.AX.Application.DLWLOUserSecGovRelatedObjectUserEntryPointView::SCMPremiumEntitled", (uint)58);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOUserSecGovRelatedObjectUserEntryPointView.xpp", "Dynamics.AX.Application.DLWLOUserSecGovRelatedObjectUserEntryPointView::SCMPremiumEntitled", 58);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("table:DLWLOUserSecGovRelatedObjectUserEntryPointView.SCMPremiumEntitled", 1, "ixsalio");
                 if (SCMPremiumEntitled_Pre != null || SCMPremiumEntitled_Post != null)
                 {
-                    xppPreHandlerPostEventArgs = new XppPrePostArgs(null);
+                    prePostArgs = new XppPrePostArgs(null);
                     if (SCMPremiumEntitled_Pre != null)
                     {
-                        SCMPremiumEntitled_Pre(xppPreHandlerPostEventArgs);
+                        SCMPremiumEntitled_Pre(prePostArgs);
                     }
                 }
 
@@ -1103,15 +1103,15 @@ namespace Dynamics.AX.Application
 
                 if (SCMPremiumEntitled_Post != null)
                 {
-                    xppPreHandlerPostEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    xppPreHandlerPostEventArgs.setReturnValue(result);
-                    SCMPremiumEntitled_Post(xppPreHandlerPostEventArgs);
-                    result = CastHelper.ObjectToString(xppPreHandlerPostEventArgs.getReturnValue());
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(result);
+                    SCMPremiumEntitled_Post(prePostArgs);
+                    result = CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
             finally
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOUserSecGovRelatedObjectUserEntryPointView.xpp", "Dynamics.AX.Application.DLWLOUserSecGovRelatedObjectUserEntryPointView::SCMPremiumEntitled", (uint)58);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOUserSecGovRelatedObjectUserEntryPointView.xpp", "Dynamics.AX.Application.DLWLOUserSecGovRelatedObjectUserEntryPointView::SCMPremiumEntitled", 58);
                 if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:DLWLOUserSecGovRelatedObjectUserEntryPointView.SCMPremiumEntitled", 1, "ixsalio");
@@ -1148,21 +1148,21 @@ namespace Dynamics.AX.Application
 
         public static string ActivityEntitled_k_CoCIL()
         {
-            XppPrePostArgs xppPreHandlerPostEventArgs = null;
+            XppPrePostArgs prePostArgs = null;
             bool inPublisherScope = false;
             string result = default(string);
 
 
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOUserSecGovRelatedObjectUserEntryPointView.xpp", "Dynamics.AX.Application.DLWLOUserSecGovRelatedObjectUserEntryPointView::ActivityEntitled", (uint)65);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOUserSecGovRelatedObjectUserEntryPointView.xpp", "Dynamics.AX.Application.DLWLOUserSecGovRelatedObjectUserEntryPointView::ActivityEntitled", 65);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("table:DLWLOUserSecGovRelatedObjectUserEntryPointView.ActivityEntitled", 1, "ixsalio");
                 if (ActivityEntitled_Pre != null || ActivityEntitled_Post != null)
                 {
-                    xppPreHandlerPostEventArgs = new XppPrePostArgs(null);
+                    prePostArgs = new XppPrePostArgs(null);
                     if (ActivityEntitled_Pre != null)
                     {
-                        ActivityEntitled_Pre(xppPreHandlerPostEventArgs);
+                        ActivityEntitled_Pre(prePostArgs);
                     }
                 }
 
@@ -1174,15 +1174,15 @@ namespace Dynamics.AX.Application
 
                 if (ActivityEntitled_Post != null)
                 {
-                    xppPreHandlerPostEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    xppPreHandlerPostEventArgs.setReturnValue(result);
-                    ActivityEntitled_Post(xppPreHandlerPostEventArgs);
-                    result = CastHelper.ObjectToString(xppPreHandlerPostEventArgs.getReturnValue());
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(result);
+                    ActivityEntitled_Post(prePostArgs);
+                    result = CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
             finally
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOUserSecGovRelatedObjectUserEntryPointView.xpp", "Dynamics.AX.Application.DLWLOUserSecGovRelatedObjectUserEntryPointView::ActivityEntitled", (uint)65);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOUserSecGovRelatedObjectUserEntryPointView.xpp", "Dynamics.AX.Application.DLWLOUserSecGovRelatedObjectUserEntryPointView::ActivityEntitled", 65);
                 if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:DLWLOUserSecGovRelatedObjectUserEntryPointView.ActivityEntitled", 1, "ixsalio");
@@ -1219,21 +1219,21 @@ namespace Dynamics.AX.Application
 
         public static string TeamMemberEntitled_k_CoCIL()
         {
-            XppPrePostArgs xppPreHandlerPostEventArgs = null;
+            XppPrePostArgs prePostArgs = null;
             bool inPublisherScope = false;
             string result = default(string);
 
 
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOUserSecGovRelatedObjectUserEntryPointView.xpp", "Dynamics.AX.Application.DLWLOUserSecGovRelatedObjectUserEntryPointView::TeamMemberEntitled", (uint)72);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOUserSecGovRelatedObjectUserEntryPointView.xpp", "Dynamics.AX.Application.DLWLOUserSecGovRelatedObjectUserEntryPointView::TeamMemberEntitled", 72);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("table:DLWLOUserSecGovRelatedObjectUserEntryPointView.TeamMemberEntitled", 1, "ixsalio");
                 if (TeamMemberEntitled_Pre != null || TeamMemberEntitled_Post != null)
                 {
-                    xppPreHandlerPostEventArgs = new XppPrePostArgs(null);
+                    prePostArgs = new XppPrePostArgs(null);
                     if (TeamMemberEntitled_Pre != null)
                     {
-                        TeamMemberEntitled_Pre(xppPreHandlerPostEventArgs);
+                        TeamMemberEntitled_Pre(prePostArgs);
                     }
                 }
 
@@ -1245,15 +1245,15 @@ namespace Dynamics.AX.Application
 
                 if (TeamMemberEntitled_Post != null)
                 {
-                    xppPreHandlerPostEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    xppPreHandlerPostEventArgs.setReturnValue(result);
-                    TeamMemberEntitled_Post(xppPreHandlerPostEventArgs);
-                    result = CastHelper.ObjectToString(xppPreHandlerPostEventArgs.getReturnValue());
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(result);
+                    TeamMemberEntitled_Post(prePostArgs);
+                    result = CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
             finally
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOUserSecGovRelatedObjectUserEntryPointView.xpp", "Dynamics.AX.Application.DLWLOUserSecGovRelatedObjectUserEntryPointView::TeamMemberEntitled", (uint)72);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOUserSecGovRelatedObjectUserEntryPointView.xpp", "Dynamics.AX.Application.DLWLOUserSecGovRelatedObjectUserEntryPointView::TeamMemberEntitled", 72);
                 if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:DLWLOUserSecGovRelatedObjectUserEntryPointView.TeamMemberEntitled", 1, "ixsalio");
@@ -1290,21 +1290,21 @@ namespace Dynamics.AX.Application
 
         public static string HRSelfServiceEntitled_k_CoCIL()
         {
-            XppPrePostArgs xppPreHandlerPostEventArgs = null;
+            XppPrePostArgs prePostArgs = null;
             bool inPublisherScope = false;
             string result = default(string);
 
 
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOUserSecGovRelatedObjectUserEntryPointView.xpp", "Dynamics.AX.Application.DLWLOUserSecGovRelatedObjectUserEntryPointView::HRSelfServiceEntitled", (uint)79);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOUserSecGovRelatedObjectUserEntryPointView.xpp", "Dynamics.AX.Application.DLWLOUserSecGovRelatedObjectUserEntryPointView::HRSelfServiceEntitled", 79);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("table:DLWLOUserSecGovRelatedObjectUserEntryPointView.HRSelfServiceEntitled", 1, "ixsalio");
                 if (HRSelfServiceEntitled_Pre != null || HRSelfServiceEntitled_Post != null)
                 {
-                    xppPreHandlerPostEventArgs = new XppPrePostArgs(null);
+                    prePostArgs = new XppPrePostArgs(null);
                     if (HRSelfServiceEntitled_Pre != null)
                     {
-                        HRSelfServiceEntitled_Pre(xppPreHandlerPostEventArgs);
+                        HRSelfServiceEntitled_Pre(prePostArgs);
                     }
                 }
 
@@ -1316,15 +1316,15 @@ namespace Dynamics.AX.Application
 
                 if (HRSelfServiceEntitled_Post != null)
                 {
-                    xppPreHandlerPostEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    xppPreHandlerPostEventArgs.setReturnValue(result);
-                    HRSelfServiceEntitled_Post(xppPreHandlerPostEventArgs);
-                    result = CastHelper.ObjectToString(xppPreHandlerPostEventArgs.getReturnValue());
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(result);
+                    HRSelfServiceEntitled_Post(prePostArgs);
+                    result = CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
             finally
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOUserSecGovRelatedObjectUserEntryPointView.xpp", "Dynamics.AX.Application.DLWLOUserSecGovRelatedObjectUserEntryPointView::HRSelfServiceEntitled", (uint)79);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOUserSecGovRelatedObjectUserEntryPointView.xpp", "Dynamics.AX.Application.DLWLOUserSecGovRelatedObjectUserEntryPointView::HRSelfServiceEntitled", 79);
                 if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:DLWLOUserSecGovRelatedObjectUserEntryPointView.HRSelfServiceEntitled", 1, "ixsalio");
@@ -1378,27 +1378,27 @@ namespace Dynamics.AX.Application
         public static XppPrePostDelegate HRSelfServiceEntitled_Post;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Dictionary<string, Stack<int>> __Aliases;
+        private Dictionary<string, Stack<int>> invocationStacks;
 
         private Stack<int> AliasesStack(string aliashandle)
         {
-            if (__Aliases == null)
+            if (invocationStacks == null)
             {
-                __Aliases = new Dictionary<string, Stack<int>>();
+                invocationStacks = new Dictionary<string, Stack<int>>();
             }
             Stack<int> result;
-            if (__Aliases.TryGetValue(aliashandle, out result))
+            if (invocationStacks.TryGetValue(aliashandle, out result))
             {
                 return result;
             }
             result = new Stack<int>();
-            __Aliases.Add(aliashandle, result);
+            invocationStacks.Add(aliashandle, result);
             return result;
         }
 
         private void RemoveAliasStack(string aliashandle)
         {
-            __Aliases.Remove(aliashandle);
+            invocationStacks.Remove(aliashandle);
         }
 
         public static Stack<int> __SCMEntitledStack
@@ -1538,7 +1538,7 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(DLWLOUserSecGovRelatedObjectUserEntryPointView), (object)this);
+                return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(DLWLOUserSecGovRelatedObjectUserEntryPointView), this);
             }
         }
 
@@ -1570,15 +1570,14 @@ namespace Dynamics.AX.Application
             public static string SCMEntitledNext(DLWLOUserSecGovRelatedObjectUserEntryPointView instance)
             {
                 Stack<int> stack = __SCMEntitledStack;
-                Stack<int> localStack = stack;
 
-                if (stack != null && SCMEntitledList != null && localStack.Count > 0)
+                if (stack != null && SCMEntitledList != null && stack.Count > 0)
                 {
                     int index;
-                    if ((index = localStack.Peek()) < SCMEntitledList.Count)
+                    if ((index = stack.Peek()) < SCMEntitledList.Count)
                     {
                         SCMEntitledDelegate next = SCMEntitledList[index];
-                        Stack<int> position = localStack;
+                        Stack<int> position = stack;
                         position.Pop();
                         position.Push(index + 1);
                         return next();
@@ -1591,15 +1590,14 @@ namespace Dynamics.AX.Application
             public static string NoneEntitledNext(DLWLOUserSecGovRelatedObjectUserEntryPointView instance)
             {
                 Stack<int> stack = __NoneEntitledStack;
-                Stack<int> localStack = stack;
 
-                if (stack != null && NoneEntitledList != null && localStack.Count > 0)
+                if (stack != null && NoneEntitledList != null && stack.Count > 0)
                 {
                     int index;
-                    if ((index = localStack.Peek()) < NoneEntitledList.Count)
+                    if ((index = stack.Peek()) < NoneEntitledList.Count)
                     {
                         NoneEntitledDelegate next = NoneEntitledList[index];
-                        Stack<int> position = localStack;
+                        Stack<int> position = stack;
                         position.Pop();
                         position.Push(index + 1);
                         return next();
@@ -1612,15 +1610,14 @@ namespace Dynamics.AX.Application
             public static string FinanceEntitledNext(DLWLOUserSecGovRelatedObjectUserEntryPointView instance)
             {
                 Stack<int> stack = __FinanceEntitledStack;
-                Stack<int> localStack = stack;
 
-                if (stack != null && FinanceEntitledList != null && localStack.Count > 0)
+                if (stack != null && FinanceEntitledList != null && stack.Count > 0)
                 {
                     int index;
-                    if ((index = localStack.Peek()) < FinanceEntitledList.Count)
+                    if ((index = stack.Peek()) < FinanceEntitledList.Count)
                     {
                         FinanceEntitledDelegate next = FinanceEntitledList[index];
-                        Stack<int> position = localStack;
+                        Stack<int> position = stack;
                         position.Pop();
                         position.Push(index + 1);
                         return next();
@@ -1633,15 +1630,14 @@ namespace Dynamics.AX.Application
             public static string HREntitledNext(DLWLOUserSecGovRelatedObjectUserEntryPointView instance)
             {
                 Stack<int> stack = __HREntitledStack;
-                Stack<int> localStack = stack;
 
-                if (stack != null && HREntitledList != null && localStack.Count > 0)
+                if (stack != null && HREntitledList != null && stack.Count > 0)
                 {
                     int index;
-                    if ((index = localStack.Peek()) < HREntitledList.Count)
+                    if ((index = stack.Peek()) < HREntitledList.Count)
                     {
                         HREntitledDelegate next = HREntitledList[index];
-                        Stack<int> position = localStack;
+                        Stack<int> position = stack;
                         position.Pop();
                         position.Push(index + 1);
                         return next();
@@ -1654,15 +1650,14 @@ namespace Dynamics.AX.Application
             public static string CommerceEntitledNext(DLWLOUserSecGovRelatedObjectUserEntryPointView instance)
             {
                 Stack<int> stack = __CommerceEntitledStack;
-                Stack<int> localStack = stack;
 
-                if (stack != null && CommerceEntitledList != null && localStack.Count > 0)
+                if (stack != null && CommerceEntitledList != null && stack.Count > 0)
                 {
                     int index;
-                    if ((index = localStack.Peek()) < CommerceEntitledList.Count)
+                    if ((index = stack.Peek()) < CommerceEntitledList.Count)
                     {
                         CommerceEntitledDelegate next = CommerceEntitledList[index];
-                        Stack<int> position = localStack;
+                        Stack<int> position = stack;
                         position.Pop();
                         position.Push(index + 1);
                         return next();
@@ -1675,15 +1670,14 @@ namespace Dynamics.AX.Application
             public static string ProjectOperationsEntitledNext(DLWLOUserSecGovRelatedObjectUserEntryPointView instance)
             {
                 Stack<int> stack = __ProjectOperationsEntitledStack;
-                Stack<int> localStack = stack;
 
-                if (stack != null && ProjectOperationsEntitledList != null && localStack.Count > 0)
+                if (stack != null && ProjectOperationsEntitledList != null && stack.Count > 0)
                 {
                     int index;
-                    if ((index = localStack.Peek()) < ProjectOperationsEntitledList.Count)
+                    if ((index = stack.Peek()) < ProjectOperationsEntitledList.Count)
                     {
                         ProjectOperationsEntitledDelegate next = ProjectOperationsEntitledList[index];
-                        Stack<int> position = localStack;
+                        Stack<int> position = stack;
                         position.Pop();
                         position.Push(index + 1);
                         return next();
@@ -1696,15 +1690,14 @@ namespace Dynamics.AX.Application
             public static string FinancePremiumEntitledNext(DLWLOUserSecGovRelatedObjectUserEntryPointView instance)
             {
                 Stack<int> stack = __FinancePremiumEntitledStack;
-                Stack<int> localStack = stack;
 
-                if (stack != null && FinancePremiumEntitledList != null && localStack.Count > 0)
+                if (stack != null && FinancePremiumEntitledList != null && stack.Count > 0)
                 {
                     int index;
-                    if ((index = localStack.Peek()) < FinancePremiumEntitledList.Count)
+                    if ((index = stack.Peek()) < FinancePremiumEntitledList.Count)
                     {
                         FinancePremiumEntitledDelegate next = FinancePremiumEntitledList[index];
-                        Stack<int> position = localStack;
+                        Stack<int> position = stack;
                         position.Pop();
                         position.Push(index + 1);
                         return next();
@@ -1717,15 +1710,14 @@ namespace Dynamics.AX.Application
             public static string SCMPremiumEntitledNext(DLWLOUserSecGovRelatedObjectUserEntryPointView instance)
             {
                 Stack<int> stack = __SCMPremiumEntitledStack;
-                Stack<int> localStack = stack;
 
-                if (stack != null && SCMPremiumEntitledList != null && localStack.Count > 0)
+                if (stack != null && SCMPremiumEntitledList != null && stack.Count > 0)
                 {
                     int index;
-                    if ((index = localStack.Peek()) < SCMPremiumEntitledList.Count)
+                    if ((index = stack.Peek()) < SCMPremiumEntitledList.Count)
                     {
                         SCMPremiumEntitledDelegate next = SCMPremiumEntitledList[index];
-                        Stack<int> position = localStack;
+                        Stack<int> position = stack;
                         position.Pop();
                         position.Push(index + 1);
                         return next();
@@ -1738,15 +1730,14 @@ namespace Dynamics.AX.Application
             public static string ActivityEntitledNext(DLWLOUserSecGovRelatedObjectUserEntryPointView instance)
             {
                 Stack<int> stack = __ActivityEntitledStack;
-                Stack<int> localStack = stack;
 
-                if (stack != null && ActivityEntitledList != null && localStack.Count > 0)
+                if (stack != null && ActivityEntitledList != null && stack.Count > 0)
                 {
                     int index;
-                    if ((index = localStack.Peek()) < ActivityEntitledList.Count)
+                    if ((index = stack.Peek()) < ActivityEntitledList.Count)
                     {
                         ActivityEntitledDelegate next = ActivityEntitledList[index];
-                        Stack<int> position = localStack;
+                        Stack<int> position = stack;
                         position.Pop();
                         position.Push(index + 1);
                         return next();
@@ -1759,15 +1750,14 @@ namespace Dynamics.AX.Application
             public static string TeamMemberEntitledNext(DLWLOUserSecGovRelatedObjectUserEntryPointView instance)
             {
                 Stack<int> stack = __TeamMemberEntitledStack;
-                Stack<int> localStack = stack;
 
-                if (stack != null && TeamMemberEntitledList != null && localStack.Count > 0)
+                if (stack != null && TeamMemberEntitledList != null && stack.Count > 0)
                 {
                     int index;
-                    if ((index = localStack.Peek()) < TeamMemberEntitledList.Count)
+                    if ((index = stack.Peek()) < TeamMemberEntitledList.Count)
                     {
                         TeamMemberEntitledDelegate next = TeamMemberEntitledList[index];
-                        Stack<int> position = localStack;
+                        Stack<int> position = stack;
                         position.Pop();
                         position.Push(index + 1);
                         return next();
@@ -1780,15 +1770,14 @@ namespace Dynamics.AX.Application
             public static string HRSelfServiceEntitledNext(DLWLOUserSecGovRelatedObjectUserEntryPointView instance)
             {
                 Stack<int> stack = __HRSelfServiceEntitledStack;
-                Stack<int> localStack = stack;
 
-                if (stack != null && HRSelfServiceEntitledList != null && localStack.Count > 0)
+                if (stack != null && HRSelfServiceEntitledList != null && stack.Count > 0)
                 {
                     int index;
-                    if ((index = localStack.Peek()) < HRSelfServiceEntitledList.Count)
+                    if ((index = stack.Peek()) < HRSelfServiceEntitledList.Count)
                     {
                         HRSelfServiceEntitledDelegate next = HRSelfServiceEntitledList[index];
-                        Stack<int> position = localStack;
+                        Stack<int> position = stack;
                         position.Pop();
                         position.Push(index + 1);
                         return next();
