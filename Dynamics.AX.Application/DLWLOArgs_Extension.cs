@@ -31,7 +31,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            SecurableType um_SecurableType = SecurableType.None;
+            SecurableType securableType = SecurableType.None;
             string returnValue = Args.ArgsCoCHelper.__n43a5675485b491fb5327a9aa(_this, _value, false);
             // Only named menu items are logged; an Args without one records nothing.
             if (!string.IsNullOrEmpty(_this.menuItemName()))
@@ -39,16 +39,16 @@ namespace Dynamics.AX.Application
                 switch (_this.menuItemType())
                 {
                     case MenuItemType.Action:
-                        um_SecurableType = SecurableType.MenuItemAction;
+                        securableType = SecurableType.MenuItemAction;
                         break;
                     case MenuItemType.Display:
-                        um_SecurableType = SecurableType.MenuItemDisplay;
+                        securableType = SecurableType.MenuItemDisplay;
                         break;
                     case MenuItemType.Output:
-                        um_SecurableType = SecurableType.MenuItemOutput;
+                        securableType = SecurableType.MenuItemOutput;
                         break;
                 }
-                DLWLOLicenseOptimization.createUsageEntry(_this.menuItemName(), um_SecurableType);
+                DLWLOLicenseOptimization.createUsageEntry(_this.menuItemName(), securableType);
             }
 
             if (im != null)

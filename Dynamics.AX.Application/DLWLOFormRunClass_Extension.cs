@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         public static void run(FormRun _this)
         {
-            xArgs lv_args;
+            xArgs args;
             XppPrePostArgs ig = null;
 
             if (io != null || ip != null)
@@ -29,13 +29,13 @@ namespace Dynamics.AX.Application
             }
 
             // Args is read before the standard run so the same object is checked afterwards.
-            lv_args = _this.args();
+            args = _this.args();
             FormRun.FormRunCoCHelper.__nf7bd29e02504a42676452a7d(_this);
-            if (string.IsNullOrEmpty(lv_args.menuItemName()))
+            if (string.IsNullOrEmpty(args.menuItemName()))
             {
                 // The form name is logged as a display menu item, so direct form opens count
                 // alongside display items.
-                DLWLOLicenseOptimization.createUsageEntry(((xFormRun)_this).name(), SecurableType.MenuItemDisplay);
+                DLWLOLicenseOptimization.createUsageEntry(_this.name(), SecurableType.MenuItemDisplay);
             }
 
             if (ip != null)

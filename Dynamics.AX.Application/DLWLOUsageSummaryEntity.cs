@@ -695,7 +695,7 @@ namespace Dynamics.AX.Application
                             "e/DataEntityView_DLWLOUsageSummaryEntity+__Persister__.xpp", "Dynamics.AX.Application.DLWLOUsageSummaryEntity+__Persister__::doFindDataSou" +
                             "rce", 147);
                     enteredPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.doFindDataSource", 1 /* Application */, "ixsalio");
-                    Microsoft.Dynamics.Ax.Xpp.Common _uniqueKeyMatch = ((Microsoft.Dynamics.Ax.Xpp.Common)(new Microsoft.Dynamics.Ax.Xpp.Common()));
+                    Microsoft.Dynamics.Ax.Xpp.Common _uniqueKeyMatch = new Microsoft.Dynamics.Ax.Xpp.Common();
                     _uniqueKeyMatch.SetNullCursor();
                     int _selectId = _dataSourceCtx.id();
                     if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_selectId, 1))
@@ -704,7 +704,7 @@ namespace Dynamics.AX.Application
                     }
                     
                     _uniqueKeyMatch = this.doFindDataSourceExtensions(_entityCtx, _dataSourceCtx);
-                    return ((Microsoft.Dynamics.Ax.Xpp.Common)(_uniqueKeyMatch));
+                    return _uniqueKeyMatch;
                 }
                 finally
                 {
@@ -996,25 +996,23 @@ namespace Dynamics.AX.Application
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/BRALERIXLicenseOptimization/bin/GeneratedXppSourc" +
                             "e/DataEntityView_DLWLOUsageSummaryEntity+__Persister__.xpp", "Dynamics.AX.Application.DLWLOUsageSummaryEntity+__Persister__::LookForUniqu" +
                             "eKeyMatch_DS1", 315);
-                    Dynamics.AX.Application.@DLWLOUsageSummary _uniqueKeyMatch = ((Dynamics.AX.Application.@DLWLOUsageSummary)(new Dynamics.AX.Application.@DLWLOUsageSummary()));
+                    Dynamics.AX.Application.@DLWLOUsageSummary _uniqueKeyMatch = new Dynamics.AX.Application.@DLWLOUsageSummary();
                     _uniqueKeyMatch.SetNullCursor();
-                    Dynamics.AX.Application.@DLWLOUsageSummary uTable = _uniqueKeyMatch;
-                    uTable.Find(uTable.__tablehandle());
-                    uTable.ForUpdate();
-                    uTable.FirstOnly();
-                    Dynamics.AX.Application.@DLWLOUsageSummary _dLWLOUsageSummary1 = uTable;
-                    Microsoft.Dynamics.Ax.Xpp.binNode _whereNode = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(((Microsoft.Dynamics.Ax.Xpp.exprNode)(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_dLWLOUsageSummary1, Dynamics.AX.Application.@DLWLOUsageSummary.__k_UserId_ID))), ((Microsoft.Dynamics.Ax.Xpp.exprNode)(new Microsoft.Dynamics.Ax.Xpp.valueNode(_dLWLOUsageSummary.@UserId))), 18);
-                    _whereNode = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(((Microsoft.Dynamics.Ax.Xpp.exprNode)(_whereNode)), ((Microsoft.Dynamics.Ax.Xpp.exprNode)(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(((Microsoft.Dynamics.Ax.Xpp.exprNode)(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_dLWLOUsageSummary1, Dynamics.AX.Application.@DLWLOUsageSummary.__k_Resource_ID))), ((Microsoft.Dynamics.Ax.Xpp.exprNode)(new Microsoft.Dynamics.Ax.Xpp.valueNode(_dLWLOUsageSummary.@Resource))), 18))), 13);
-                    _whereNode = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(((Microsoft.Dynamics.Ax.Xpp.exprNode)(_whereNode)), ((Microsoft.Dynamics.Ax.Xpp.exprNode)(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(((Microsoft.Dynamics.Ax.Xpp.exprNode)(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_dLWLOUsageSummary1, Dynamics.AX.Application.@DLWLOUsageSummary.__k_SecurableType_ID))), ((Microsoft.Dynamics.Ax.Xpp.exprNode)(new Microsoft.Dynamics.Ax.Xpp.valueNode(((int)(_dLWLOUsageSummary.@SecurableType))))), 18))), 13);
-                    _whereNode = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(((Microsoft.Dynamics.Ax.Xpp.exprNode)(_whereNode)), ((Microsoft.Dynamics.Ax.Xpp.exprNode)(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(((Microsoft.Dynamics.Ax.Xpp.exprNode)(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_dLWLOUsageSummary1, Dynamics.AX.Application.@DLWLOUsageSummary.__k_Year_ID))), ((Microsoft.Dynamics.Ax.Xpp.exprNode)(new Microsoft.Dynamics.Ax.Xpp.valueNode(_dLWLOUsageSummary.@Year))), 18))), 13);
-                    _whereNode = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(((Microsoft.Dynamics.Ax.Xpp.exprNode)(_whereNode)), ((Microsoft.Dynamics.Ax.Xpp.exprNode)(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(((Microsoft.Dynamics.Ax.Xpp.exprNode)(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_dLWLOUsageSummary1, Dynamics.AX.Application.@DLWLOUsageSummary.__k_AccessRight_ID))), ((Microsoft.Dynamics.Ax.Xpp.exprNode)(new Microsoft.Dynamics.Ax.Xpp.valueNode(((int)(_dLWLOUsageSummary.@AccessRight))))), 18))), 13);
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(((Microsoft.Dynamics.Ax.Xpp.exprNode)(_whereNode)), _dLWLOUsageSummary1);
-                    _dLWLOUsageSummary1.EndFind();
-                    if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(_dLWLOUsageSummary1))
+                    _uniqueKeyMatch.Find(_uniqueKeyMatch.__tablehandle());
+                    _uniqueKeyMatch.ForUpdate();
+                    _uniqueKeyMatch.FirstOnly();
+                    Microsoft.Dynamics.Ax.Xpp.binNode _whereNode = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_uniqueKeyMatch, Dynamics.AX.Application.@DLWLOUsageSummary.__k_UserId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_dLWLOUsageSummary.@UserId), 18);
+                    _whereNode = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(_whereNode, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_uniqueKeyMatch, Dynamics.AX.Application.@DLWLOUsageSummary.__k_Resource_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_dLWLOUsageSummary.@Resource), 18), 13);
+                    _whereNode = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(_whereNode, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_uniqueKeyMatch, Dynamics.AX.Application.@DLWLOUsageSummary.__k_SecurableType_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(((int)(_dLWLOUsageSummary.@SecurableType))), 18), 13);
+                    _whereNode = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(_whereNode, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_uniqueKeyMatch, Dynamics.AX.Application.@DLWLOUsageSummary.__k_Year_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_dLWLOUsageSummary.@Year), 18), 13);
+                    _whereNode = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(_whereNode, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_uniqueKeyMatch, Dynamics.AX.Application.@DLWLOUsageSummary.__k_AccessRight_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(((int)(_dLWLOUsageSummary.@AccessRight))), 18), 13);
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(_whereNode, _uniqueKeyMatch);
+                    _uniqueKeyMatch.EndFind();
+                    if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(_uniqueKeyMatch))
                     {
-                        return _dLWLOUsageSummary1;
+                        return _uniqueKeyMatch;
                     }
-                    return _dLWLOUsageSummary1;
+                    return _uniqueKeyMatch;
                 }
                 finally
                 {
@@ -1091,17 +1089,17 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    System.Nullable<Dynamics.AX.Application.SecurableType> RetVal;
-                    object tmpRetVal = debuggedObject.GetDebuggerDisplay("SecurableType");
-                    if ((tmpRetVal == null))
+                    System.Nullable<Dynamics.AX.Application.SecurableType> returnValue;
+                    object displayValue = debuggedObject.GetDebuggerDisplay("SecurableType");
+                    if ((displayValue == null))
                     {
-                        RetVal = ((System.Nullable<Dynamics.AX.Application.SecurableType>)(default(System.Nullable<Dynamics.AX.Application.SecurableType>)));
+                        returnValue = default(System.Nullable<Dynamics.AX.Application.SecurableType>);
                     }
                     else
                     {
-                        RetVal = ((System.Nullable<Dynamics.AX.Application.SecurableType>)(((Dynamics.AX.Application.SecurableType)(tmpRetVal))));
+                        returnValue = ((System.Nullable<Dynamics.AX.Application.SecurableType>)(((Dynamics.AX.Application.SecurableType)(displayValue))));
                     }
-                    return RetVal;
+                    return returnValue;
                 }
                 set
                 {
@@ -1125,17 +1123,17 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    System.Nullable<Dynamics.AX.Application.SysSecGrantOption> RetVal;
-                    object tmpRetVal = debuggedObject.GetDebuggerDisplay("ReadAccess");
-                    if ((tmpRetVal == null))
+                    System.Nullable<Dynamics.AX.Application.SysSecGrantOption> returnValue;
+                    object displayValue = debuggedObject.GetDebuggerDisplay("ReadAccess");
+                    if ((displayValue == null))
                     {
-                        RetVal = ((System.Nullable<Dynamics.AX.Application.SysSecGrantOption>)(default(System.Nullable<Dynamics.AX.Application.SysSecGrantOption>)));
+                        returnValue = default(System.Nullable<Dynamics.AX.Application.SysSecGrantOption>);
                     }
                     else
                     {
-                        RetVal = ((System.Nullable<Dynamics.AX.Application.SysSecGrantOption>)(((Dynamics.AX.Application.SysSecGrantOption)(tmpRetVal))));
+                        returnValue = ((System.Nullable<Dynamics.AX.Application.SysSecGrantOption>)(((Dynamics.AX.Application.SysSecGrantOption)(displayValue))));
                     }
-                    return RetVal;
+                    return returnValue;
                 }
                 set
                 {
@@ -1147,17 +1145,17 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    System.Nullable<Dynamics.AX.Application.SysSecGrantOption> RetVal;
-                    object tmpRetVal = debuggedObject.GetDebuggerDisplay("UpdateAccess");
-                    if ((tmpRetVal == null))
+                    System.Nullable<Dynamics.AX.Application.SysSecGrantOption> returnValue;
+                    object displayValue = debuggedObject.GetDebuggerDisplay("UpdateAccess");
+                    if ((displayValue == null))
                     {
-                        RetVal = ((System.Nullable<Dynamics.AX.Application.SysSecGrantOption>)(default(System.Nullable<Dynamics.AX.Application.SysSecGrantOption>)));
+                        returnValue = default(System.Nullable<Dynamics.AX.Application.SysSecGrantOption>);
                     }
                     else
                     {
-                        RetVal = ((System.Nullable<Dynamics.AX.Application.SysSecGrantOption>)(((Dynamics.AX.Application.SysSecGrantOption)(tmpRetVal))));
+                        returnValue = ((System.Nullable<Dynamics.AX.Application.SysSecGrantOption>)(((Dynamics.AX.Application.SysSecGrantOption)(displayValue))));
                     }
-                    return RetVal;
+                    return returnValue;
                 }
                 set
                 {
@@ -1169,17 +1167,17 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    System.Nullable<Dynamics.AX.Application.SysSecGrantOption> RetVal;
-                    object tmpRetVal = debuggedObject.GetDebuggerDisplay("CreateAccess");
-                    if ((tmpRetVal == null))
+                    System.Nullable<Dynamics.AX.Application.SysSecGrantOption> returnValue;
+                    object displayValue = debuggedObject.GetDebuggerDisplay("CreateAccess");
+                    if ((displayValue == null))
                     {
-                        RetVal = ((System.Nullable<Dynamics.AX.Application.SysSecGrantOption>)(default(System.Nullable<Dynamics.AX.Application.SysSecGrantOption>)));
+                        returnValue = default(System.Nullable<Dynamics.AX.Application.SysSecGrantOption>);
                     }
                     else
                     {
-                        RetVal = ((System.Nullable<Dynamics.AX.Application.SysSecGrantOption>)(((Dynamics.AX.Application.SysSecGrantOption)(tmpRetVal))));
+                        returnValue = ((System.Nullable<Dynamics.AX.Application.SysSecGrantOption>)(((Dynamics.AX.Application.SysSecGrantOption)(displayValue))));
                     }
-                    return RetVal;
+                    return returnValue;
                 }
                 set
                 {
@@ -1191,17 +1189,17 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    System.Nullable<Dynamics.AX.Application.SysSecGrantOption> RetVal;
-                    object tmpRetVal = debuggedObject.GetDebuggerDisplay("DeleteAccess");
-                    if ((tmpRetVal == null))
+                    System.Nullable<Dynamics.AX.Application.SysSecGrantOption> returnValue;
+                    object displayValue = debuggedObject.GetDebuggerDisplay("DeleteAccess");
+                    if ((displayValue == null))
                     {
-                        RetVal = ((System.Nullable<Dynamics.AX.Application.SysSecGrantOption>)(default(System.Nullable<Dynamics.AX.Application.SysSecGrantOption>)));
+                        returnValue = default(System.Nullable<Dynamics.AX.Application.SysSecGrantOption>);
                     }
                     else
                     {
-                        RetVal = ((System.Nullable<Dynamics.AX.Application.SysSecGrantOption>)(((Dynamics.AX.Application.SysSecGrantOption)(tmpRetVal))));
+                        returnValue = ((System.Nullable<Dynamics.AX.Application.SysSecGrantOption>)(((Dynamics.AX.Application.SysSecGrantOption)(displayValue))));
                     }
-                    return RetVal;
+                    return returnValue;
                 }
                 set
                 {
@@ -1213,17 +1211,17 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    System.Nullable<Dynamics.AX.Application.SysSecGrantOption> RetVal;
-                    object tmpRetVal = debuggedObject.GetDebuggerDisplay("CorrectAccess");
-                    if ((tmpRetVal == null))
+                    System.Nullable<Dynamics.AX.Application.SysSecGrantOption> returnValue;
+                    object displayValue = debuggedObject.GetDebuggerDisplay("CorrectAccess");
+                    if ((displayValue == null))
                     {
-                        RetVal = ((System.Nullable<Dynamics.AX.Application.SysSecGrantOption>)(default(System.Nullable<Dynamics.AX.Application.SysSecGrantOption>)));
+                        returnValue = default(System.Nullable<Dynamics.AX.Application.SysSecGrantOption>);
                     }
                     else
                     {
-                        RetVal = ((System.Nullable<Dynamics.AX.Application.SysSecGrantOption>)(((Dynamics.AX.Application.SysSecGrantOption)(tmpRetVal))));
+                        returnValue = ((System.Nullable<Dynamics.AX.Application.SysSecGrantOption>)(((Dynamics.AX.Application.SysSecGrantOption)(displayValue))));
                     }
-                    return RetVal;
+                    return returnValue;
                 }
                 set
                 {
@@ -1235,17 +1233,17 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    System.Nullable<Dynamics.AX.Application.SysSecGrantOption> RetVal;
-                    object tmpRetVal = debuggedObject.GetDebuggerDisplay("InvokeAccess");
-                    if ((tmpRetVal == null))
+                    System.Nullable<Dynamics.AX.Application.SysSecGrantOption> returnValue;
+                    object displayValue = debuggedObject.GetDebuggerDisplay("InvokeAccess");
+                    if ((displayValue == null))
                     {
-                        RetVal = ((System.Nullable<Dynamics.AX.Application.SysSecGrantOption>)(default(System.Nullable<Dynamics.AX.Application.SysSecGrantOption>)));
+                        returnValue = default(System.Nullable<Dynamics.AX.Application.SysSecGrantOption>);
                     }
                     else
                     {
-                        RetVal = ((System.Nullable<Dynamics.AX.Application.SysSecGrantOption>)(((Dynamics.AX.Application.SysSecGrantOption)(tmpRetVal))));
+                        returnValue = ((System.Nullable<Dynamics.AX.Application.SysSecGrantOption>)(((Dynamics.AX.Application.SysSecGrantOption)(displayValue))));
                     }
-                    return RetVal;
+                    return returnValue;
                 }
                 set
                 {
@@ -1257,17 +1255,17 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    System.Nullable<Dynamics.AX.Application.DLWLOAccessRights> RetVal;
-                    object tmpRetVal = debuggedObject.GetDebuggerDisplay("AccessRight");
-                    if ((tmpRetVal == null))
+                    System.Nullable<Dynamics.AX.Application.DLWLOAccessRights> returnValue;
+                    object displayValue = debuggedObject.GetDebuggerDisplay("AccessRight");
+                    if ((displayValue == null))
                     {
-                        RetVal = ((System.Nullable<Dynamics.AX.Application.DLWLOAccessRights>)(default(System.Nullable<Dynamics.AX.Application.DLWLOAccessRights>)));
+                        returnValue = default(System.Nullable<Dynamics.AX.Application.DLWLOAccessRights>);
                     }
                     else
                     {
-                        RetVal = ((System.Nullable<Dynamics.AX.Application.DLWLOAccessRights>)(((Dynamics.AX.Application.DLWLOAccessRights)(tmpRetVal))));
+                        returnValue = ((System.Nullable<Dynamics.AX.Application.DLWLOAccessRights>)(((Dynamics.AX.Application.DLWLOAccessRights)(displayValue))));
                     }
-                    return RetVal;
+                    return returnValue;
                 }
                 set
                 {
@@ -1291,17 +1289,17 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    System.Nullable<Dynamics.AX.Application.AccessLevel> RetVal;
-                    object tmpRetVal = debuggedObject.GetDebuggerDisplay("AccessLevel");
-                    if ((tmpRetVal == null))
+                    System.Nullable<Dynamics.AX.Application.AccessLevel> returnValue;
+                    object displayValue = debuggedObject.GetDebuggerDisplay("AccessLevel");
+                    if ((displayValue == null))
                     {
-                        RetVal = ((System.Nullable<Dynamics.AX.Application.AccessLevel>)(default(System.Nullable<Dynamics.AX.Application.AccessLevel>)));
+                        returnValue = default(System.Nullable<Dynamics.AX.Application.AccessLevel>);
                     }
                     else
                     {
-                        RetVal = ((System.Nullable<Dynamics.AX.Application.AccessLevel>)(((Dynamics.AX.Application.AccessLevel)(tmpRetVal))));
+                        returnValue = ((System.Nullable<Dynamics.AX.Application.AccessLevel>)(((Dynamics.AX.Application.AccessLevel)(displayValue))));
                     }
-                    return RetVal;
+                    return returnValue;
                 }
                 set
                 {
@@ -1313,8 +1311,7 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    Microsoft.Dynamics.Ax.Xpp.TableSystemFields RetVal = new Microsoft.Dynamics.Ax.Xpp.TableSystemFields(debuggedObject);
-                    return RetVal;
+                    return new Microsoft.Dynamics.Ax.Xpp.TableSystemFields(debuggedObject);
                 }
             }
             
@@ -1322,8 +1319,7 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    Microsoft.Dynamics.Ax.Xpp.TableExtensionFields RetVal = new Microsoft.Dynamics.Ax.Xpp.TableExtensionFields(debuggedObject);
-                    return RetVal;
+                    return new Microsoft.Dynamics.Ax.Xpp.TableExtensionFields(debuggedObject);
                 }
             }
         }

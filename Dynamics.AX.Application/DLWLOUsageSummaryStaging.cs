@@ -818,9 +818,7 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    Microsoft.Dynamics.Ax.Xpp.TableSystemFields fields;
-                    fields = new Microsoft.Dynamics.Ax.Xpp.TableSystemFields(debuggedObject);
-                    return fields;
+                    return new Microsoft.Dynamics.Ax.Xpp.TableSystemFields(debuggedObject);
                 }
             }
             
@@ -828,9 +826,7 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object extensionData;
-                    extensionData = new Microsoft.Dynamics.Ax.Xpp.TableExtensionFields(debuggedObject);
-                    return extensionData;
+                    return new Microsoft.Dynamics.Ax.Xpp.TableExtensionFields(debuggedObject);
                 }
             }
         }
