@@ -50,9 +50,9 @@ namespace Dynamics.AX.Application
 
         public static string CounterWithoutNull()
         {
-            string str;
+            string returnValue;
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXLicenseOptimization\AxClass_DLWLODLWLOLicensingRoleRequirementsDetailedViewWithoutNullView_extension.xpp", "Dynamics.AX.Application.DLWLODLWLOLicensingRoleRequirementsDetailedViewWithoutNullView_extension::CounterWithoutNull", 9);
-            bool flag = ManagedSessionState.EnterPublisherScope("class:DLWLODLWLOLicensingRoleRequirementsDetailedViewWithoutNullView_extension.CounterWithoutNull", 1, "ixsalio");
+            bool enteredPublisherScope = ManagedSessionState.EnterPublisherScope("class:DLWLODLWLOLicensingRoleRequirementsDetailedViewWithoutNullView_extension.CounterWithoutNull", 1, "ixsalio");
             XppPrePostArgs args = null;
             try
             {
@@ -64,24 +64,24 @@ namespace Dynamics.AX.Application
                         preCounterWithoutNull(args);
                     }
                 }
-                str = SysComputedColumn.@if(SysComputedColumn.isNullExpression("Counter"), SysComputedColumn.returnLiteral("0"), "Counter");
+                returnValue = SysComputedColumn.@if(SysComputedColumn.isNullExpression("Counter"), SysComputedColumn.returnLiteral("0"), "Counter");
                 if (postCounterWithoutNull != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    args.setReturnValue(str);
+                    args.setReturnValue(returnValue);
                     postCounterWithoutNull(args);
-                    str = CastHelper.ObjectToString(args.getReturnValue());
+                    returnValue = CastHelper.ObjectToString(args.getReturnValue());
                 }
             }
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXLicenseOptimization\AxClass_DLWLODLWLOLicensingRoleRequirementsDetailedViewWithoutNullView_extension.xpp", "Dynamics.AX.Application.DLWLODLWLOLicensingRoleRequirementsDetailedViewWithoutNullView_extension::CounterWithoutNull", 9);
-                if (flag)
+                if (enteredPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWLODLWLOLicensingRoleRequirementsDetailedViewWithoutNullView_extension.CounterWithoutNull", 1, "ixsalio");
                 }
             }
-            return str;
+            return returnValue;
         }
     }
 }

@@ -85,9 +85,9 @@ namespace Dynamics.AX.Application
                 __k_DLWLOPrivilegeIdentifier_Idx_ID = PredefinedFunctions.Indexname2id(__k_DLWLOLicensingPrivilegeRequirementsDetailedViewId, "DLWLOPrivilegeIdentifier");
                 __k_DLWLOIdx_Idx_ID = PredefinedFunctions.Indexname2id(__k_DLWLOLicensingPrivilegeRequirementsDetailedViewId, "DLWLOIdx");
             }
-            catch (System.Exception exc)
+            catch (System.Exception exception)
             {
-                throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exc);
+                throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception);
             }
         }
 
@@ -407,9 +407,9 @@ namespace Dynamics.AX.Application
         /// <returns><para xml:space="preserve">The SQL expression that yields 1 if the identifier has been entitled; otherwise, 0.</para></returns>
         public static string computedColumn_Entitled_Base()
         {
-            XppPrePostArgs _xppPrePostArgs = default(XppPrePostArgs);
-            bool __publisherScope = false;
-            string __result;
+            XppPrePostArgs prePostArgs = default(XppPrePostArgs);
+            bool enteredPublisherScope = false;
+            string returnValue;
 
             try
             {
@@ -421,7 +421,7 @@ namespace Dynamics.AX.Application
                         "tedColumn_Entitled", 
                         (uint)12);
 
-                __publisherScope = ManagedSessionState.EnterPublisherScope(
+                enteredPublisherScope = ManagedSessionState.EnterPublisherScope(
                     "table:DLWLOLicensingPrivilegeRequirementsDetailedView.computedColumn_Entitled", 
                     (int)1, 
                     "ixsalio");
@@ -429,35 +429,35 @@ namespace Dynamics.AX.Application
                 if (computedColumn_Entitled_Delegate != null ||
                     computedColumn_Entitled_PostDelegate != null)
                 {
-                    _xppPrePostArgs = new XppPrePostArgs(null);
+                    prePostArgs = new XppPrePostArgs(null);
 
                     // Publisher [pre] and context [pre] block
                     if (computedColumn_Entitled_Delegate != null)
                     {
-                        computedColumn_Entitled_Delegate(_xppPrePostArgs);
+                        computedColumn_Entitled_Delegate(prePostArgs);
                     }
                 }
 
-                DictView computedColumnmethodvar_dictView = (DictView)((Microsoft.Dynamics.Ax.Xpp.
-                                XppObjectBase)new DictView(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.
+                DictView dictView = (DictView)(
+                                new DictView(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.
                                         Tablename2id("DLWLOLicensingPrivilegeRequirementsDetailedView"
                                                 ))).VerifyKernelClass();
 
-                __result = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(
+                returnValue = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(
                     "CASE WHEN %1 IS NOT NULL AND %2 IS NOT NULL AND (%3 = 1 OR %4 = 2) THEN 1 ELSE" +
                     " 0 END", 
-                    (object)computedColumnmethodvar_dictView.
+                    dictView.
                         computedColumnString("LicensingElementsRequiringEntitlement", "EntitlementObjec" +
                             "t", 
                             Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList), 
-                    (object)computedColumnmethodvar_dictView.
+                    dictView.
                         computedColumnString("LicensingAllEntitledPermissions", "EntitlementObject", 
                             Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList), 
-                    (object)computedColumnmethodvar_dictView.
+                    dictView.
                         computedColumnString("LicensingElementsRequiringEntitlement", "EnforceViewPermi" +
                             "ssions", 
                             Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList), 
-                    (object)computedColumnmethodvar_dictView.
+                    dictView.
                         computedColumnString("LicensingPrivilegePermissions", "AccessLevel", 
                             Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList)
                     );
@@ -465,14 +465,14 @@ namespace Dynamics.AX.Application
                 // Publisher [post] and context [post] block
                 if (computedColumn_Entitled_PostDelegate != null)
                 {
-                    _xppPrePostArgs.setCalledWhen(
+                    prePostArgs.setCalledWhen(
                         Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 
-                    _xppPrePostArgs.setReturnValue(__result);
+                    prePostArgs.setReturnValue(returnValue);
 
-                    computedColumn_Entitled_PostDelegate(_xppPrePostArgs);
+                    computedColumn_Entitled_PostDelegate(prePostArgs);
 
-                    __result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(_xppPrePostArgs.
+                    returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.
                             getReturnValue());
                 }
             }
@@ -486,7 +486,7 @@ namespace Dynamics.AX.Application
                         "tedColumn_Entitled", 
                         (uint)12);
 
-                if (__publisherScope)
+                if (enteredPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope(
                         "table:DLWLOLicensingPrivilegeRequirementsDetailedView.computedColumn_Entitled", 
@@ -494,7 +494,7 @@ namespace Dynamics.AX.Application
                         "ixsalio");
                 }
             }
-            return __result;
+            return returnValue;
         }
 
         [System.Diagnostics.DebuggerHidden]
@@ -540,9 +540,9 @@ namespace Dynamics.AX.Application
         /// <returns><para xml:space="preserve">The SQL expression that yields 1 if the identifier has not been entitled; otherwise, 0.</para></returns>
         public static string computedColumn_NotEntitled_Base()
         {
-            XppPrePostArgs _xppPrePostArgs = default(XppPrePostArgs);
-            bool __publisherScope = false;
-            string __result;
+            XppPrePostArgs prePostArgs = default(XppPrePostArgs);
+            bool enteredPublisherScope = false;
+            string returnValue;
 
             try
             {
@@ -554,7 +554,7 @@ namespace Dynamics.AX.Application
                         "tedColumn_NotEntitled", 
                         (uint)24);
 
-                __publisherScope = ManagedSessionState.EnterPublisherScope(
+                enteredPublisherScope = ManagedSessionState.EnterPublisherScope(
                     "table:DLWLOLicensingPrivilegeRequirementsDetailedView.computedColumn_NotEntitled", 
                     (int)1, 
                     "ixsalio");
@@ -562,35 +562,35 @@ namespace Dynamics.AX.Application
                 if (computedColumn_NotEntitled_Delegate != null ||
                     computedColumn_NotEntitled_PostDelegate != null)
                 {
-                    _xppPrePostArgs = new XppPrePostArgs(null);
+                    prePostArgs = new XppPrePostArgs(null);
 
                     // Publisher [pre] and context [pre] block
                     if (computedColumn_NotEntitled_Delegate != null)
                     {
-                        computedColumn_NotEntitled_Delegate(_xppPrePostArgs);
+                        computedColumn_NotEntitled_Delegate(prePostArgs);
                     }
                 }
 
-                DictView computedColumnmethodvar_dictView = (DictView)((Microsoft.Dynamics.Ax.Xpp.
-                                XppObjectBase)new DictView(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.
+                DictView dictView = (DictView)(
+                                new DictView(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.
                                         Tablename2id("DLWLOLicensingPrivilegeRequirementsDetailedView"
                                                 ))).VerifyKernelClass();
 
-                __result = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(
+                returnValue = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(
                     "CASE WHEN %1 IS NOT NULL AND %2 IS NULL AND (%3 = 1 OR %4 = 2) THEN 1 ELSE 0 E" +
                     "ND", 
-                    (object)computedColumnmethodvar_dictView.
+                    dictView.
                         computedColumnString("LicensingElementsRequiringEntitlement", "EntitlementObjec" +
                             "t", 
                             Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList), 
-                    (object)computedColumnmethodvar_dictView.
+                    dictView.
                         computedColumnString("LicensingAllEntitledPermissions", "EntitlementObject", 
                             Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList), 
-                    (object)computedColumnmethodvar_dictView.
+                    dictView.
                         computedColumnString("LicensingElementsRequiringEntitlement", "EnforceViewPermi" +
                             "ssions", 
                             Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList), 
-                    (object)computedColumnmethodvar_dictView.
+                    dictView.
                         computedColumnString("LicensingPrivilegePermissions", "AccessLevel", 
                             Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList)
                     );
@@ -598,14 +598,14 @@ namespace Dynamics.AX.Application
                 // Publisher [post] and context [post] block
                 if (computedColumn_NotEntitled_PostDelegate != null)
                 {
-                    _xppPrePostArgs.setCalledWhen(
+                    prePostArgs.setCalledWhen(
                         Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 
-                    _xppPrePostArgs.setReturnValue(__result);
+                    prePostArgs.setReturnValue(returnValue);
 
-                    computedColumn_NotEntitled_PostDelegate(_xppPrePostArgs);
+                    computedColumn_NotEntitled_PostDelegate(prePostArgs);
 
-                    __result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(_xppPrePostArgs.
+                    returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.
                             getReturnValue());
                 }
             }
@@ -619,7 +619,7 @@ namespace Dynamics.AX.Application
                         "tedColumn_NotEntitled", 
                         (uint)24);
 
-                if (__publisherScope)
+                if (enteredPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope(
                         "table:DLWLOLicensingPrivilegeRequirementsDetailedView.computedColumn_NotEntitled", 
@@ -627,7 +627,7 @@ namespace Dynamics.AX.Application
                         "ixsalio");
                 }
             }
-            return __result;
+            return returnValue;
         }
 
         [System.Diagnostics.DebuggerHidden]
@@ -673,9 +673,9 @@ namespace Dynamics.AX.Application
         /// <returns><para xml:space="preserve">The SQL expression that yields 1 if the identifier is not required; otherwise, 0.</para></returns>
         public static string computedColumn_NotRequired_Base()
         {
-            XppPrePostArgs _xppPrePostArgs = default(XppPrePostArgs);
-            bool __publisherScope = false;
-            string __result;
+            XppPrePostArgs prePostArgs = default(XppPrePostArgs);
+            bool enteredPublisherScope = false;
+            string returnValue;
 
             try
             {
@@ -687,7 +687,7 @@ namespace Dynamics.AX.Application
                         "tedColumn_NotRequired", 
                         (uint)33);
 
-                __publisherScope = ManagedSessionState.EnterPublisherScope(
+                enteredPublisherScope = ManagedSessionState.EnterPublisherScope(
                     "table:DLWLOLicensingPrivilegeRequirementsDetailedView.computedColumn_NotRequired", 
                     (int)1, 
                     "ixsalio");
@@ -695,31 +695,31 @@ namespace Dynamics.AX.Application
                 if (computedColumn_NotRequired_Delegate != null ||
                     computedColumn_NotRequired_PostDelegate != null)
                 {
-                    _xppPrePostArgs = new XppPrePostArgs(null);
+                    prePostArgs = new XppPrePostArgs(null);
 
                     // Publisher [pre] and context [pre] block
                     if (computedColumn_NotRequired_Delegate != null)
                     {
-                        computedColumn_NotRequired_Delegate(_xppPrePostArgs);
+                        computedColumn_NotRequired_Delegate(prePostArgs);
                     }
                 }
 
-                DictView computedColumnmethodvar_dictView = (DictView)((Microsoft.Dynamics.Ax.Xpp.
-                                XppObjectBase)new DictView(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.
+                DictView dictView = (DictView)(
+                                new DictView(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.
                                         Tablename2id("DLWLOLicensingPrivilegeRequirementsDetailedView"
                                                 ))).VerifyKernelClass();
 
-                __result = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(
+                returnValue = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(
                     "CASE WHEN %1 IS NULL OR (%2 = 0 AND %3 = 1) THEN 1 ELSE 0 END", 
-                    (object)computedColumnmethodvar_dictView.
+                    dictView.
                         computedColumnString("LicensingElementsRequiringEntitlement", "EntitlementObjec" +
                             "t", 
                             Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList), 
-                    (object)computedColumnmethodvar_dictView.
+                    dictView.
                         computedColumnString("LicensingElementsRequiringEntitlement", "EnforceViewPermi" +
                             "ssions", 
                             Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList), 
-                    (object)computedColumnmethodvar_dictView.
+                    dictView.
                         computedColumnString("LicensingPrivilegePermissions", "AccessLevel", 
                             Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList)
                     );
@@ -727,14 +727,14 @@ namespace Dynamics.AX.Application
                 // Publisher [post] and context [post] block
                 if (computedColumn_NotRequired_PostDelegate != null)
                 {
-                    _xppPrePostArgs.setCalledWhen(
+                    prePostArgs.setCalledWhen(
                         Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
 
-                    _xppPrePostArgs.setReturnValue(__result);
+                    prePostArgs.setReturnValue(returnValue);
 
-                    computedColumn_NotRequired_PostDelegate(_xppPrePostArgs);
+                    computedColumn_NotRequired_PostDelegate(prePostArgs);
 
-                    __result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(_xppPrePostArgs.
+                    returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.
                             getReturnValue());
                 }
             }
@@ -748,7 +748,7 @@ namespace Dynamics.AX.Application
                         "tedColumn_NotRequired", 
                         (uint)33);
 
-                if (__publisherScope)
+                if (enteredPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope(
                         "table:DLWLOLicensingPrivilegeRequirementsDetailedView.computedColumn_NotRequired", 
@@ -756,37 +756,37 @@ namespace Dynamics.AX.Application
                         "ixsalio");
                 }
             }
-            return __result;
+            return returnValue;
         }
 
-        private Stack<int> _GetBindingStack(string bsKey)
+        private Stack<int> GetInvocationStack(string key)
         {
-            if (this._bindingStacks == null)
+            if (this.invocationStacks == null)
             {
-                this._bindingStacks = new Dictionary<string, Stack<int>>();
+                this.invocationStacks = new Dictionary<string, Stack<int>>();
             }
 
-            Stack<int> bStack;
+            Stack<int> stack;
 
-            if (this._bindingStacks.TryGetValue(
-                    bsKey, 
-                    out bStack))
+            if (this.invocationStacks.TryGetValue(
+                    key, 
+                    out stack))
             {
-                return bStack;
+                return stack;
             }
 
-            bStack = new Stack<int>();
+            stack = new Stack<int>();
 
-            this._bindingStacks.Add(
-                bsKey, 
-                bStack);
+            this.invocationStacks.Add(
+                key, 
+                stack);
 
-            return bStack;
+            return stack;
         }
 
-        private void _RemoveBindingStack(string bsKey)
+        private void RemoveInvocationStack(string key)
         {
-            this._bindingStacks.Remove(bsKey);
+            this.invocationStacks.Remove(key);
         }
 
         public static Stack<int> _DLWLOLicensingPrivilegeRequirementsDetailedView_computedColumn_Entitled_bindingStack
@@ -866,7 +866,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        Dictionary<string, Stack<int>> _bindingStacks;
+        Dictionary<string, Stack<int>> invocationStacks;
 
         public delegate string computedColumn_Entitled_D();
 
@@ -903,9 +903,8 @@ namespace Dynamics.AX.Application
                         computedColumn_Entitled_D nextMethodVar =
                             computedColumn_EntitledList[currentIndex];
 
-                        Stack<int> popCountResult = bindingStack;
-                        popCountResult.Pop();
-                        popCountResult.Push(currentIndex + 1);
+                        bindingStack.Pop();
+                        bindingStack.Push(currentIndex + 1);
 
                         return nextMethodVar();
                     }
@@ -930,9 +929,8 @@ namespace Dynamics.AX.Application
                         computedColumn_NotEntitled_D nextMethodVar =
                             computedColumn_NotEntitledList[currentIndex];
 
-                        Stack<int> popCountResult = bindingStack;
-                        popCountResult.Pop();
-                        popCountResult.Push(currentIndex + 1);
+                        bindingStack.Pop();
+                        bindingStack.Push(currentIndex + 1);
 
                         return nextMethodVar();
                     }
@@ -957,9 +955,8 @@ namespace Dynamics.AX.Application
                         computedColumn_NotRequired_D nextMethodVar =
                             computedColumn_NotRequiredList[currentIndex];
 
-                        Stack<int> popCountResult = bindingStack;
-                        popCountResult.Pop();
-                        popCountResult.Push(currentIndex + 1);
+                        bindingStack.Pop();
+                        bindingStack.Push(currentIndex + 1);
 
                         return nextMethodVar();
                     }
@@ -1165,10 +1162,8 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    Microsoft.Dynamics.Ax.Xpp.TableSystemFields System_Fields = new Microsoft.Dynamics.Ax.Xpp.TableSystemFields(
+                    return new Microsoft.Dynamics.Ax.Xpp.TableSystemFields(
                             this.debuggedObject);
-
-                    return System_Fields;
                 }
             }
 
@@ -1176,10 +1171,8 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    Microsoft.Dynamics.Ax.Xpp.TableExtensionFields extensions_Fields = new Microsoft.Dynamics.Ax.Xpp.TableExtensionFields(
+                    return new Microsoft.Dynamics.Ax.Xpp.TableExtensionFields(
                             this.debuggedObject);
-
-                    return extensions_Fields;
                 }
             }
 

@@ -124,7 +124,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.FieldSet((object)value, __k_AccessLevel_ID);
+                this.FieldSet(value, __k_AccessLevel_ID);
             }
         }
         
@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.FieldSet((object)value, __k_SecurableType_ID);
+                this.FieldSet(value, __k_SecurableType_ID);
             }
         }
         
@@ -148,7 +148,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.FieldSet((object)value, __k_SKuRecId_ID);
+                this.FieldSet(value, __k_SKuRecId_ID);
             }
         }
         
@@ -160,7 +160,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.FieldSet((object)value, __k_RoleRecid_ID);
+                this.FieldSet(value, __k_RoleRecid_ID);
             }
         }
         
@@ -172,7 +172,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.FieldSet((object)value, __k_EntitlementObject_ID);
+                this.FieldSet(value, __k_EntitlementObject_ID);
             }
         }
         
@@ -184,7 +184,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.FieldSet((object)value, __k_EnforceViewPermissions_ID);
+                this.FieldSet(value, __k_EnforceViewPermissions_ID);
             }
         }
         
@@ -196,7 +196,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.FieldSet((object)value, __k_Counter_ID);
+                this.FieldSet(value, __k_Counter_ID);
             }
         }
         
@@ -212,7 +212,7 @@ namespace Dynamics.AX.Application
             }
             protected internal set
             {
-                this.FieldSet((object)value, __k_Entitled_ID);
+                this.FieldSet(value, __k_Entitled_ID);
             }
         }
         
@@ -224,7 +224,7 @@ namespace Dynamics.AX.Application
             }
             protected internal set
             {
-                this.FieldSet((object)value, __k_NotEntitled_ID);
+                this.FieldSet(value, __k_NotEntitled_ID);
             }
         }
         
@@ -236,7 +236,7 @@ namespace Dynamics.AX.Application
             }
             protected internal set
             {
-                this.FieldSet((object)value, __k_NotRequired_ID);
+                this.FieldSet(value, __k_NotRequired_ID);
             }
         }
         
@@ -248,7 +248,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.FieldSet((object)value, __k_AOTName_ID);
+                this.FieldSet(value, __k_AOTName_ID);
             }
         }
         
@@ -260,7 +260,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.FieldSet((object)value, __k_EntitlementObject1_ID);
+                this.FieldSet(value, __k_EntitlementObject1_ID);
             }
         }
         
@@ -272,7 +272,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.FieldSet((object)value, __k_EntitlementObject2_ID);
+                this.FieldSet(value, __k_EntitlementObject2_ID);
             }
         }
         
@@ -389,14 +389,14 @@ namespace Dynamics.AX.Application
         public static string computedColumn_Entitled_Base()
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
-            bool _traceEnabled = false;
-            string _result;
+            bool enteredPublisherScope = false;
+            string returnValue;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOLicensingRoleRequi" +
                         "rementsDetailedView.xpp", "Dynamics.AX.Application.DLWLOLicensingRoleRequirementsDetailedView::computedColumn_En" +
                         "titled", 13U);
-                _traceEnabled = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:" +
+                enteredPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:" +
                         "DLWLOLicensingRoleRequirementsDetailedView.computedColumn_Entitled", 1, "ixsalio");
                 // Pre and post handlers share one argument object, so it is created when either
                 // handler is present; the post branch below relies on this.
@@ -411,33 +411,33 @@ namespace Dynamics.AX.Application
                 }
                 // Resolves the view's metadata so data-source field names can be turned into the
                 // SQL column names the view actually uses.
-                DictView _thisDictView = ((DictView)(new DictView(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id("DLWLOLicensingRoleRequirementsDetailedView"))).VerifyKernelClass());
-                object[] argArray1 = new object[4];
+                DictView dictView = ((DictView)(new DictView(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id("DLWLOLicensingRoleRequirementsDetailedView"))).VerifyKernelClass());
+                object[] formatArgs = new object[4];
                 // Gives 1 when the element needs an entitlement (%1 not null), a matching entitled
                 // permission exists (%2 not null), and either view permissions are enforced (%3 =
                 // 1) or the role's access level is 2. For example, with EntitlementObject 5 on
                 // both sides, EnforceViewPermissions 0 and AccessLevel 2, the result is 1; with
                 // AccessLevel 1 it is 0.
-                string argString1 = "CASE WHEN %1 IS NOT NULL AND %2 IS NOT NULL AND (%3 = 1 OR %4 = 2) THEN 1 ELSE 0 END";
+                string format = "CASE WHEN %1 IS NOT NULL AND %2 IS NOT NULL AND (%3 = 1 OR %4 = 2) THEN 1 ELSE 0 END";
                 // The argument order must match the placeholders: index 0 fills %1, index 3 fills
                 // %4.
-                argArray1[0] = _thisDictView.computedColumnString("LicensingElementsRequiringEntitlement", "EntitlementObject", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.Normal);
-                argArray1[1] = _thisDictView.computedColumnString("LicensingAllEntitledPermissions", "EntitlementObject", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.Normal);
-                argArray1[2] = _thisDictView.computedColumnString("LicensingElementsRequiringEntitlement", "EnforceViewPermissions", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.Normal);
-                argArray1[3] = _thisDictView.computedColumnString("LicensingRolePermissions", "AccessLevel", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.Normal);
+                formatArgs[0] = dictView.computedColumnString("LicensingElementsRequiringEntitlement", "EntitlementObject", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.Normal);
+                formatArgs[1] = dictView.computedColumnString("LicensingAllEntitledPermissions", "EntitlementObject", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.Normal);
+                formatArgs[2] = dictView.computedColumnString("LicensingElementsRequiringEntitlement", "EnforceViewPermissions", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.Normal);
+                formatArgs[3] = dictView.computedColumnString("LicensingRolePermissions", "AccessLevel", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.Normal);
                 // strfmt replaces %1 to %4 with the column names, producing a plain SQL CASE
                 // expression.
-                _result = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(argString1, argArray1);
+                returnValue = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(format, formatArgs);
                 if ((DLWLOLicensingRoleRequirementsDetailedView.computedColumn_EntitledPostHandler != null))
                 {
                     // A post handler can read and replace the generated SQL; whatever it sets as
                     // the return value becomes the column definition.
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    xppPrePostArgs.setReturnValue(_result);
+                    xppPrePostArgs.setReturnValue(returnValue);
                     DLWLOLicensingRoleRequirementsDetailedView.computedColumn_EntitledPostHandler(xppPrePostArgs);
                     // A null or non-string return value from the handler is converted here, so the
                     // view receives whatever this conversion yields.
-                    _result = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
+                    returnValue = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }
             finally
@@ -445,15 +445,15 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOLicensingRoleRequi" +
                         "rementsDetailedView.xpp", "Dynamics.AX.Application.DLWLOLicensingRoleRequirementsDetailedView::computedColumn_En" +
                         "titled", 13U);
-                // The publisher scope is left only if entering it reported tracing as enabled,
+                // The publisher scope is left only if it was entered,
                 // keeping enter and leave paired.
-                if (_traceEnabled)
+                if (enteredPublisherScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:" +
                             "DLWLOLicensingRoleRequirementsDetailedView.computedColumn_Entitled", 1, "ixsalio");
                 }
             }
-            return _result;
+            return returnValue;
         }
         
         [DebuggerHidden()]
@@ -494,14 +494,14 @@ namespace Dynamics.AX.Application
         public static string computedColumn_NotEntitled_Base()
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
-            bool _traceEnabled = false;
-            string _result;
+            bool enteredPublisherScope = false;
+            string returnValue;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOLicensingRoleRequi" +
                         "rementsDetailedView.xpp", "Dynamics.AX.Application.DLWLOLicensingRoleRequirementsDetailedView::computedColumn_No" +
                         "tEntitled", 24U);
-                _traceEnabled = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:" +
+                enteredPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:" +
                         "DLWLOLicensingRoleRequirementsDetailedView.computedColumn_NotEntitled", 1, "ixsalio");
                 if (((DLWLOLicensingRoleRequirementsDetailedView.computedColumn_NotEntitledPreHandler != null) 
                             || (DLWLOLicensingRoleRequirementsDetailedView.computedColumn_NotEntitledPostHandler != null)))
@@ -512,26 +512,26 @@ namespace Dynamics.AX.Application
                         DLWLOLicensingRoleRequirementsDetailedView.computedColumn_NotEntitledPreHandler(xppPrePostArgs);
                     }
                 }
-                DictView _thisDictView = ((DictView)(new DictView(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id("DLWLOLicensingRoleRequirementsDetailedView"))).VerifyKernelClass());
-                object[] argArray1 = new object[4];
+                DictView dictView = ((DictView)(new DictView(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id("DLWLOLicensingRoleRequirementsDetailedView"))).VerifyKernelClass());
+                object[] formatArgs = new object[4];
                 // Differs from Entitled only in testing %2 IS NULL: the element needs an
                 // entitlement, the role has the qualifying access, but no entitled permission
                 // matches. Because %2 is either null or not, a row is never 1 in both Entitled and
                 // NotEntitled.
-                string argString1 = "CASE WHEN %1 IS NOT NULL AND %2 IS NULL AND (%3 = 1 OR %4 = 2) THEN 1 ELSE 0 END";
+                string format = "CASE WHEN %1 IS NOT NULL AND %2 IS NULL AND (%3 = 1 OR %4 = 2) THEN 1 ELSE 0 END";
                 // Index 0 fills %1, index 3 fills %4; keep the order aligned with the CASE text.
-                argArray1[0] = _thisDictView.computedColumnString("LicensingElementsRequiringEntitlement", "EntitlementObject", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.Normal);
-                argArray1[1] = _thisDictView.computedColumnString("LicensingAllEntitledPermissions", "EntitlementObject", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.Normal);
-                argArray1[2] = _thisDictView.computedColumnString("LicensingElementsRequiringEntitlement", "EnforceViewPermissions", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.Normal);
-                argArray1[3] = _thisDictView.computedColumnString("LicensingRolePermissions", "AccessLevel", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.Normal);
-                _result = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(argString1, argArray1);
+                formatArgs[0] = dictView.computedColumnString("LicensingElementsRequiringEntitlement", "EntitlementObject", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.Normal);
+                formatArgs[1] = dictView.computedColumnString("LicensingAllEntitledPermissions", "EntitlementObject", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.Normal);
+                formatArgs[2] = dictView.computedColumnString("LicensingElementsRequiringEntitlement", "EnforceViewPermissions", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.Normal);
+                formatArgs[3] = dictView.computedColumnString("LicensingRolePermissions", "AccessLevel", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.Normal);
+                returnValue = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(format, formatArgs);
                 if ((DLWLOLicensingRoleRequirementsDetailedView.computedColumn_NotEntitledPostHandler != null))
                 {
                     // The post handler may override the generated SQL.
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    xppPrePostArgs.setReturnValue(_result);
+                    xppPrePostArgs.setReturnValue(returnValue);
                     DLWLOLicensingRoleRequirementsDetailedView.computedColumn_NotEntitledPostHandler(xppPrePostArgs);
-                    _result = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
+                    returnValue = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }
             finally
@@ -539,14 +539,14 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOLicensingRoleRequi" +
                         "rementsDetailedView.xpp", "Dynamics.AX.Application.DLWLOLicensingRoleRequirementsDetailedView::computedColumn_No" +
                         "tEntitled", 24U);
-                // Leave the publisher scope only when it was entered with tracing enabled.
-                if (_traceEnabled)
+                // Leave the publisher scope only when it was entered.
+                if (enteredPublisherScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:" +
                             "DLWLOLicensingRoleRequirementsDetailedView.computedColumn_NotEntitled", 1, "ixsalio");
                 }
             }
-            return _result;
+            return returnValue;
         }
         
         [DebuggerHidden()]
@@ -585,14 +585,14 @@ namespace Dynamics.AX.Application
         public static string computedColumn_NotRequired_Base()
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
-            bool _traceEnabled = false;
-            string _result;
+            bool enteredPublisherScope = false;
+            string returnValue;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOLicensingRoleRequi" +
                         "rementsDetailedView.xpp", "Dynamics.AX.Application.DLWLOLicensingRoleRequirementsDetailedView::computedColumn_No" +
                         "tRequired", 33U);
-                _traceEnabled = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:" +
+                enteredPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:" +
                         "DLWLOLicensingRoleRequirementsDetailedView.computedColumn_NotRequired", 1, "ixsalio");
                 if (((DLWLOLicensingRoleRequirementsDetailedView.computedColumn_NotRequiredPreHandler != null) 
                             || (DLWLOLicensingRoleRequirementsDetailedView.computedColumn_NotRequiredPostHandler != null)))
@@ -603,26 +603,26 @@ namespace Dynamics.AX.Application
                         DLWLOLicensingRoleRequirementsDetailedView.computedColumn_NotRequiredPreHandler(xppPrePostArgs);
                     }
                 }
-                DictView _thisDictView = ((DictView)(new DictView(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id("DLWLOLicensingRoleRequirementsDetailedView"))).VerifyKernelClass());
-                object[] argArray1 = new object[3];
+                DictView dictView = ((DictView)(new DictView(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id("DLWLOLicensingRoleRequirementsDetailedView"))).VerifyKernelClass());
+                object[] formatArgs = new object[3];
                 // Gives 1 when the element needs no entitlement (%1 is null), or when view
                 // permissions are not enforced (%2 = 0) and the access level is 1. Such a row is
                 // never 1 in Entitled or NotEntitled, since those need %1 not null and either
                 // enforcement or access level 2. A row with enforcement 0 and an access level
                 // other than 1 or 2 scores 0 in all three columns.
-                string argString1 = "CASE WHEN %1 IS NULL OR (%2 = 0 AND %3 = 1) THEN 1 ELSE 0 END";
+                string format = "CASE WHEN %1 IS NULL OR (%2 = 0 AND %3 = 1) THEN 1 ELSE 0 END";
                 // Only three arguments here: index 0 fills %1, index 2 fills %3.
-                argArray1[0] = _thisDictView.computedColumnString("LicensingElementsRequiringEntitlement", "EntitlementObject", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.Normal);
-                argArray1[1] = _thisDictView.computedColumnString("LicensingElementsRequiringEntitlement", "EnforceViewPermissions", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.Normal);
-                argArray1[2] = _thisDictView.computedColumnString("LicensingRolePermissions", "AccessLevel", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.Normal);
-                _result = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(argString1, argArray1);
+                formatArgs[0] = dictView.computedColumnString("LicensingElementsRequiringEntitlement", "EntitlementObject", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.Normal);
+                formatArgs[1] = dictView.computedColumnString("LicensingElementsRequiringEntitlement", "EnforceViewPermissions", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.Normal);
+                formatArgs[2] = dictView.computedColumnString("LicensingRolePermissions", "AccessLevel", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.Normal);
+                returnValue = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(format, formatArgs);
                 if ((DLWLOLicensingRoleRequirementsDetailedView.computedColumn_NotRequiredPostHandler != null))
                 {
                     // The post handler may override the generated SQL.
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    xppPrePostArgs.setReturnValue(_result);
+                    xppPrePostArgs.setReturnValue(returnValue);
                     DLWLOLicensingRoleRequirementsDetailedView.computedColumn_NotRequiredPostHandler(xppPrePostArgs);
-                    _result = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
+                    returnValue = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }
             finally
@@ -630,14 +630,14 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOLicensingRoleRequi" +
                         "rementsDetailedView.xpp", "Dynamics.AX.Application.DLWLOLicensingRoleRequirementsDetailedView::computedColumn_No" +
                         "tRequired", 33U);
-                // Leave the publisher scope only when it was entered with tracing enabled.
-                if (_traceEnabled)
+                // Leave the publisher scope only when it was entered.
+                if (enteredPublisherScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:" +
                             "DLWLOLicensingRoleRequirementsDetailedView.computedColumn_NotRequired", 1, "ixsalio");
                 }
             }
-            return _result;
+            return returnValue;
         }
         
         /// <summary>
@@ -657,7 +657,7 @@ namespace Dynamics.AX.Application
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate computedColumn_NotRequiredPostHandler;
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> reentrancyCounters;
+        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> invocationStacks;
         
         /// <summary>
         /// Returns the stack for the given key, creating the dictionary and the stack on first use,
@@ -665,17 +665,17 @@ namespace Dynamics.AX.Application
         /// </summary>
         private System.Collections.Generic.Stack<int> GetReentrancyCounters(string reentrancyKey)
         {
-            if ((reentrancyCounters == null))
+            if ((invocationStacks == null))
             {
-                reentrancyCounters = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+                invocationStacks = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
             }
             System.Collections.Generic.Stack<int> counters;
-            if ((reentrancyCounters.TryGetValue(reentrancyKey, out counters) == true))
+            if ((invocationStacks.TryGetValue(reentrancyKey, out counters) == true))
             {
                 return counters;
             }
             counters = new System.Collections.Generic.Stack<int>();
-            reentrancyCounters.Add(reentrancyKey, counters);
+            invocationStacks.Add(reentrancyKey, counters);
             return counters;
         }
         
@@ -685,7 +685,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         private void RemoveReentrancyCounters(string reentrancyKey)
         {
-            reentrancyCounters.Remove(reentrancyKey);
+            invocationStacks.Remove(reentrancyKey);
         }
         
         /// <summary>
@@ -705,9 +705,8 @@ namespace Dynamics.AX.Application
             {
                 // Reads the position stack kept for the current session by the outer
                 // computed-column call.
-                System.Collections.Generic.Stack<int> counterStack = DLWLOLicensingRoleRequirementsDetailedView.computedColumn_EntitledCounterStack;
-                System.Collections.Generic.Stack<int> counters = counterStack;
-                if (((counterStack != null) 
+                System.Collections.Generic.Stack<int> counters = DLWLOLicensingRoleRequirementsDetailedView.computedColumn_EntitledCounterStack;
+                if (((counters != null) 
                             && ((DLWLOLicensingRoleRequirementsDetailedView.DLWLOLicensingRoleRequirementsDetailedViewCoCHelper.computedColumn_EntitledList != null) 
                             && (counters.Count != 0))))
                 {
@@ -735,9 +734,8 @@ namespace Dynamics.AX.Application
             public static string computedColumn_NotEntitledNext(DLWLOLicensingRoleRequirementsDetailedView instance)
             {
                 // Same walk as the Entitled chain, over the NotEntitled list.
-                System.Collections.Generic.Stack<int> counterStack = DLWLOLicensingRoleRequirementsDetailedView.computedColumn_NotEntitledCounterStack;
-                System.Collections.Generic.Stack<int> counters = counterStack;
-                if (((counterStack != null) 
+                System.Collections.Generic.Stack<int> counters = DLWLOLicensingRoleRequirementsDetailedView.computedColumn_NotEntitledCounterStack;
+                if (((counters != null) 
                             && ((DLWLOLicensingRoleRequirementsDetailedView.DLWLOLicensingRoleRequirementsDetailedViewCoCHelper.computedColumn_NotEntitledList != null) 
                             && (counters.Count != 0))))
                 {
@@ -759,9 +757,8 @@ namespace Dynamics.AX.Application
             public static string computedColumn_NotRequiredNext(DLWLOLicensingRoleRequirementsDetailedView instance)
             {
                 // Same walk as the Entitled chain, over the NotRequired list.
-                System.Collections.Generic.Stack<int> counterStack = DLWLOLicensingRoleRequirementsDetailedView.computedColumn_NotRequiredCounterStack;
-                System.Collections.Generic.Stack<int> counters = counterStack;
-                if (((counterStack != null) 
+                System.Collections.Generic.Stack<int> counters = DLWLOLicensingRoleRequirementsDetailedView.computedColumn_NotRequiredCounterStack;
+                if (((counters != null) 
                             && ((DLWLOLicensingRoleRequirementsDetailedView.DLWLOLicensingRoleRequirementsDetailedViewCoCHelper.computedColumn_NotRequiredList != null) 
                             && (counters.Count != 0))))
                 {
@@ -948,8 +945,7 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    Microsoft.Dynamics.Ax.Xpp.TableSystemFields baseFields = new Microsoft.Dynamics.Ax.Xpp.TableSystemFields(debuggedObject);
-                    return baseFields;
+                    return new Microsoft.Dynamics.Ax.Xpp.TableSystemFields(debuggedObject);
                 }
             }
             
@@ -957,8 +953,7 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    Microsoft.Dynamics.Ax.Xpp.TableExtensionFields extensionFields = new Microsoft.Dynamics.Ax.Xpp.TableExtensionFields(debuggedObject);
-                    return extensionFields;
+                    return new Microsoft.Dynamics.Ax.Xpp.TableExtensionFields(debuggedObject);
                 }
             }
         }
