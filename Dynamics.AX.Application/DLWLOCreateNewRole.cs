@@ -23,7 +23,7 @@ namespace Dynamics.AX.Application
     
     public static XppPrePostDelegate __addSecurityToRolePostDelegate;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> __preventCallbackRecursion;
+    private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> invocationStacks;
     
     [DebuggerHidden]
     public DLWLOCreateNewRole()
@@ -60,17 +60,17 @@ namespace Dynamics.AX.Application
     {
       if(DLWLOCreateNewRole.DLWLOCreateNewRoleCoCHelper.createNewRoleList.Count > 0)
       {
-        System.Collections.Generic.Stack<int> s_methodStack = null;
+        System.Collections.Generic.Stack<int> methodStack = null;
         try
         {
-          s_methodStack = getMethodStack("createNewRole");
-          s_methodStack.Push(0);
+          methodStack = getMethodStack("createNewRole");
+          methodStack.Push(0);
           DLWLOCreateNewRole.DLWLOCreateNewRoleCoCHelper.nextCreateNewRole(this, _fds, _securityRoleName, _addSecurityObjectsType);
         }
         finally
         {
-          s_methodStack.Pop();
-          if(s_methodStack.Count <= 0)
+          methodStack.Pop();
+          if(methodStack.Count <= 0)
           {
             removeMethodStack("createNewRole");
           }
@@ -142,17 +142,17 @@ namespace Dynamics.AX.Application
     {
       if(DLWLOCreateNewRole.DLWLOCreateNewRoleCoCHelper.addSecurityToRoleList.Count > 0)
       {
-        System.Collections.Generic.Stack<int> s_methodStack = null;
+        System.Collections.Generic.Stack<int> methodStack = null;
         try
         {
-          s_methodStack = getMethodStack("addSecurityToRole");
-          s_methodStack.Push(0);
+          methodStack = getMethodStack("addSecurityToRole");
+          methodStack.Push(0);
           DLWLOCreateNewRole.DLWLOCreateNewRoleCoCHelper.nextAddSecurityToRole(this);
         }
         finally
         {
-          s_methodStack.Pop();
-          if(s_methodStack.Count <= 0)
+          methodStack.Pop();
+          if(methodStack.Count <= 0)
           {
             removeMethodStack("addSecurityToRole");
           }
@@ -185,7 +185,7 @@ namespace Dynamics.AX.Application
 
         }
 
-        Set DutySet = new Set(Types.String);
+        Set dutySet = new Set(Types.String);
         Set privilegeSet = new Set(Types.String);
         Set resourceSet = new Set(Types.String);
         SetEnumerator enumerator = null;
@@ -210,7 +210,7 @@ namespace Dynamics.AX.Application
         {
           if(string.IsNullOrEmpty(entryPoint.DLWLODutyIdentifier) == false && addSecurityObjectsType == ExtensibleEnumValues.DLWLOAddSecurityObjectsType_Values.Duty)
           {
-            DutySet.add(entryPoint.DLWLODutyIdentifier);
+            dutySet.add(entryPoint.DLWLODutyIdentifier);
           }
           else
           {
@@ -237,9 +237,9 @@ namespace Dynamics.AX.Application
           }
         }
 
-        XmlDocument doc2 = addRoleToXml(doc, identifier, securityRoleName, DutySet, privilegeSet);
-        Microsoft.Dynamics.AX.Security.Management.ImportExportProvider.Import(new Microsoft.Dynamics.AX.Security.Management.SecurityRepository(PredefinedFunctions.curusrid(), (System.Func<bool>)null), ((XmlNode)doc2).innerXml());
-        Global.info(PredefinedFunctions.strfmt("New role %1 updated with %2 duties", new object[] { securityRoleName, DutySet.elements() }));
+        XmlDocument doc2 = addRoleToXml(doc, identifier, securityRoleName, dutySet, privilegeSet);
+        Microsoft.Dynamics.AX.Security.Management.ImportExportProvider.Import(new Microsoft.Dynamics.AX.Security.Management.SecurityRepository(PredefinedFunctions.curusrid(), null), doc2.innerXml());
+        Global.info(PredefinedFunctions.strfmt("New role %1 updated with %2 duties", new object[] { securityRoleName, dutySet.elements() }));
         if(__addSecurityToRolePostDelegate != null)
         {
           args.setCalledWhen(XppEventHandlerCalledWhen.Post);
@@ -259,7 +259,7 @@ namespace Dynamics.AX.Application
 
     }
 
-    private XmlDocument addRoleToXml([In]XmlDocument _xmlDocument, [In]string _identifier, [In]string _name, [In]Set _DutySet, [In]Set _privilegeSet)
+    private XmlDocument addRoleToXml([In]XmlDocument _xmlDocument, [In]string _identifier, [In]string _name, [In]Set _dutySet, [In]Set _privilegeSet)
     {
       try
       {
@@ -272,7 +272,7 @@ namespace Dynamics.AX.Application
         XmlElement rolesNode = null;
         XmlElement privilegesNode = null;
         XmlElement subRolesNode = null;
-        SetEnumerator iter = _DutySet.getEnumerator();
+        SetEnumerator iter = _dutySet.getEnumerator();
         XmlNodeList nodeList = null;
         xMLNodeListIterator nodeListIter = null;
         nodeList = xmlDoc.getElementsByTagName("RepositoryCustomizationsOfAxSecurityRoleNcCATIYq");
@@ -286,40 +286,40 @@ namespace Dynamics.AX.Application
         XmlElement roleNode = xmlDoc.createElement("AxSecurityRole");
         roleNode.setAttribute("xmlns", "");
         newNode = xmlDoc.createElement("Name");
-        ((XmlNode)newNode).innerText(_identifier);
-        ((XmlNode)roleNode).appendChild((XmlNode)newNode);
+        newNode.innerText(_identifier);
+        roleNode.appendChild(newNode);
         node3 = xmlDoc.createElement("Label");
-        ((XmlNode)node3).innerText(_name);
-        ((XmlNode)roleNode).appendChild((XmlNode)node3);
+        node3.innerText(_name);
+        roleNode.appendChild(node3);
         roleAccessPermissionsNode = xmlDoc.createElement("DirectAccessPermissions");
-        ((XmlNode)roleNode).appendChild((XmlNode)roleAccessPermissionsNode);
+        roleNode.appendChild(roleAccessPermissionsNode);
         rolesNode = _xmlDocument.createElement("Duties");
-        ((XmlNode)roleNode).appendChild((XmlNode)rolesNode);
-        iter = _DutySet.getEnumerator();
+        roleNode.appendChild(rolesNode);
+        iter = _dutySet.getEnumerator();
         while(iter.Movenext() != false)
         {
           XmlElement roleNode1 = xmlDoc.createElement("AxSecurityDutyReference");
           XmlElement roleNodeName = xmlDoc.createElement("Name");
-          ((XmlNode)roleNodeName).innerText(CastHelper.ObjectToString(iter.Current()));
-          ((XmlNode)roleNode1).appendChild((XmlNode)roleNodeName);
-          ((XmlNode)rolesNode).appendChild((XmlNode)roleNode1);
+          roleNodeName.innerText(CastHelper.ObjectToString(iter.Current()));
+          roleNode1.appendChild(roleNodeName);
+          rolesNode.appendChild(roleNode1);
         }
 
         privilegesNode = xmlDoc.createElement("Privileges");
-        ((XmlNode)roleNode).appendChild((XmlNode)privilegesNode);
+        roleNode.appendChild(privilegesNode);
         iter = _privilegeSet.getEnumerator();
         while(iter.Movenext() != false)
         {
           XmlElement privilegeNode = xmlDoc.createElement("AxSecurityPrivilegeReference");
           XmlElement privilegeNodeName = xmlDoc.createElement("Name");
-          ((XmlNode)privilegeNodeName).innerText(CastHelper.ObjectToString(iter.Current()));
-          ((XmlNode)privilegeNode).appendChild((XmlNode)privilegeNodeName);
-          ((XmlNode)privilegesNode).appendChild((XmlNode)privilegeNode);
+          privilegeNodeName.innerText(CastHelper.ObjectToString(iter.Current()));
+          privilegeNode.appendChild(privilegeNodeName);
+          privilegesNode.appendChild(privilegeNode);
         }
 
         subRolesNode = xmlDoc.createElement("SubRoles");
-        ((XmlNode)roleNode).appendChild((XmlNode)subRolesNode);
-        ((XmlNode)backingFieldNode).appendChild((XmlNode)roleNode);
+        roleNode.appendChild(subRolesNode);
+        backingFieldNode.appendChild(roleNode);
         return xmlDoc;
       }
       finally
@@ -330,16 +330,16 @@ namespace Dynamics.AX.Application
 
     private System.Collections.Generic.Stack<int> getMethodStack(string methodName)
     {
-      if(__preventCallbackRecursion == null)
+      if(invocationStacks == null)
       {
-        __preventCallbackRecursion = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+        invocationStacks = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
       }
 
       System.Collections.Generic.Stack<int> stack;
-      if(__preventCallbackRecursion.TryGetValue(methodName, out stack) == false)
+      if(invocationStacks.TryGetValue(methodName, out stack) == false)
       {
         stack = new System.Collections.Generic.Stack<int>();
-        __preventCallbackRecursion.Add(methodName, stack);
+        invocationStacks.Add(methodName, stack);
       }
 
       return stack;
@@ -347,7 +347,7 @@ namespace Dynamics.AX.Application
 
     private void removeMethodStack(string methodName)
     {
-      __preventCallbackRecursion.Remove(methodName);
+      invocationStacks.Remove(methodName);
     }
 
     [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
@@ -372,9 +372,8 @@ namespace Dynamics.AX.Application
       [DebuggerHidden]
       public static void nextCreateNewRole(DLWLOCreateNewRole instance, FormDataSource arg0, string arg1, DLWLOAddSecurityObjectsType arg2)
       {
-        System.Collections.Generic.Stack<int> s_methodStack = instance.getMethodStack("createNewRole");
-        System.Collections.Generic.Stack<int> stack = s_methodStack;
-        if(s_methodStack != null && createNewRoleList != null && stack.Count != 0)
+        System.Collections.Generic.Stack<int> stack = instance.getMethodStack("createNewRole");
+        if(stack != null && createNewRoleList != null && stack.Count != 0)
         {
           int i;
           if((i = stack.Peek()) < createNewRoleList.Count)
@@ -392,14 +391,9 @@ namespace Dynamics.AX.Application
             if(i < createNewRoleList.Count)
             {
               DLWLOCreateNewRole.CreateNewRoleDelegate method = createNewRoleList[i];
-              DLWLOCreateNewRole _this = instance;
-              FormDataSource __fds = arg0;
-              string __securityRoleName = arg1;
-              DLWLOAddSecurityObjectsType __addSecurityObjectsType = arg2;
-              System.Collections.Generic.Stack<int> objectsList = stack;
-              objectsList.Pop();
-              objectsList.Push(i + 1);
-              method(_this, __fds, __securityRoleName, __addSecurityObjectsType);
+              stack.Pop();
+              stack.Push(i + 1);
+              method(instance, arg0, arg1, arg2);
               return ;
             }
 
@@ -415,9 +409,8 @@ namespace Dynamics.AX.Application
       [DebuggerHidden]
       public static void nextAddSecurityToRole(DLWLOCreateNewRole instance)
       {
-        System.Collections.Generic.Stack<int> s_methodStack = instance.getMethodStack("addSecurityToRole");
-        System.Collections.Generic.Stack<int> stack = s_methodStack;
-        if(s_methodStack != null && addSecurityToRoleList != null && stack.Count != 0)
+        System.Collections.Generic.Stack<int> stack = instance.getMethodStack("addSecurityToRole");
+        if(stack != null && addSecurityToRoleList != null && stack.Count != 0)
         {
           int i;
           if((i = stack.Peek()) < addSecurityToRoleList.Count)
@@ -435,11 +428,9 @@ namespace Dynamics.AX.Application
             if(i < addSecurityToRoleList.Count)
             {
               DLWLOCreateNewRole.AddSecurityToRoleDelegate method = addSecurityToRoleList[i];
-              DLWLOCreateNewRole _this = instance;
-              System.Collections.Generic.Stack<int> objectsList = stack;
-              objectsList.Pop();
-              objectsList.Push(i + 1);
-              method(_this);
+              stack.Pop();
+              stack.Push(i + 1);
+              method(instance);
               return ;
             }
 

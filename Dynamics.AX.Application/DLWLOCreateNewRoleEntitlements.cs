@@ -34,7 +34,7 @@ namespace Dynamics.AX.Application
 		    public static XppPrePostDelegate post2;
 
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-			private Dictionary<string, Stack<int>> shouldThrowExceptionOnZeroDeleteInvocations;
+			private Dictionary<string, Stack<int>> invocationStacks;
 
 		    [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
 		    static DLWLOCreateNewRoleEntitlements()
@@ -221,67 +221,63 @@ namespace Dynamics.AX.Application
 
 			public bool shouldThrowExceptionOnZeroDeleteOriginal ()
 			{
-				XppPrePostArgs xpp_prepost_args = default(XppPrePostArgs);
-				bool return_value = false;
-				bool __publisherScopeActive = false;
+				XppPrePostArgs prePostArgs = default(XppPrePostArgs);
+				bool returnValue = false;
+				bool enteredPublisherScope = false;
 				
 				try
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxTable_DLWLOCreateNewRoleEntitlements.xpp", "Dynamics.AX.Application.DLWLOCreateNewRoleEntitlements::shouldThrowExceptionOnZeroDelete", 14U);
 
-					__publisherScopeActive = ManagedSessionState.EnterPublisherScope("table:DLWLOCreateNewRoleEntitlements.shouldThrowExceptionOnZeroDelete", 1, "delaware");
+					enteredPublisherScope = ManagedSessionState.EnterPublisherScope("table:DLWLOCreateNewRoleEntitlements.shouldThrowExceptionOnZeroDelete", 1, "delaware");
 					
 					if ((post1 != null) || (post2 != null))
 					{
-						xpp_prepost_args = new XppPrePostArgs(this);
+						prePostArgs = new XppPrePostArgs(this);
 						
 						if (post1 != null)
 						{
-							post1(xpp_prepost_args);
+							post1(prePostArgs);
 						}
 					}
 					
 					
-					bool temp_return_value = default(bool);
-					
-					temp_return_value = base.shouldThrowExceptionOnZeroDelete();
-					
-					return_value = temp_return_value;
+					returnValue = base.shouldThrowExceptionOnZeroDelete();
 					
 					if (post2 != null)
 					{
-						xpp_prepost_args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-						xpp_prepost_args.setReturnValue(return_value);
-						post2(xpp_prepost_args);
-						return_value = CastHelper.ToBoolean(xpp_prepost_args.getReturnValue());
+						prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+						prePostArgs.setReturnValue(returnValue);
+						post2(prePostArgs);
+						returnValue = CastHelper.ToBoolean(prePostArgs.getReturnValue());
 					}
 				}
 				finally
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXLicenseOptimization\\AxTable_DLWLOCreateNewRoleEntitlements.xpp", "Dynamics.AX.Application.DLWLOCreateNewRoleEntitlements::shouldThrowExceptionOnZeroDelete", 14U);
 
-					if (__publisherScopeActive)
+					if (enteredPublisherScope)
 					{
 						ManagedSessionState.LeavePublisherScope("table:DLWLOCreateNewRoleEntitlements.shouldThrowExceptionOnZeroDelete", 1, "delaware");
 					}
 				}
 				
-				return return_value;
+				return returnValue;
 			}
 
 			private Stack<int> getInvocations(string operation)
 			{
-				if (this.shouldThrowExceptionOnZeroDeleteInvocations == null)
+				if (this.invocationStacks == null)
 				{
-					this.shouldThrowExceptionOnZeroDeleteInvocations = new Dictionary<string, Stack<int>>();
+					this.invocationStacks = new Dictionary<string, Stack<int>>();
 				}
 				
 				Stack<int> invocations;
 				
-				if (!this.shouldThrowExceptionOnZeroDeleteInvocations.TryGetValue(operation, out invocations))
+				if (!this.invocationStacks.TryGetValue(operation, out invocations))
 				{
 					invocations = new Stack<int>();
-					this.shouldThrowExceptionOnZeroDeleteInvocations.Add(operation, invocations);
+					this.invocationStacks.Add(operation, invocations);
 				}
 				
 				return invocations;
@@ -289,7 +285,7 @@ namespace Dynamics.AX.Application
 			
 			private void deleteInvocations(string operation)
 			{
-				this.shouldThrowExceptionOnZeroDeleteInvocations.Remove(operation);
+				this.invocationStacks.Remove(operation);
 			}
 		
 			#endregion
@@ -361,8 +357,7 @@ namespace Dynamics.AX.Application
 				{
 					get
 					{
-						var ts = new TableSystemFields(debuggedObject);
-						return ts;
+						return new TableSystemFields(debuggedObject);
 					}
 				}
 				#endregion
@@ -371,8 +366,7 @@ namespace Dynamics.AX.Application
 				{
 					get
 					{
-						var ts = new TableExtensionFields(debuggedObject);
-						return ts;
+						return new TableExtensionFields(debuggedObject);
 					}
 				}
 				#endregion
@@ -413,13 +407,11 @@ namespace Dynamics.AX.Application
                     
                     if (invocations != null && shouldThrowExceptionOnZeroDeleteList != null)
                     {
-                        Stack<int> referencedInvocations = invocations;
-                        
-                        if (referencedInvocations.Count > 0)
+                        if (invocations.Count > 0)
                         {
                             int invocation;
                             
-                            for (invocation = referencedInvocations.Peek(); invocation < shouldThrowExceptionOnZeroDeleteTypeList.Count; invocation++)
+                            for (invocation = invocations.Peek(); invocation < shouldThrowExceptionOnZeroDeleteTypeList.Count; invocation++)
                             {
                                 if (instance.GetType().Equals(shouldThrowExceptionOnZeroDeleteTypeList[invocation]) || instance.GetType().IsSubclassOf(shouldThrowExceptionOnZeroDeleteTypeList[invocation]))
                                 {
@@ -429,20 +421,18 @@ namespace Dynamics.AX.Application
 
                             if (invocation >= shouldThrowExceptionOnZeroDeleteList.Count)
                             {
-                                referencedInvocations.Pop();
-                                referencedInvocations.Push(invocation);
+                                invocations.Pop();
+                                invocations.Push(invocation);
                             }
                             else
                             {
                                 shouldThrowExceptionOnZeroDeleteDelegate targetMethod = shouldThrowExceptionOnZeroDeleteList[invocation];
-                                DLWLOCreateNewRoleEntitlements referencedInstance = instance;
                                 
                                 
-                                Stack<int> referencedInvocations1 = referencedInvocations;
-                                referencedInvocations1.Pop();
-                                referencedInvocations1.Push(invocation + 1);
+                                invocations.Pop();
+                                invocations.Push(invocation + 1);
                                 
-                                return targetMethod.Invoke(referencedInstance);
+                                return targetMethod.Invoke(instance);
                             }
                         }
                     }

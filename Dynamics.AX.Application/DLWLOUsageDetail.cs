@@ -46,7 +46,7 @@ namespace Dynamics.AX.Application
         public static XppPrePostDelegate cocPostList;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Dictionary<string, Stack<int>> cocStacks;
+        private Dictionary<string, Stack<int>> invocationStacks;
 
         /// <summary>
         /// Table and field ids are resolved by name once per type. If any name is unknown, the type
@@ -265,7 +265,7 @@ namespace Dynamics.AX.Application
             UserInfo currentuser = null;
             System.IntPtr tryHandle = default(System.IntPtr);
             int tryBlockLevel = 0;
-            bool managedSessionScoped = false;
+            bool enteredPublisherScope = false;
             DLWLOUsageDetail ret;
 
             try
@@ -274,7 +274,7 @@ namespace Dynamics.AX.Application
 
                 // The scope is left in the finally block only if it was actually entered, so a
                 // failure before entry does not unbalance it.
-                managedSessionScoped = ManagedSessionState.EnterPublisherScope(PublisherScope, 1, PublisherName);
+                enteredPublisherScope = ManagedSessionState.EnterPublisherScope(PublisherScope, 1, PublisherName);
 
                 // Arguments are packed only when some handler exists. The post path reuses this
                 // same args object, so it must be created whenever cocPostList is set.
@@ -410,7 +410,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(TraceSource, TraceMethod, TraceLine);
 
-                if (managedSessionScoped)
+                if (enteredPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope(PublisherScope, 1, PublisherName);
                 }
@@ -426,26 +426,26 @@ namespace Dynamics.AX.Application
         /// </summary>
         private Stack<int> cocGetStack(string _methodName)
         {
-            if (cocStacks == null)
+            if (invocationStacks == null)
             {
-                cocStacks = new Dictionary<string, Stack<int>>();
+                invocationStacks = new Dictionary<string, Stack<int>>();
             }
 
             Stack<int> ret;
 
-            if (cocStacks.TryGetValue(_methodName, out ret))
+            if (invocationStacks.TryGetValue(_methodName, out ret))
             {
                 return ret;
             }
 
             ret = new Stack<int>();
-            cocStacks.Add(_methodName, ret);
+            invocationStacks.Add(_methodName, ret);
             return ret;
         }
 
         private void cocRemoveStack(string _methodName)
         {
-            cocStacks.Remove(_methodName);
+            invocationStacks.Remove(_methodName);
         }
 
         /// <summary>

@@ -56,7 +56,7 @@ namespace Dynamics.AX.Application
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate findCounterPostHandler;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Dictionary<string, Stack<int>> callStacks;
+        private Dictionary<string, Stack<int>> invocationStacks;
 
         public DLWLOUsageSummary() : base(__k_DLWLOUsageSummaryId)
         {
@@ -298,7 +298,7 @@ namespace Dynamics.AX.Application
         {
             Microsoft.Dynamics.Ax.Xpp.Common tmp_orig = base.orig();
 
-            if (((object)tmp_orig).GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+            if (tmp_orig.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
                 return (DLWLOUsageSummary)tmp_orig.GetMapTable();
             }
@@ -314,7 +314,7 @@ namespace Dynamics.AX.Application
         {
             Microsoft.Dynamics.Ax.Xpp.Common tmp_orig = base.data();
 
-            if (((object)tmp_orig).GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+            if (tmp_orig.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
                 return (DLWLOUsageSummary)tmp_orig.GetMapTable();
             }
@@ -330,7 +330,7 @@ namespace Dynamics.AX.Application
         {
             Microsoft.Dynamics.Ax.Xpp.Common tmp_orig = base.data(_rec);
 
-            if (((object)tmp_orig).GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+            if (tmp_orig.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
                 return (DLWLOUsageSummary)tmp_orig.GetMapTable();
             }
@@ -394,84 +394,80 @@ namespace Dynamics.AX.Application
             DLWLOAccessRights _accessRight
         )
         {
-            XppPrePostArgs _tmp_pre_args = default(XppPrePostArgs);
+            XppPrePostArgs prePostArgs = default(XppPrePostArgs);
             DLWLOUsageSummary query = null;
-            bool _tmp_xPPEnableMultiSessionManager =
+            bool enteredPublisherScope =
     false;
-            int return_val = default(int);
+            int returnValue = default(int);
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXLicenseOptimization\AxTable_DLWLOUsageSummary.xpp", @"Dynamics.AX.Application.DLWLOUsageSummary::findCounter", 12U);
-                _tmp_xPPEnableMultiSessionManager =
+                enteredPublisherScope =
     ManagedSessionState.EnterPublisherScope(@"table:DLWLOUsageSummary.findCounter", 1, "ixsalio");
                 if (findCounterPreHandler != null || findCounterPostHandler != null)
                 {
-                    _tmp_pre_args = new XppPrePostArgs(null);
+                    prePostArgs = new XppPrePostArgs(null);
                     if (findCounterPreHandler != null)
                     {
                         // Pre call instrumentation for finding Counter
-                        _tmp_pre_args.addArg("_userId", EdtHelper.GetEdtStringTruncated(_userId, @"UserId"));
-                        _tmp_pre_args.addArg("_itemName", EdtHelper.GetEdtStringTruncated(_itemName, @"DLWLOItemName"));
-                        _tmp_pre_args.addArg("_UserSecGovSecurableType", _UserSecGovSecurableType);
-                        _tmp_pre_args.addArg("_accessRight", _accessRight);
-                        findCounterPreHandler(_tmp_pre_args);
-                        _userId = CastHelper.ObjectToString(_tmp_pre_args.getArg("_userId"));
-                        _itemName = CastHelper.ObjectToString(_tmp_pre_args.getArg("_itemName"));
-                        _UserSecGovSecurableType = (SecurableType)CastHelper.ObjectToInt(_tmp_pre_args.getArg("_UserSecGovSecurableType"));
-                        _accessRight = (DLWLOAccessRights)CastHelper.ObjectToInt(_tmp_pre_args.getArg("_accessRight"));
+                        prePostArgs.addArg("_userId", EdtHelper.GetEdtStringTruncated(_userId, @"UserId"));
+                        prePostArgs.addArg("_itemName", EdtHelper.GetEdtStringTruncated(_itemName, @"DLWLOItemName"));
+                        prePostArgs.addArg("_UserSecGovSecurableType", _UserSecGovSecurableType);
+                        prePostArgs.addArg("_accessRight", _accessRight);
+                        findCounterPreHandler(prePostArgs);
+                        _userId = CastHelper.ObjectToString(prePostArgs.getArg("_userId"));
+                        _itemName = CastHelper.ObjectToString(prePostArgs.getArg("_itemName"));
+                        _UserSecGovSecurableType = (SecurableType)CastHelper.ObjectToInt(prePostArgs.getArg("_UserSecGovSecurableType"));
+                        _accessRight = (DLWLOAccessRights)CastHelper.ObjectToInt(prePostArgs.getArg("_accessRight"));
                     }
                 }
                 query = new DLWLOUsageSummary();
-                _userId = (string)EdtHelper.GetEdtStringTruncated(_userId, @"UserId");
-                _itemName = (string)EdtHelper.GetEdtStringTruncated(_itemName, @"DLWLOItemName");
+                _userId = EdtHelper.GetEdtStringTruncated(_userId, @"UserId");
+                _itemName = EdtHelper.GetEdtStringTruncated(_itemName, @"DLWLOItemName");
                 query.Find(query.__tablehandle());
-                FieldList _tmp_aggField = new FieldList();
-                int _tmp_field = __k_Counter_ID;
-                _tmp_aggField.Add(_tmp_field, 0);
-                query.AggregationList(_tmp_aggField);
+                FieldList aggregateFields = new FieldList();
+                aggregateFields.Add(__k_Counter_ID, 0);
+                query.AggregationList(aggregateFields);
                 query.FirstOnly();
-                DLWLOUsageSummary _tmp_where = query;
 
-                Microsoft.Dynamics.Ax.Xpp.binNode _tmp_where_1 = PredefinedFunctions.newBinNode(
+                Microsoft.Dynamics.Ax.Xpp.binNode userIdCondition = PredefinedFunctions.newBinNode(
 PredefinedFunctions.newFieldExpr(
- _tmp_where, __k_UserId_ID)
+ query, __k_UserId_ID)
 , new Microsoft.Dynamics.Ax.Xpp.valueNode(_userId)
 , 18);
-                DLWLOUsageSummary _tmp_where_2 = query;
 
-                Microsoft.Dynamics.Ax.Xpp.binNode _tmp_where_3 = PredefinedFunctions.newBinNode(_tmp_where_1, PredefinedFunctions.newBinNode(
-PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)_tmp_where_2, __k_Resource_ID)
+                Microsoft.Dynamics.Ax.Xpp.binNode userResourceCondition = PredefinedFunctions.newBinNode(userIdCondition, PredefinedFunctions.newBinNode(
+PredefinedFunctions.newFieldExpr(query, __k_Resource_ID)
 , new Microsoft.Dynamics.Ax.Xpp.valueNode(_itemName)
 , 18)
 , 13);
-                DLWLOUsageSummary _tmp_where_4 = query;
 
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(_tmp_where_3
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(userResourceCondition
 , PredefinedFunctions.newBinNode(
 PredefinedFunctions.newFieldExpr(
- _tmp_where_4, __k_SecurableType_ID)
+ query, __k_SecurableType_ID)
 , new Microsoft.Dynamics.Ax.Xpp.valueNode((int)_UserSecGovSecurableType)
 , 18)
-, 13), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_tmp_where_4, __k_AccessRight_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode((int)_accessRight), 18), 13), (Microsoft.Dynamics.Ax.Xpp.Common)query);
+, 13), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(query, __k_AccessRight_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode((int)_accessRight), 18), 13), query);
                 query.EndFind();
-                return_val = query.Counter;
+                returnValue = query.Counter;
                 if (findCounterPostHandler != null)
                 {
                     // Post call instrumentation for finding Counter
-                    _tmp_pre_args.setArg("_userId", _userId);
-                    _tmp_pre_args.setArg("_itemName", _itemName);
-                    _tmp_pre_args.setArg("_UserSecGovSecurableType", _UserSecGovSecurableType);
-                    _tmp_pre_args.setArg("_accessRight", _accessRight);
-                    _tmp_pre_args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    _tmp_pre_args.setReturnValue(return_val);
-                    findCounterPostHandler(_tmp_pre_args);
-                    return_val = CastHelper.ObjectToInt(_tmp_pre_args.getReturnValue());
+                    prePostArgs.setArg("_userId", _userId);
+                    prePostArgs.setArg("_itemName", _itemName);
+                    prePostArgs.setArg("_UserSecGovSecurableType", _UserSecGovSecurableType);
+                    prePostArgs.setArg("_accessRight", _accessRight);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(returnValue);
+                    findCounterPostHandler(prePostArgs);
+                    returnValue = CastHelper.ObjectToInt(prePostArgs.getReturnValue());
                 }
             }
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXLicenseOptimization\AxTable_DLWLOUsageSummary.xpp", @"Dynamics.AX.Application.DLWLOUsageSummary::findCounter", 12U);
-                if (_tmp_xPPEnableMultiSessionManager)
+                if (enteredPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope(@"table:DLWLOUsageSummary.findCounter", 1, "ixsalio");
                 }
@@ -480,28 +476,28 @@ PredefinedFunctions.newFieldExpr(
                     query.dispose();
                 }
             }
-            return return_val;
+            return returnValue;
         }
 
         private Stack<int> getCallStack(
             string prop
         )
         {
-            if (this.callStacks == null)
+            if (this.invocationStacks == null)
             {
-                this.callStacks = new Dictionary<string, Stack<int>>();
+                this.invocationStacks = new Dictionary<string, Stack<int>>();
             }
 
             Stack<int> _stack;
 
 
-            bool isLock = this.callStacks.TryGetValue(prop, out _stack);
-            if (isLock)
+            bool found = this.invocationStacks.TryGetValue(prop, out _stack);
+            if (found)
             {
                 return _stack;
             }
             _stack = new Stack<int>();
-            this.callStacks.Add(prop, _stack);
+            this.invocationStacks.Add(prop, _stack);
             return _stack;
 
         }
@@ -510,7 +506,7 @@ PredefinedFunctions.newFieldExpr(
             string prop
         )
         {
-            this.callStacks.Remove(prop);
+            this.invocationStacks.Remove(prop);
         }
 
         public static Stack<int> FindCounterCallStack
@@ -521,7 +517,7 @@ PredefinedFunctions.newFieldExpr(
             }
             set
             {
-                XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DLWLOUsageSummary).TypeHandle.Value, 1), (object)value);
+                XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DLWLOUsageSummary).TypeHandle.Value, 1), value);
             }
         }
 
@@ -542,22 +538,16 @@ PredefinedFunctions.newFieldExpr(
             public static int invokeNext(DLWLOUsageSummary instance, string arg0, string arg1, SecurableType arg2, DLWLOAccessRights arg3)
             {
                 Stack<int> stack = DLWLOUsageSummary.FindCounterCallStack;
-                Stack<int> callStack = stack;
 
-                if (stack != null && DLWLOUsageSummary.DLWLOUsageSummaryCoCHelper.findCounterList != null && callStack.Count != 0)
+                if (stack != null && DLWLOUsageSummary.DLWLOUsageSummaryCoCHelper.findCounterList != null && stack.Count != 0)
                 {
                     int value;
-                    if ((value = callStack.Peek()) < DLWLOUsageSummary.DLWLOUsageSummaryCoCHelper.findCounterList.Count)
+                    if ((value = stack.Peek()) < DLWLOUsageSummary.DLWLOUsageSummaryCoCHelper.findCounterList.Count)
                     {
                         DLWLOUsageSummary.FindCounterDelegate next = DLWLOUsageSummary.DLWLOUsageSummaryCoCHelper.findCounterList[value];
-                        string userId = arg0;
-                        string itemName = arg1;
-                        SecurableType securableType = arg2;
-                        DLWLOAccessRights accessRight = arg3;
-                        Stack<int> frames = callStack;
-                        frames.Pop();
-                        frames.Push(value + 1);
-                        return next(userId, itemName, securableType, accessRight);
+                        stack.Pop();
+                        stack.Push(value + 1);
+                        return next(arg0, arg1, arg2, arg3);
                     }
                 }
                 return DLWLOUsageSummary.findCounterImpl(arg0, arg1, arg2, arg3);
@@ -794,16 +784,14 @@ PredefinedFunctions.newFieldExpr(
             {
                 get
                 {
-                    var fields = new TableSystemFields(this.debuggedObject);
-                    return fields;
+                    return new TableSystemFields(this.debuggedObject);
                 }
             }
             public object Extension_Fields
             {
                 get
                 {
-                    var fields = new TableExtensionFields(this.debuggedObject);
-                    return fields;
+                    return new TableExtensionFields(this.debuggedObject);
                 }
             }
         }
