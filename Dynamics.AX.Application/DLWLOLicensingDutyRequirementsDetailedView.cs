@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.AX.XppExecutionTraces;
 
     [Serializable]
-    [CompilerTypeAttribute((CompilerElementType)2)]
+    [CompilerTypeAttribute(CompilerElementType.View)]
     [System.Diagnostics.DebuggerTypeProxy(typeof(DLWLOLicensingDutyRequirementsDetailedView.DLWLOLicensingDutyRequirementsDetailedViewDebuggerProxy))]
     public class DLWLOLicensingDutyRequirementsDetailedView : Common
     {
@@ -56,7 +56,7 @@ namespace Dynamics.AX.Application
         public static XppPrePostDelegate XppPost_computedColumn_NotRequired;
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private Dictionary<string, Stack<int>> currentViewDelegateIndex;
+        private Dictionary<string, Stack<int>> invocationStacks;
 
         public DLWLOLicensingDutyRequirementsDetailedView() : base(__k_DLWLOLicensingDutyRequirementsDetailedViewId)
         {
@@ -354,19 +354,19 @@ namespace Dynamics.AX.Application
 
         public static string computedColumn_EntitledCore()
         {
-            XppPrePostArgs _XppPrePostArgs = null;
-            bool hookToggle = false;
+            XppPrePostArgs prePostArgs = null;
+            bool enteredPublisherScope = false;
             string ret;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(SourceFile, "Dynamics.AX.Application.DLWLOLicensingDutyRequirementsDetailedView::computedColumn_Entitled", 13u);
-                hookToggle = ManagedSessionState.EnterPublisherScope("table:DLWLOLicensingDutyRequirementsDetailedView.computedColumn_Entitled", 1, "ixsalio");
+                enteredPublisherScope = ManagedSessionState.EnterPublisherScope("table:DLWLOLicensingDutyRequirementsDetailedView.computedColumn_Entitled", 1, "ixsalio");
                 if (XppPre_computedColumn_Entitled != null || XppPost_computedColumn_Entitled != null)
                 {
-                    _XppPrePostArgs = new XppPrePostArgs(null);
+                    prePostArgs = new XppPrePostArgs(null);
                     if (XppPre_computedColumn_Entitled != null)
                     {
-                        XppPre_computedColumn_Entitled.Invoke(_XppPrePostArgs);
+                        XppPre_computedColumn_Entitled.Invoke(prePostArgs);
                     }
                 }
 
@@ -384,16 +384,16 @@ namespace Dynamics.AX.Application
 
                 if (XppPost_computedColumn_Entitled != null)
                 {
-                    _XppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    _XppPrePostArgs.setReturnValue(ret);
-                    XppPost_computedColumn_Entitled.Invoke(_XppPrePostArgs);
-                    ret = CastHelper.ObjectToString(_XppPrePostArgs.getReturnValue());
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(ret);
+                    XppPost_computedColumn_Entitled.Invoke(prePostArgs);
+                    ret = CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(SourceFile, "Dynamics.AX.Application.DLWLOLicensingDutyRequirementsDetailedView::computedColumn_Entitled", 13u);
-                if (hookToggle)
+                if (enteredPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:DLWLOLicensingDutyRequirementsDetailedView.computedColumn_Entitled", 1, "ixsalio");
                 }
@@ -429,19 +429,19 @@ namespace Dynamics.AX.Application
 
         public static string computedColumn_NotEntitledCore()
         {
-            XppPrePostArgs _XppPrePostArgs = null;
-            bool hookToggle = false;
+            XppPrePostArgs prePostArgs = null;
+            bool enteredPublisherScope = false;
             string ret;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(SourceFile, "Dynamics.AX.Application.DLWLOLicensingDutyRequirementsDetailedView::computedColumn_NotEntitled", 24u);
-                hookToggle = ManagedSessionState.EnterPublisherScope("table:DLWLOLicensingDutyRequirementsDetailedView.computedColumn_NotEntitled", 1, "ixsalio");
+                enteredPublisherScope = ManagedSessionState.EnterPublisherScope("table:DLWLOLicensingDutyRequirementsDetailedView.computedColumn_NotEntitled", 1, "ixsalio");
                 if (XppPre_computedColumn_NotEntitled != null || XppPost_computedColumn_NotEntitled != null)
                 {
-                    _XppPrePostArgs = new XppPrePostArgs(null);
+                    prePostArgs = new XppPrePostArgs(null);
                     if (XppPre_computedColumn_NotEntitled != null)
                     {
-                        XppPre_computedColumn_NotEntitled.Invoke(_XppPrePostArgs);
+                        XppPre_computedColumn_NotEntitled.Invoke(prePostArgs);
                     }
                 }
 
@@ -459,16 +459,16 @@ namespace Dynamics.AX.Application
 
                 if (XppPost_computedColumn_NotEntitled != null)
                 {
-                    _XppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    _XppPrePostArgs.setReturnValue(ret);
-                    XppPost_computedColumn_NotEntitled.Invoke(_XppPrePostArgs);
-                    ret = CastHelper.ObjectToString(_XppPrePostArgs.getReturnValue());
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(ret);
+                    XppPost_computedColumn_NotEntitled.Invoke(prePostArgs);
+                    ret = CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(SourceFile, "Dynamics.AX.Application.DLWLOLicensingDutyRequirementsDetailedView::computedColumn_NotEntitled", 24u);
-                if (hookToggle)
+                if (enteredPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:DLWLOLicensingDutyRequirementsDetailedView.computedColumn_NotEntitled", 1, "ixsalio");
                 }
@@ -504,19 +504,19 @@ namespace Dynamics.AX.Application
 
         public static string computedColumn_NotRequiredCore()
         {
-            XppPrePostArgs _XppPrePostArgs = null;
-            bool hookToggle = false;
+            XppPrePostArgs prePostArgs = null;
+            bool enteredPublisherScope = false;
             string ret;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(SourceFile, "Dynamics.AX.Application.DLWLOLicensingDutyRequirementsDetailedView::computedColumn_NotRequired", 33u);
-                hookToggle = ManagedSessionState.EnterPublisherScope("table:DLWLOLicensingDutyRequirementsDetailedView.computedColumn_NotRequired", 1, "ixsalio");
+                enteredPublisherScope = ManagedSessionState.EnterPublisherScope("table:DLWLOLicensingDutyRequirementsDetailedView.computedColumn_NotRequired", 1, "ixsalio");
                 if (XppPre_computedColumn_NotRequired != null || XppPost_computedColumn_NotRequired != null)
                 {
-                    _XppPrePostArgs = new XppPrePostArgs(null);
+                    prePostArgs = new XppPrePostArgs(null);
                     if (XppPre_computedColumn_NotRequired != null)
                     {
-                        XppPre_computedColumn_NotRequired.Invoke(_XppPrePostArgs);
+                        XppPre_computedColumn_NotRequired.Invoke(prePostArgs);
                     }
                 }
 
@@ -533,16 +533,16 @@ namespace Dynamics.AX.Application
 
                 if (XppPost_computedColumn_NotRequired != null)
                 {
-                    _XppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    _XppPrePostArgs.setReturnValue(ret);
-                    XppPost_computedColumn_NotRequired.Invoke(_XppPrePostArgs);
-                    ret = CastHelper.ObjectToString(_XppPrePostArgs.getReturnValue());
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(ret);
+                    XppPost_computedColumn_NotRequired.Invoke(prePostArgs);
+                    ret = CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(SourceFile, "Dynamics.AX.Application.DLWLOLicensingDutyRequirementsDetailedView::computedColumn_NotRequired", 33u);
-                if (hookToggle)
+                if (enteredPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:DLWLOLicensingDutyRequirementsDetailedView.computedColumn_NotRequired", 1, "ixsalio");
                 }
@@ -552,23 +552,23 @@ namespace Dynamics.AX.Application
 
         private Stack<int> GetViewDelegateIndexStack(string _name)
         {
-            if (currentViewDelegateIndex == null)
+            if (invocationStacks == null)
             {
-                currentViewDelegateIndex = new Dictionary<string, Stack<int>>();
+                invocationStacks = new Dictionary<string, Stack<int>>();
             }
             Stack<int> stack;
-            if (currentViewDelegateIndex.TryGetValue(_name, out stack))
+            if (invocationStacks.TryGetValue(_name, out stack))
             {
                 return stack;
             }
             stack = new Stack<int>();
-            currentViewDelegateIndex.Add(_name, stack);
+            invocationStacks.Add(_name, stack);
             return stack;
         }
 
         private void RemoveViewDelegateIndexStack(string _name)
         {
-            currentViewDelegateIndex.Remove(_name);
+            invocationStacks.Remove(_name);
         }
 
         private static object SessionKey(int _index)

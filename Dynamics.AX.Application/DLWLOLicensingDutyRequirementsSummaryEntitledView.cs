@@ -26,7 +26,7 @@ namespace Dynamics.AX.Application
         public static XppPrePostDelegate notRequiredPreHandler;
         public static XppPrePostDelegate notRequiredPostHandler;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> shadowOverLayeringElementList;
+        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> invocationStacks;
         public DLWLOLicensingDutyRequirementsSummaryEntitledView() : base(__k_DLWLOLicensingDutyRequirementsSummaryEntitledViewId)
         {
         }
@@ -179,36 +179,36 @@ namespace Dynamics.AX.Application
 
         public static string computedColumn_EntitledCore()
         {
-            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppParmA = null;
-            bool isPublisherEnabled = false;
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
+            bool enteredPublisherScope = false;
             string retVal;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOLicensingDutyRequirementsSummaryEntitledView.xpp", "Dynamics.AX.Application.DLWLOLicensingDutyRequirementsSummaryEntitledView::computedColumn_Entitled", 13);
-                isPublisherEnabled = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:DLWLOLicensingDutyRequirementsSummaryEntitledView.computedColumn_Entitled", 1, "ixsalio");
+                enteredPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:DLWLOLicensingDutyRequirementsSummaryEntitledView.computedColumn_Entitled", 1, "ixsalio");
                 if (entitledPreHandler != null || entitledPostHandler != null)
                 {
-                    xppParmA = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
+                    prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
                     if (entitledPreHandler != null)
                     {
-                        entitledPreHandler(xppParmA);
+                        entitledPreHandler(prePostArgs);
                     }
                 }
-                DictView dictView_1;
-                dictView_1 = (DictView)new DictView(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id("DLWLOLicensingDutyRequirementsSummaryEntitledView")).VerifyKernelClass();
-                retVal = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(@"CASE WHEN %1 IS NOT NULL AND %2 IS NOT NULL AND (%3 = 1 OR %4 = 2) THEN 1 ELSE 0 END", new object[] { dictView_1.computedColumnString("LicensingElementsRequiringEntitlement", "EntitlementObject", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList), dictView_1.computedColumnString("LicensingAllEntitledPermissions", "EntitlementObject", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList), dictView_1.computedColumnString("LicensingElementsRequiringEntitlement", "EnforceViewPermissions", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList), dictView_1.computedColumnString("LicensingUserPermissions", "AccessLevel", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList) });
+                DictView dictView;
+                dictView = (DictView)new DictView(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id("DLWLOLicensingDutyRequirementsSummaryEntitledView")).VerifyKernelClass();
+                retVal = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(@"CASE WHEN %1 IS NOT NULL AND %2 IS NOT NULL AND (%3 = 1 OR %4 = 2) THEN 1 ELSE 0 END", new object[] { dictView.computedColumnString("LicensingElementsRequiringEntitlement", "EntitlementObject", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList), dictView.computedColumnString("LicensingAllEntitledPermissions", "EntitlementObject", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList), dictView.computedColumnString("LicensingElementsRequiringEntitlement", "EnforceViewPermissions", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList), dictView.computedColumnString("LicensingUserPermissions", "AccessLevel", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList) });
                 if (entitledPostHandler != null)
                 {
-                    xppParmA.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    xppParmA.setReturnValue(retVal);
-                    entitledPostHandler(xppParmA);
-                    retVal = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppParmA.getReturnValue());
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(retVal);
+                    entitledPostHandler(prePostArgs);
+                    retVal = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOLicensingDutyRequirementsSummaryEntitledView.xpp", "Dynamics.AX.Application.DLWLOLicensingDutyRequirementsSummaryEntitledView::computedColumn_Entitled", 13);
-                if (isPublisherEnabled)
+                if (enteredPublisherScope)
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:DLWLOLicensingDutyRequirementsSummaryEntitledView.computedColumn_Entitled", 1, "ixsalio");
             }
             return retVal;
@@ -242,36 +242,36 @@ namespace Dynamics.AX.Application
 
         public static string computedColumn_NotEntitledCore()
         {
-            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppParmA = null;
-            bool isPublisherEnabled = false;
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
+            bool enteredPublisherScope = false;
             string retVal;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOLicensingDutyRequirementsSummaryEntitledView.xpp", "Dynamics.AX.Application.DLWLOLicensingDutyRequirementsSummaryEntitledView::computedColumn_NotEntitled", 24);
-                isPublisherEnabled = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:DLWLOLicensingDutyRequirementsSummaryEntitledView.computedColumn_NotEntitled", 1, "ixsalio");
+                enteredPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:DLWLOLicensingDutyRequirementsSummaryEntitledView.computedColumn_NotEntitled", 1, "ixsalio");
                 if (notEntitledPreHandler != null || notEntitledPostHandler != null)
                 {
-                    xppParmA = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
+                    prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
                     if (notEntitledPreHandler != null)
                     {
-                        notEntitledPreHandler(xppParmA);
+                        notEntitledPreHandler(prePostArgs);
                     }
                 }
-                DictView dictView_2;
-                dictView_2 = (DictView)new DictView(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id("DLWLOLicensingDutyRequirementsSummaryEntitledView")).VerifyKernelClass();
-                retVal = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(@"CASE WHEN %1 IS NOT NULL AND %2 IS NULL AND (%3 = 1 OR %4 = 2) THEN 1 ELSE 0 END", new object[] { dictView_2.computedColumnString("LicensingElementsRequiringEntitlement", "EntitlementObject", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList), dictView_2.computedColumnString("LicensingAllEntitledPermissions", "EntitlementObject", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList), dictView_2.computedColumnString("LicensingElementsRequiringEntitlement", "EnforceViewPermissions", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList), dictView_2.computedColumnString("LicensingUserPermissions", "AccessLevel", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList) });
+                DictView dictView;
+                dictView = (DictView)new DictView(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id("DLWLOLicensingDutyRequirementsSummaryEntitledView")).VerifyKernelClass();
+                retVal = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(@"CASE WHEN %1 IS NOT NULL AND %2 IS NULL AND (%3 = 1 OR %4 = 2) THEN 1 ELSE 0 END", new object[] { dictView.computedColumnString("LicensingElementsRequiringEntitlement", "EntitlementObject", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList), dictView.computedColumnString("LicensingAllEntitledPermissions", "EntitlementObject", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList), dictView.computedColumnString("LicensingElementsRequiringEntitlement", "EnforceViewPermissions", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList), dictView.computedColumnString("LicensingUserPermissions", "AccessLevel", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList) });
                 if (notEntitledPostHandler != null)
                 {
-                    xppParmA.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    xppParmA.setReturnValue(retVal);
-                    notEntitledPostHandler(xppParmA);
-                    retVal = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppParmA.getReturnValue());
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(retVal);
+                    notEntitledPostHandler(prePostArgs);
+                    retVal = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOLicensingDutyRequirementsSummaryEntitledView.xpp", "Dynamics.AX.Application.DLWLOLicensingDutyRequirementsSummaryEntitledView::computedColumn_NotEntitled", 24);
-                if (isPublisherEnabled)
+                if (enteredPublisherScope)
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:DLWLOLicensingDutyRequirementsSummaryEntitledView.computedColumn_NotEntitled", 1, "ixsalio");
             }
             return retVal;
@@ -305,36 +305,36 @@ namespace Dynamics.AX.Application
 
         public static string computedColumn_NotRequiredCore()
         {
-            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppParmA = null;
-            bool isPublisherEnabled = false;
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
+            bool enteredPublisherScope = false;
             string retVal;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOLicensingDutyRequirementsSummaryEntitledView.xpp", "Dynamics.AX.Application.DLWLOLicensingDutyRequirementsSummaryEntitledView::computedColumn_NotRequired", 34);
-                isPublisherEnabled = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:DLWLOLicensingDutyRequirementsSummaryEntitledView.computedColumn_NotRequired", 1, "ixsalio");
+                enteredPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:DLWLOLicensingDutyRequirementsSummaryEntitledView.computedColumn_NotRequired", 1, "ixsalio");
                 if (notRequiredPreHandler != null || notRequiredPostHandler != null)
                 {
-                    xppParmA = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
+                    prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
                     if (notRequiredPreHandler != null)
                     {
-                        notRequiredPreHandler(xppParmA);
+                        notRequiredPreHandler(prePostArgs);
                     }
                 }
-                DictView dictView_2;
-                dictView_2 = (DictView)new DictView(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id("DLWLOLicensingDutyRequirementsSummaryEntitledView")).VerifyKernelClass();
-                retVal = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(@"CASE WHEN %1 IS NULL OR (%2 = 0 AND %3 = 1) THEN 1 ELSE 0 END", new object[] { dictView_2.computedColumnString("LicensingElementsRequiringEntitlement", "EntitlementObject", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList), dictView_2.computedColumnString("LicensingElementsRequiringEntitlement", "EnforceViewPermissions", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList), dictView_2.computedColumnString("LicensingUserPermissions", "AccessLevel", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList) });
+                DictView dictView;
+                dictView = (DictView)new DictView(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id("DLWLOLicensingDutyRequirementsSummaryEntitledView")).VerifyKernelClass();
+                retVal = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(@"CASE WHEN %1 IS NULL OR (%2 = 0 AND %3 = 1) THEN 1 ELSE 0 END", new object[] { dictView.computedColumnString("LicensingElementsRequiringEntitlement", "EntitlementObject", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList), dictView.computedColumnString("LicensingElementsRequiringEntitlement", "EnforceViewPermissions", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList), dictView.computedColumnString("LicensingUserPermissions", "AccessLevel", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList) });
                 if (notRequiredPostHandler != null)
                 {
-                    xppParmA.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    xppParmA.setReturnValue(retVal);
-                    notRequiredPostHandler(xppParmA);
-                    retVal = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppParmA.getReturnValue());
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(retVal);
+                    notRequiredPostHandler(prePostArgs);
+                    retVal = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOLicensingDutyRequirementsSummaryEntitledView.xpp", "Dynamics.AX.Application.DLWLOLicensingDutyRequirementsSummaryEntitledView::computedColumn_NotRequired", 34);
-                if (isPublisherEnabled)
+                if (enteredPublisherScope)
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:DLWLOLicensingDutyRequirementsSummaryEntitledView.computedColumn_NotRequired", 1, "ixsalio");
             }
             return retVal;
@@ -342,21 +342,21 @@ namespace Dynamics.AX.Application
 
         private System.Collections.Generic.Stack<int> getShadowHandleStack(string _methodName)
         {
-            if (shadowOverLayeringElementList == null)
+            if (invocationStacks == null)
             {
-                shadowOverLayeringElementList = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+                invocationStacks = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
             }
             System.Collections.Generic.Stack<int> handleStack;
-            if (shadowOverLayeringElementList.TryGetValue(_methodName, out handleStack))
+            if (invocationStacks.TryGetValue(_methodName, out handleStack))
                 return handleStack;
             handleStack = new System.Collections.Generic.Stack<int>();
-            shadowOverLayeringElementList.Add(_methodName, handleStack);
+            invocationStacks.Add(_methodName, handleStack);
             return handleStack;
         }
 
         private void removeShadowHandleStack(string _methodName)
         {
-            this.shadowOverLayeringElementList.Remove(_methodName);
+            this.invocationStacks.Remove(_methodName);
         }
 
         [SuppressMessage("Microsoft.Microsoft.Dynamics.AX.Framework.StaticAnalysis", "XPP0011:UsageNotRecommendedWarning", Justification = "Session static variable")]
@@ -442,9 +442,8 @@ namespace Dynamics.AX.Application
                     if ((HandleIndex = ObjStack.Peek()) < computedColumn_EntitledList.Count)
                     {
                         Shadow_computedColumn_Entitled next = computedColumn_EntitledList[HandleIndex];
-                        System.Collections.Generic.Stack<int> temp_1 = ObjStack;
-                        temp_1.Pop();
-                        temp_1.Push(HandleIndex + 1);
+                        ObjStack.Pop();
+                        ObjStack.Push(HandleIndex + 1);
                         return next();
                     }
                 }
@@ -461,9 +460,8 @@ namespace Dynamics.AX.Application
                     if ((HandleIndex = ObjStack.Peek()) < computedColumn_NotEntitledList.Count)
                     {
                         Shadow_computedColumn_NotEntitled next = computedColumn_NotEntitledList[HandleIndex];
-                        System.Collections.Generic.Stack<int> temp_1 = ObjStack;
-                        temp_1.Pop();
-                        temp_1.Push(HandleIndex + 1);
+                        ObjStack.Pop();
+                        ObjStack.Push(HandleIndex + 1);
                         return next();
                     }
                 }
@@ -480,9 +478,8 @@ namespace Dynamics.AX.Application
                     if ((HandleIndex = ObjStack.Peek()) < computedColumn_NotRequiredList.Count)
                     {
                         Shadow_computedColumn_NotRequired next = computedColumn_NotRequiredList[HandleIndex];
-                        System.Collections.Generic.Stack<int> temp_1 = ObjStack;
-                        temp_1.Pop();
-                        temp_1.Push(HandleIndex + 1);
+                        ObjStack.Pop();
+                        ObjStack.Push(HandleIndex + 1);
                         return next();
                     }
                 }
@@ -539,8 +536,7 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    Microsoft.Dynamics.Ax.Xpp.TableSystemFields s = new Microsoft.Dynamics.Ax.Xpp.TableSystemFields(debuggedObject);
-                    return s;
+                    return new Microsoft.Dynamics.Ax.Xpp.TableSystemFields(debuggedObject);
                 }
             }
 
@@ -548,8 +544,7 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    Microsoft.Dynamics.Ax.Xpp.TableExtensionFields s = new Microsoft.Dynamics.Ax.Xpp.TableExtensionFields(debuggedObject);
-                    return s;
+                    return new Microsoft.Dynamics.Ax.Xpp.TableExtensionFields(debuggedObject);
                 }
             }
         }

@@ -39,7 +39,7 @@ namespace Dynamics.AX.Application
         public static XppPrePostDelegate computedColumn_NotRequiredDelegate_Hook;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Dictionary<string, Stack<int>> m_dictionaryBasedStack;
+        private Dictionary<string, Stack<int>> invocationStacks;
 
         public DLWLOLicensingDutyRequirementsSummaryNotEntitledView()
             : base(__k_DLWLOLicensingDutyRequirementsSummaryNotEntitledViewId)
@@ -201,12 +201,12 @@ namespace Dynamics.AX.Application
 
         public static string _computedColumn_Entitled()
         {
-            bool shouldReleaseLock = false;
+            bool enteredPublisherScope = false;
             XppPrePostArgs args = default;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/DLWLicenseOptimization\\AxView_DLWLOLicensingDutyRequirementsSummaryNotEntitledView.xpp", "Dynamics.AX.Application.DLWLOLicensingDutyRequirementsSummaryNotEntitledView::computedColumn_Entitled", 13u);
-                shouldReleaseLock = ManagedSessionState.EnterPublisherScope("table:DLWLOLicensingDutyRequirementsSummaryNotEntitledView.computedColumn_Entitled", 1, "ixsalio");
+                enteredPublisherScope = ManagedSessionState.EnterPublisherScope("table:DLWLOLicensingDutyRequirementsSummaryNotEntitledView.computedColumn_Entitled", 1, "ixsalio");
                 if (computedColumn_EntitledDelegate != null || computedColumn_EntitledDelegate_Hook != null)
                 {
                     args = new XppPrePostArgs(null);
@@ -216,8 +216,8 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                DictView raw__this = (DictView)new DictView(PredefinedFunctions.Tablename2id("DLWLOLicensingDutyRequirementsSummaryNotEntitledView")).VerifyKernelClass();
-                string result = PredefinedFunctions.strfmt("CASE WHEN %1 IS NOT NULL AND %2 IS NOT NULL AND (%3 = 1 OR %4 = 2) THEN 1 ELSE 0 END", raw__this.computedColumnString("LicensingElementsRequiringEntitlement", "EntitlementObject", FieldNameGenerationMode.FieldList), raw__this.computedColumnString("LicensingAllEntitledPermissions", "EntitlementObject", FieldNameGenerationMode.FieldList), raw__this.computedColumnString("LicensingElementsRequiringEntitlement", "EnforceViewPermissions", FieldNameGenerationMode.FieldList), raw__this.computedColumnString("LicensingUserPermissions", "AccessLevel", FieldNameGenerationMode.FieldList));
+                DictView dictView = (DictView)new DictView(PredefinedFunctions.Tablename2id("DLWLOLicensingDutyRequirementsSummaryNotEntitledView")).VerifyKernelClass();
+                string result = PredefinedFunctions.strfmt("CASE WHEN %1 IS NOT NULL AND %2 IS NOT NULL AND (%3 = 1 OR %4 = 2) THEN 1 ELSE 0 END", dictView.computedColumnString("LicensingElementsRequiringEntitlement", "EntitlementObject", FieldNameGenerationMode.FieldList), dictView.computedColumnString("LicensingAllEntitledPermissions", "EntitlementObject", FieldNameGenerationMode.FieldList), dictView.computedColumnString("LicensingElementsRequiringEntitlement", "EnforceViewPermissions", FieldNameGenerationMode.FieldList), dictView.computedColumnString("LicensingUserPermissions", "AccessLevel", FieldNameGenerationMode.FieldList));
                 if (computedColumn_EntitledDelegate_Hook != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
@@ -231,7 +231,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/DLWLicenseOptimization\\AxView_DLWLOLicensingDutyRequirementsSummaryNotEntitledView.xpp", "Dynamics.AX.Application.DLWLOLicensingDutyRequirementsSummaryNotEntitledView::computedColumn_Entitled", 13u);
-                if (shouldReleaseLock)
+                if (enteredPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:DLWLOLicensingDutyRequirementsSummaryNotEntitledView.computedColumn_Entitled", 1, "ixsalio");
                 }
@@ -268,12 +268,12 @@ namespace Dynamics.AX.Application
 
         public static string _computedColumn_NotEntitled()
         {
-            bool shouldReleaseLock = false;
+            bool enteredPublisherScope = false;
             XppPrePostArgs args = default;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/DLWLicenseOptimization\\AxView_DLWLOLicensingDutyRequirementsSummaryNotEntitledView.xpp", "Dynamics.AX.Application.DLWLOLicensingDutyRequirementsSummaryNotEntitledView::computedColumn_NotEntitled", 24u);
-                shouldReleaseLock = ManagedSessionState.EnterPublisherScope("table:DLWLOLicensingDutyRequirementsSummaryNotEntitledView.computedColumn_NotEntitled", 1, "ixsalio");
+                enteredPublisherScope = ManagedSessionState.EnterPublisherScope("table:DLWLOLicensingDutyRequirementsSummaryNotEntitledView.computedColumn_NotEntitled", 1, "ixsalio");
                 if (computedColumn_NotEntitledDelegate != null || computedColumn_NotEntitledDelegate_Hook != null)
                 {
                     args = new XppPrePostArgs(null);
@@ -283,8 +283,8 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                DictView raw__this = (DictView)new DictView(PredefinedFunctions.Tablename2id("DLWLOLicensingDutyRequirementsSummaryNotEntitledView")).VerifyKernelClass();
-                string result = PredefinedFunctions.strfmt("CASE WHEN %1 IS NOT NULL AND %2 IS NULL AND (%3 = 1 OR %4 = 2) THEN 1 ELSE 0 END", raw__this.computedColumnString("LicensingElementsRequiringEntitlement", "EntitlementObject", FieldNameGenerationMode.FieldList), raw__this.computedColumnString("LicensingAllEntitledPermissions", "EntitlementObject", FieldNameGenerationMode.FieldList), raw__this.computedColumnString("LicensingElementsRequiringEntitlement", "EnforceViewPermissions", FieldNameGenerationMode.FieldList), raw__this.computedColumnString("LicensingUserPermissions", "AccessLevel", FieldNameGenerationMode.FieldList));
+                DictView dictView = (DictView)new DictView(PredefinedFunctions.Tablename2id("DLWLOLicensingDutyRequirementsSummaryNotEntitledView")).VerifyKernelClass();
+                string result = PredefinedFunctions.strfmt("CASE WHEN %1 IS NOT NULL AND %2 IS NULL AND (%3 = 1 OR %4 = 2) THEN 1 ELSE 0 END", dictView.computedColumnString("LicensingElementsRequiringEntitlement", "EntitlementObject", FieldNameGenerationMode.FieldList), dictView.computedColumnString("LicensingAllEntitledPermissions", "EntitlementObject", FieldNameGenerationMode.FieldList), dictView.computedColumnString("LicensingElementsRequiringEntitlement", "EnforceViewPermissions", FieldNameGenerationMode.FieldList), dictView.computedColumnString("LicensingUserPermissions", "AccessLevel", FieldNameGenerationMode.FieldList));
                 if (computedColumn_NotEntitledDelegate_Hook != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
@@ -298,7 +298,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/DLWLicenseOptimization\\AxView_DLWLOLicensingDutyRequirementsSummaryNotEntitledView.xpp", "Dynamics.AX.Application.DLWLOLicensingDutyRequirementsSummaryNotEntitledView::computedColumn_NotEntitled", 24u);
-                if (shouldReleaseLock)
+                if (enteredPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:DLWLOLicensingDutyRequirementsSummaryNotEntitledView.computedColumn_NotEntitled", 1, "ixsalio");
                 }
@@ -335,12 +335,12 @@ namespace Dynamics.AX.Application
 
         public static string _computedColumn_NotRequired()
         {
-            bool shouldReleaseLock = false;
+            bool enteredPublisherScope = false;
             XppPrePostArgs args = default;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/DLWLicenseOptimization\\AxView_DLWLOLicensingDutyRequirementsSummaryNotEntitledView.xpp", "Dynamics.AX.Application.DLWLOLicensingDutyRequirementsSummaryNotEntitledView::computedColumn_NotRequired", 34u);
-                shouldReleaseLock = ManagedSessionState.EnterPublisherScope("table:DLWLOLicensingDutyRequirementsSummaryNotEntitledView.computedColumn_NotRequired", 1, "ixsalio");
+                enteredPublisherScope = ManagedSessionState.EnterPublisherScope("table:DLWLOLicensingDutyRequirementsSummaryNotEntitledView.computedColumn_NotRequired", 1, "ixsalio");
                 if (computedColumn_NotRequiredDelegate != null || computedColumn_NotRequiredDelegate_Hook != null)
                 {
                     args = new XppPrePostArgs(null);
@@ -350,8 +350,8 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                DictView raw__this = (DictView)new DictView(PredefinedFunctions.Tablename2id("DLWLOLicensingDutyRequirementsSummaryNotEntitledView")).VerifyKernelClass();
-                string result = PredefinedFunctions.strfmt("CASE WHEN %1 IS NULL OR (%2 = 0 AND %3 = 1) THEN 1 ELSE 0 END", raw__this.computedColumnString("LicensingElementsRequiringEntitlement", "EntitlementObject", FieldNameGenerationMode.FieldList), raw__this.computedColumnString("LicensingElementsRequiringEntitlement", "EnforceViewPermissions", FieldNameGenerationMode.FieldList), raw__this.computedColumnString("LicensingUserPermissions", "AccessLevel", FieldNameGenerationMode.FieldList));
+                DictView dictView = (DictView)new DictView(PredefinedFunctions.Tablename2id("DLWLOLicensingDutyRequirementsSummaryNotEntitledView")).VerifyKernelClass();
+                string result = PredefinedFunctions.strfmt("CASE WHEN %1 IS NULL OR (%2 = 0 AND %3 = 1) THEN 1 ELSE 0 END", dictView.computedColumnString("LicensingElementsRequiringEntitlement", "EntitlementObject", FieldNameGenerationMode.FieldList), dictView.computedColumnString("LicensingElementsRequiringEntitlement", "EnforceViewPermissions", FieldNameGenerationMode.FieldList), dictView.computedColumnString("LicensingUserPermissions", "AccessLevel", FieldNameGenerationMode.FieldList));
                 if (computedColumn_NotRequiredDelegate_Hook != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
@@ -365,7 +365,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/DLWLicenseOptimization\\AxView_DLWLOLicensingDutyRequirementsSummaryNotEntitledView.xpp", "Dynamics.AX.Application.DLWLOLicensingDutyRequirementsSummaryNotEntitledView::computedColumn_NotRequired", 34u);
-                if (shouldReleaseLock)
+                if (enteredPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:DLWLOLicensingDutyRequirementsSummaryNotEntitledView.computedColumn_NotRequired", 1, "ixsalio");
                 }
@@ -374,25 +374,25 @@ namespace Dynamics.AX.Application
 
         private Stack<int> getDictionaryBasedStack(string methodKey)
         {
-            if (m_dictionaryBasedStack == null)
+            if (invocationStacks == null)
             {
-                m_dictionaryBasedStack = new Dictionary<string, Stack<int>>();
+                invocationStacks = new Dictionary<string, Stack<int>>();
             }
 
             Stack<int> retVal;
-            if (m_dictionaryBasedStack.TryGetValue(methodKey, out retVal))
+            if (invocationStacks.TryGetValue(methodKey, out retVal))
             {
                 return retVal;
             }
 
             retVal = new Stack<int>();
-            m_dictionaryBasedStack.Add(methodKey, retVal);
+            invocationStacks.Add(methodKey, retVal);
             return retVal;
         }
 
         private void removeDictionaryBasedStack(string methodKey)
         {
-            m_dictionaryBasedStack.Remove(methodKey);
+            invocationStacks.Remove(methodKey);
         }
 
         public static Stack<int> classComputedColumnExecutionCount
@@ -455,16 +455,14 @@ namespace Dynamics.AX.Application
             public static string DLWLOLicensingDutyRequirementsSummaryNotEntitledView_Extension_Pre_computedColumn_Entitled(DLWLOLicensingDutyRequirementsSummaryNotEntitledView instance)
             {
                 Stack<int> executionCount = classComputedColumnExecutionCount;
-                Stack<int> executionCountStack = executionCount;
-                if (executionCount != null && computedColumn_EntitledList != null && executionCountStack.Count != 0)
+                if (executionCount != null && computedColumn_EntitledList != null && executionCount.Count != 0)
                 {
                     int invokeIdx;
-                    if ((invokeIdx = executionCountStack.Peek()) < computedColumn_EntitledList.Count)
+                    if ((invokeIdx = executionCount.Peek()) < computedColumn_EntitledList.Count)
                     {
                         computedColumn_EntitledDelegateHelper invoker = computedColumn_EntitledList[invokeIdx];
-                        Stack<int> stack;
-                        (stack = executionCountStack).Pop();
-                        stack.Push(invokeIdx + 1);
+                        executionCount.Pop();
+                        executionCount.Push(invokeIdx + 1);
                         return invoker();
                     }
                 }
@@ -476,16 +474,14 @@ namespace Dynamics.AX.Application
             public static string DLWLOLicensingDutyRequirementsSummaryNotEntitledView_Extension_Pre_computedColumn_NotEntitled(DLWLOLicensingDutyRequirementsSummaryNotEntitledView instance)
             {
                 Stack<int> executionCount = classComputedColumnExecutionCount_1;
-                Stack<int> executionCountStack = executionCount;
-                if (executionCount != null && computedColumn_NotEntitledList != null && executionCountStack.Count != 0)
+                if (executionCount != null && computedColumn_NotEntitledList != null && executionCount.Count != 0)
                 {
                     int invokeIdx;
-                    if ((invokeIdx = executionCountStack.Peek()) < computedColumn_NotEntitledList.Count)
+                    if ((invokeIdx = executionCount.Peek()) < computedColumn_NotEntitledList.Count)
                     {
                         computedColumn_NotEntitledDelegateHelper invoker = computedColumn_NotEntitledList[invokeIdx];
-                        Stack<int> stack;
-                        (stack = executionCountStack).Pop();
-                        stack.Push(invokeIdx + 1);
+                        executionCount.Pop();
+                        executionCount.Push(invokeIdx + 1);
                         return invoker();
                     }
                 }
@@ -497,16 +493,14 @@ namespace Dynamics.AX.Application
             public static string DLWLOLicensingDutyRequirementsSummaryNotEntitledView_Extension_Pre_computedColumn_NotRequired(DLWLOLicensingDutyRequirementsSummaryNotEntitledView instance)
             {
                 Stack<int> executionCount = classComputedColumnExecutionCount_2;
-                Stack<int> executionCountStack = executionCount;
-                if (executionCount != null && computedColumn_NotRequiredList != null && executionCountStack.Count != 0)
+                if (executionCount != null && computedColumn_NotRequiredList != null && executionCount.Count != 0)
                 {
                     int invokeIdx;
-                    if ((invokeIdx = executionCountStack.Peek()) < computedColumn_NotRequiredList.Count)
+                    if ((invokeIdx = executionCount.Peek()) < computedColumn_NotRequiredList.Count)
                     {
                         computedColumn_NotRequiredDelegateHelper invoker = computedColumn_NotRequiredList[invokeIdx];
-                        Stack<int> stack;
-                        (stack = executionCountStack).Pop();
-                        stack.Push(invokeIdx + 1);
+                        executionCount.Pop();
+                        executionCount.Push(invokeIdx + 1);
                         return invoker();
                     }
                 }
@@ -567,8 +561,7 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    TableSystemFields retVal = new TableSystemFields(debuggedObject);
-                    return retVal;
+                    return new TableSystemFields(debuggedObject);
                 }
             }
 
@@ -576,8 +569,7 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    TableExtensionFields retVal = new TableExtensionFields(debuggedObject);
-                    return retVal;
+                    return new TableExtensionFields(debuggedObject);
                 }
             }
         }

@@ -29,7 +29,7 @@ namespace Dynamics.AX.Application
             // relies on this having run.
             if (ih != null || ii != null)
             {
-                ig = new XppPrePostArgs((object)null);
+                ig = new XppPrePostArgs(null);
                 if (ih != null)
                 {
                     ih(ig);
@@ -62,7 +62,7 @@ namespace Dynamics.AX.Application
 
             if (ij != null || ik != null)
             {
-                ig = new XppPrePostArgs((object)null);
+                ig = new XppPrePostArgs(null);
                 if (ij != null)
                 {
                     ij(ig);

@@ -357,7 +357,7 @@ namespace Dynamics.AX.Application
                     }
                     else
                     {
-                        return ((AccessLevel?)(default(AccessLevel?)));
+                        return default(AccessLevel?);
                     }
                 }
                 set
@@ -461,7 +461,7 @@ namespace Dynamics.AX.Application
                     }
                     else
                     {
-                        return ((SecurableType?)(default(SecurableType?)));
+                        return default(SecurableType?);
                     }
                 }
                 set
@@ -494,8 +494,7 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    TableSystemFields fields = new TableSystemFields(this.debuggedObject);
-                    return fields;
+                    return new TableSystemFields(this.debuggedObject);
                 }
             }
 
@@ -503,8 +502,7 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    TableExtensionFields fields = new TableExtensionFields(this.debuggedObject);
-                    return fields;
+                    return new TableExtensionFields(this.debuggedObject);
                 }
             }
         }
