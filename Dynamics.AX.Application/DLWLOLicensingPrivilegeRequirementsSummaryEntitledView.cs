@@ -264,7 +264,7 @@ namespace Dynamics.AX.Application
         #pragma warning restore 621
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
-            bool XppPublisherScopeEntered = false;
+            bool enteredPublisherScope = false;
             
             string result;
             try
@@ -273,7 +273,7 @@ namespace Dynamics.AX.Application
                     "xppSource://Source/DLWLicenseOptimization\\AxView_DLWLOLicensingPrivilegeRequirementsSummaryEntitledView.xpp",
                     @"Dynamics.AX.Application.DLWLOLicensingPrivilegeRequirementsSummaryEntitledView::computedColumn_Entitled",
                     13);
-                XppPublisherScopeEntered = ManagedSessionState.EnterPublisherScope(
+                enteredPublisherScope = ManagedSessionState.EnterPublisherScope(
                         "table:DLWLOLicensingPrivilegeRequirementsSummaryEntitledView.computedColumn_Entitled", 1, @"ixsalio");
                 if ((CallChain_ArrayEntitled != null || DLWLOLicensingPrivilegeRequirementsSummaryEntitledView.CallChain_StringEntitled != null))
                 {
@@ -300,7 +300,7 @@ namespace Dynamics.AX.Application
                     "xppSource://Source/DLWLicenseOptimization\\AxView_DLWLOLicensingPrivilegeRequirementsSummaryEntitledView.xpp",
                     @"Dynamics.AX.Application.DLWLOLicensingPrivilegeRequirementsSummaryEntitledView::computedColumn_Entitled",
                     13);
-                if ((XppPublisherScopeEntered))
+                if ((enteredPublisherScope))
                 {
                     ManagedSessionState.LeavePublisherScope(
                       "table:DLWLOLicensingPrivilegeRequirementsSummaryEntitledView.computedColumn_Entitled", 1, @"ixsalio");
@@ -347,7 +347,7 @@ namespace Dynamics.AX.Application
         #pragma warning restore 621
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
-            bool XppPublisherScopeEntered = false;
+            bool enteredPublisherScope = false;
             
             string result;
             try
@@ -356,7 +356,7 @@ namespace Dynamics.AX.Application
                     "xppSource://Source/DLWLicenseOptimization\\AxView_DLWLOLicensingPrivilegeRequirementsSummaryEntitledView.xpp",
                     @"Dynamics.AX.Application.DLWLOLicensingPrivilegeRequirementsSummaryEntitledView::computedColumn_NotEntitled",
                     24);
-                XppPublisherScopeEntered = ManagedSessionState.EnterPublisherScope(
+                enteredPublisherScope = ManagedSessionState.EnterPublisherScope(
                         "table:DLWLOLicensingPrivilegeRequirementsSummaryEntitledView.computedColumn_NotEntitled", 1, @"ixsalio");
                 if ((CallChain_ArrayNotEntitled != null || DLWLOLicensingPrivilegeRequirementsSummaryEntitledView.CallChain_StringNotEntitled != null))
                 {
@@ -383,7 +383,7 @@ namespace Dynamics.AX.Application
                     "xppSource://Source/DLWLicenseOptimization\\AxView_DLWLOLicensingPrivilegeRequirementsSummaryEntitledView.xpp",
                     @"Dynamics.AX.Application.DLWLOLicensingPrivilegeRequirementsSummaryEntitledView::computedColumn_NotEntitled",
                     24);
-                if ((XppPublisherScopeEntered))
+                if ((enteredPublisherScope))
                 {
                     ManagedSessionState.LeavePublisherScope(
                       "table:DLWLOLicensingPrivilegeRequirementsSummaryEntitledView.computedColumn_NotEntitled", 1, @"ixsalio");
@@ -430,7 +430,7 @@ namespace Dynamics.AX.Application
         #pragma warning restore 621
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
-            bool XppPublisherScopeEntered = false;
+            bool enteredPublisherScope = false;
             
             string result;
             try
@@ -439,7 +439,7 @@ namespace Dynamics.AX.Application
                     "xppSource://Source/DLWLicenseOptimization\\AxView_DLWLOLicensingPrivilegeRequirementsSummaryEntitledView.xpp",
                     @"Dynamics.AX.Application.DLWLOLicensingPrivilegeRequirementsSummaryEntitledView::computedColumn_NotRequired",
                     34);
-                XppPublisherScopeEntered = ManagedSessionState.EnterPublisherScope(
+                enteredPublisherScope = ManagedSessionState.EnterPublisherScope(
                         "table:DLWLOLicensingPrivilegeRequirementsSummaryEntitledView.computedColumn_NotRequired", 1, @"ixsalio");
                 if ((CallChain_ArrayNotRequired != null || DLWLOLicensingPrivilegeRequirementsSummaryEntitledView.CallChain_StringNotRequired != null))
                 {
@@ -466,7 +466,7 @@ namespace Dynamics.AX.Application
                     "xppSource://Source/DLWLicenseOptimization\\AxView_DLWLOLicensingPrivilegeRequirementsSummaryEntitledView.xpp",
                     @"Dynamics.AX.Application.DLWLOLicensingPrivilegeRequirementsSummaryEntitledView::computedColumn_NotRequired",
                     34);
-                if ((XppPublisherScopeEntered))
+                if ((enteredPublisherScope))
                 {
                     ManagedSessionState.LeavePublisherScope(
                       "table:DLWLOLicensingPrivilegeRequirementsSummaryEntitledView.computedColumn_NotRequired", 1, @"ixsalio");
@@ -490,9 +490,8 @@ namespace Dynamics.AX.Application
             [DebuggerHidden()]
             public static string DLWLOLicensingPrivilegeRequirementsSummaryEntitledViewCoCHelper_Helper(DLWLOLicensingPrivilegeRequirementsSummaryEntitledView instance)
             {
-                Stack<int> indexStack = DLWLOLicensingPrivilegeRequirementsSummaryEntitledView.computedColumn_EntitledIndex;
-                Stack<int> indexes = indexStack;
-                if (indexStack != null && computedColumn_EntitledList != null && indexes.Count != 0)
+                Stack<int> indexes = DLWLOLicensingPrivilegeRequirementsSummaryEntitledView.computedColumn_EntitledIndex;
+                if (indexes != null && computedColumn_EntitledList != null && indexes.Count != 0)
                 {
                     int currentIndex;
                     if ((currentIndex = indexes.Peek()) < computedColumn_EntitledList.Count)
@@ -513,9 +512,8 @@ namespace Dynamics.AX.Application
             [DebuggerHidden()]
             public static string DLWLOLicensingPrivilegeRequirementsSummaryEntitledViewCoCHelper_NotEntitled_Helper(DLWLOLicensingPrivilegeRequirementsSummaryEntitledView instance)
             {
-                Stack<int> indexStack = DLWLOLicensingPrivilegeRequirementsSummaryEntitledView.computedColumn_NotEntitledIndex;
-                Stack<int> indexes = indexStack;
-                if (indexStack != null && computedColumn_NotEntitledList != null && indexes.Count != 0)
+                Stack<int> indexes = DLWLOLicensingPrivilegeRequirementsSummaryEntitledView.computedColumn_NotEntitledIndex;
+                if (indexes != null && computedColumn_NotEntitledList != null && indexes.Count != 0)
                 {
                     int currentIndex;
                     if ((currentIndex = indexes.Peek()) < computedColumn_NotEntitledList.Count)
@@ -536,9 +534,8 @@ namespace Dynamics.AX.Application
             [DebuggerHidden()]
             public static string DLWLOLicensingPrivilegeRequirementsSummaryEntitledViewCoCHelper_NotRequired_Helper(DLWLOLicensingPrivilegeRequirementsSummaryEntitledView instance)
             {
-                Stack<int> indexStack = DLWLOLicensingPrivilegeRequirementsSummaryEntitledView.computedColumn_NotRequiredIndex;
-                Stack<int> indexes = indexStack;
-                if (indexStack != null && computedColumn_NotRequiredList != null && indexes.Count != 0)
+                Stack<int> indexes = DLWLOLicensingPrivilegeRequirementsSummaryEntitledView.computedColumn_NotRequiredIndex;
+                if (indexes != null && computedColumn_NotRequiredList != null && indexes.Count != 0)
                 {
                     int currentIndex;
                     if ((currentIndex = indexes.Peek()) < computedColumn_NotRequiredList.Count)
@@ -556,29 +553,29 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-        private Dictionary<string, Stack<int>> numberSequenceIndexSettings;
+        private Dictionary<string, Stack<int>> invocationStacks;
         
-        private Stack<int> numberSequenceIndexSetting(string _name)
+        private Stack<int> getInvocationStack(string _name)
         {
-            if (this.numberSequenceIndexSettings == null)
+            if (this.invocationStacks == null)
             {
-                this.numberSequenceIndexSettings = new Dictionary<string,Stack<int>>();
+                this.invocationStacks = new Dictionary<string,Stack<int>>();
             }
             Stack<int> stack;
-            bool found = this.numberSequenceIndexSettings.TryGetValue(_name, out stack);
+            bool found = this.invocationStacks.TryGetValue(_name, out stack);
             if (found)
             {
                 return stack;
             }
             Stack<int> tmp;
             tmp = new Stack<int>();
-            this.numberSequenceIndexSettings.Add(_name, tmp);
+            this.invocationStacks.Add(_name, tmp);
             return tmp;
         }
         
-        private void numberSequenceIndexSettingsRemove(string _name)
+        private void removeInvocationStack(string _name)
         {
-            this.numberSequenceIndexSettings.Remove(_name);
+            this.invocationStacks.Remove(_name);
         }
         
         #pragma warning disable 109,114

@@ -69,9 +69,9 @@ namespace Dynamics.AX.Application
                 DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.__k_NotEntitledUsage_ID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.__k_DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledViewId, "NotEntitledUsage") ;
                 DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.__k_BRALERIXLoIdx_Idx_ID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Indexname2id(DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.__k_DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledViewId, "BRALERIXLoIdx") ;
             }
-            catch (System.Exception __mmodule_ex)
+            catch (System.Exception exception)
             {
-                throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", __mmodule_ex);
+                throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception);
             }
         }
         
@@ -285,38 +285,38 @@ namespace Dynamics.AX.Application
         /// </returns>
         public static string __DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_Entitled()
         {
-            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs _args_pre_post = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
-            bool onSameProvider = false;
-            string __DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_Entitled_retVal;
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
+            bool enteredPublisherScope = false;
+            string returnValue;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.xpp", "Dynamics.AX.Application.DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView::computedColumn_Entitled", 13);
-                onSameProvider = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.computedColumn_Entitled", 1, "ixsalio");
+                enteredPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.computedColumn_Entitled", 1, "ixsalio");
                 if ((object)(DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.__DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_Entitled_Pre) != null|| (object)(DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.__DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_Entitled_Post) != null)
                 {
-                    _args_pre_post = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
+                    prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
                 }
                 if ((object)(DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.__DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_Entitled_Pre) != null)
                 {
-                    DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.__DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_Entitled_Pre(_args_pre_post);
+                    DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.__DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_Entitled_Pre(prePostArgs);
                 }
-                DictView qbds_view_lc_S = (DictView)(((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)(new DictView(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id("DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView")))).VerifyKernelClass());
-                object[] qbds_temp_literal_arr_lc_4 = new object[] {qbds_view_lc_S.computedColumnString("LicensingElementsRequiringEntitlement", "EntitlementObject", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList), qbds_view_lc_S.computedColumnString("LicensingAllEntitledPermissions", "EntitlementObject", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList), qbds_view_lc_S.computedColumnString("LicensingElementsRequiringEntitlement", "EnforceViewPermissions", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList), qbds_view_lc_S.computedColumnString("LicensingUserPermissions", "AccessLevel", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList)};
-                __DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_Entitled_retVal = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("CASE WHEN %1 IS NOT NULL AND %2 IS NOT NULL AND (%3 = 1 OR %4 = 2) THEN " + 
-                "1 ELSE 0 END", qbds_temp_literal_arr_lc_4);
+                DictView dictView = (DictView)(new DictView(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id("DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView")).VerifyKernelClass());
+                object[] formatArgs = new object[] {dictView.computedColumnString("LicensingElementsRequiringEntitlement", "EntitlementObject", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList), dictView.computedColumnString("LicensingAllEntitledPermissions", "EntitlementObject", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList), dictView.computedColumnString("LicensingElementsRequiringEntitlement", "EnforceViewPermissions", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList), dictView.computedColumnString("LicensingUserPermissions", "AccessLevel", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList)};
+                returnValue = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("CASE WHEN %1 IS NOT NULL AND %2 IS NOT NULL AND (%3 = 1 OR %4 = 2) THEN " + 
+                "1 ELSE 0 END", formatArgs);
                 if ((object)(DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.__DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_Entitled_Post) != null)
                 {
-                    _args_pre_post.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    _args_pre_post.setReturnValue(__DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_Entitled_retVal);
-                    DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.__DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_Entitled_Post(_args_pre_post);
-                    __DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_Entitled_retVal = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(_args_pre_post.getReturnValue());
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(returnValue);
+                    DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.__DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_Entitled_Post(prePostArgs);
+                    returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
-                return __DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_Entitled_retVal;
+                return returnValue;
             }
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.xpp", "Dynamics.AX.Application.DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView::computedColumn_Entitled", 13);
-                if (onSameProvider)
+                if (enteredPublisherScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.computedColumn_Entitled", 1, "ixsalio");
                 }
@@ -365,38 +365,38 @@ namespace Dynamics.AX.Application
         /// </returns>
         public static string __DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_NotEntitled()
         {
-            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs _args_pre_post = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
-            bool onSameProvider = false;
-            string __DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_NotEntitled_retVal;
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
+            bool enteredPublisherScope = false;
+            string returnValue;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.xpp", "Dynamics.AX.Application.DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView::computedColumn_NotEntitled", 24);
-                onSameProvider = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.computedColumn_NotEntitled", 1, "ixsalio");
+                enteredPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.computedColumn_NotEntitled", 1, "ixsalio");
                 if ((object)(DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.__DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_NotEntitled_Pre) != null|| (object)(DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.__DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_NotEntitled_Post) != null)
                 {
-                    _args_pre_post = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
+                    prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
                 }
                 if ((object)(DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.__DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_NotEntitled_Pre) != null)
                 {
-                    DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.__DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_NotEntitled_Pre(_args_pre_post);
+                    DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.__DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_NotEntitled_Pre(prePostArgs);
                 }
-                DictView qbds_view_lc_S = (DictView)(((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)(new DictView(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id("DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView")))).VerifyKernelClass());
-                object[] qbds_temp_literal_arr_lc_4 = new object[] {qbds_view_lc_S.computedColumnString("LicensingElementsRequiringEntitlement", "EntitlementObject", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList), qbds_view_lc_S.computedColumnString("LicensingAllEntitledPermissions", "EntitlementObject", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList), qbds_view_lc_S.computedColumnString("LicensingElementsRequiringEntitlement", "EnforceViewPermissions", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList), qbds_view_lc_S.computedColumnString("LicensingUserPermissions", "AccessLevel", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList)};
-                __DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_NotEntitled_retVal = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("CASE WHEN %1 IS NOT NULL AND %2 IS NULL AND (%3 = 1 OR %4 = 2) THEN " + 
-                "1 ELSE 0 END", qbds_temp_literal_arr_lc_4);
+                DictView dictView = (DictView)(new DictView(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id("DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView")).VerifyKernelClass());
+                object[] formatArgs = new object[] {dictView.computedColumnString("LicensingElementsRequiringEntitlement", "EntitlementObject", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList), dictView.computedColumnString("LicensingAllEntitledPermissions", "EntitlementObject", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList), dictView.computedColumnString("LicensingElementsRequiringEntitlement", "EnforceViewPermissions", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList), dictView.computedColumnString("LicensingUserPermissions", "AccessLevel", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList)};
+                returnValue = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("CASE WHEN %1 IS NOT NULL AND %2 IS NULL AND (%3 = 1 OR %4 = 2) THEN " + 
+                "1 ELSE 0 END", formatArgs);
                 if ((object)(DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.__DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_NotEntitled_Post) != null)
                 {
-                    _args_pre_post.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    _args_pre_post.setReturnValue(__DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_NotEntitled_retVal);
-                    DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.__DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_NotEntitled_Post(_args_pre_post);
-                    __DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_NotEntitled_retVal = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(_args_pre_post.getReturnValue());
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(returnValue);
+                    DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.__DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_NotEntitled_Post(prePostArgs);
+                    returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
-                return __DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_NotEntitled_retVal;
+                return returnValue;
             }
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.xpp", "Dynamics.AX.Application.DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView::computedColumn_NotEntitled", 24);
-                if (onSameProvider)
+                if (enteredPublisherScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.computedColumn_NotEntitled", 1, "ixsalio");
                 }
@@ -445,37 +445,37 @@ namespace Dynamics.AX.Application
         /// </returns>
         public static string __DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_NotRequired()
         {
-            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs _args_pre_post = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
-            bool onSameProvider = false;
-            string __DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_NotRequired_retVal;
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
+            bool enteredPublisherScope = false;
+            string returnValue;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.xpp", "Dynamics.AX.Application.DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView::computedColumn_NotRequired", 34);
-                onSameProvider = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.computedColumn_NotRequired", 1, "ixsalio");
+                enteredPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.computedColumn_NotRequired", 1, "ixsalio");
                 if ((object)(DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.__DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_NotRequired_Pre) != null|| (object)(DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.__DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_NotRequired_Post) != null)
                 {
-                    _args_pre_post = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
+                    prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
                 }
                 if ((object)(DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.__DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_NotRequired_Pre) != null)
                 {
-                    DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.__DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_NotRequired_Pre(_args_pre_post);
+                    DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.__DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_NotRequired_Pre(prePostArgs);
                 }
-                DictView qbds_view_lc_S = (DictView)(((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)(new DictView(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id("DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView")))).VerifyKernelClass());
-                object[] qbds_temp_literal_arr_lc_4 = new object[] {qbds_view_lc_S.computedColumnString("LicensingElementsRequiringEntitlement", "EntitlementObject", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList), qbds_view_lc_S.computedColumnString("LicensingElementsRequiringEntitlement", "EnforceViewPermissions", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList), qbds_view_lc_S.computedColumnString("LicensingUserPermissions", "AccessLevel", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList)};
-                __DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_NotRequired_retVal = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("CASE WHEN %1 IS NULL OR (%2 = 0 AND %3 = 1) THEN 1 ELSE 0 END", qbds_temp_literal_arr_lc_4);
+                DictView dictView = (DictView)(new DictView(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id("DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView")).VerifyKernelClass());
+                object[] formatArgs = new object[] {dictView.computedColumnString("LicensingElementsRequiringEntitlement", "EntitlementObject", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList), dictView.computedColumnString("LicensingElementsRequiringEntitlement", "EnforceViewPermissions", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList), dictView.computedColumnString("LicensingUserPermissions", "AccessLevel", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList)};
+                returnValue = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("CASE WHEN %1 IS NULL OR (%2 = 0 AND %3 = 1) THEN 1 ELSE 0 END", formatArgs);
                 if ((object)(DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.__DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_NotRequired_Post) != null)
                 {
-                    _args_pre_post.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    _args_pre_post.setReturnValue(__DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_NotRequired_retVal);
-                    DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.__DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_NotRequired_Post(_args_pre_post);
-                    __DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_NotRequired_retVal = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(_args_pre_post.getReturnValue());
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(returnValue);
+                    DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.__DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_NotRequired_Post(prePostArgs);
+                    returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
-                return __DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_NotRequired_retVal;
+                return returnValue;
             }
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.xpp", "Dynamics.AX.Application.DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView::computedColumn_NotRequired", 34);
-                if (onSameProvider)
+                if (enteredPublisherScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.computedColumn_NotRequired", 1, "ixsalio");
                 }
@@ -484,29 +484,29 @@ namespace Dynamics.AX.Application
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> __callStacks;
+        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> invocationStacks;
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
-        private System.Collections.Generic.Stack<int> __callStack(string _key)
+        private System.Collections.Generic.Stack<int> getInvocationStack(string _key)
         {
-            if (this.__callStacks == null)
+            if (this.invocationStacks == null)
             {
-                this.__callStacks = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+                this.invocationStacks = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
             }
             System.Collections.Generic.Stack<int> callStack;
-            if (this.__callStacks.TryGetValue(_key, out callStack))
+            if (this.invocationStacks.TryGetValue(_key, out callStack))
             {
                 return callStack;
             }
             callStack = new System.Collections.Generic.Stack<int>();
-            this.__callStacks.Add(_key, callStack);
+            this.invocationStacks.Add(_key, callStack);
             return callStack;
         }
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
-        private void __callStack_remove(string _key)
+        private void removeInvocationStack(string _key)
         {
-            this.__callStacks.Remove(_key);
+            this.invocationStacks.Remove(_key);
         }
         
         /// <summary>
@@ -575,17 +575,15 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static string computedColumn_Entitled(DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView _instance)
             {
-                System.Collections.Generic.Stack<int> current_call_site = DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.__DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_Entitled_callStack;
-                System.Collections.Generic.Stack<int> currentIndex = current_call_site;
-                if (((object)(current_call_site)) != null && (object)(computedColumn_EntitledList) != null && currentIndex.Count > 0)
+                System.Collections.Generic.Stack<int> callStack = DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.__DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_Entitled_callStack;
+                if (callStack != null && computedColumn_EntitledList != null && callStack.Count > 0)
                 {
-                    int computedColumnIndex = currentIndex.Peek();
+                    int computedColumnIndex = callStack.Peek();
                     if (computedColumnIndex < computedColumn_EntitledList.Count)
                     {
                         DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_Entitled_Delegate computedColumnHandler = computedColumn_EntitledList[computedColumnIndex];
-                        System.Collections.Generic.Stack<int> stackReference = currentIndex;
-                        stackReference.Pop();
-                        stackReference.Push(computedColumnIndex + 1);
+                        callStack.Pop();
+                        callStack.Push(computedColumnIndex + 1);
                         return computedColumnHandler();
                     }
                 }
@@ -595,17 +593,15 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static string computedColumn_NotEntitled(DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView _instance)
             {
-                System.Collections.Generic.Stack<int> current_call_site = DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.__DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_NotEntitled_callStack;
-                System.Collections.Generic.Stack<int> currentIndex = current_call_site;
-                if (((object)(current_call_site)) != null && (object)(computedColumn_NotEntitledList) != null && currentIndex.Count > 0)
+                System.Collections.Generic.Stack<int> callStack = DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.__DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_NotEntitled_callStack;
+                if (callStack != null && computedColumn_NotEntitledList != null && callStack.Count > 0)
                 {
-                    int computedColumnIndex = currentIndex.Peek();
+                    int computedColumnIndex = callStack.Peek();
                     if (computedColumnIndex < computedColumn_NotEntitledList.Count)
                     {
                         DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_NotEntitled_Delegate computedColumnHandler = computedColumn_NotEntitledList[computedColumnIndex];
-                        System.Collections.Generic.Stack<int> stackReference = currentIndex;
-                        stackReference.Pop();
-                        stackReference.Push(computedColumnIndex + 1);
+                        callStack.Pop();
+                        callStack.Push(computedColumnIndex + 1);
                         return computedColumnHandler();
                     }
                 }
@@ -615,17 +611,15 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static string computedColumn_NotRequired(DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView _instance)
             {
-                System.Collections.Generic.Stack<int> current_call_site = DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.__DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_NotRequired_callStack;
-                System.Collections.Generic.Stack<int> currentIndex = current_call_site;
-                if (((object)(current_call_site)) != null && (object)(computedColumn_NotRequiredList) != null && currentIndex.Count > 0)
+                System.Collections.Generic.Stack<int> callStack = DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.__DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_NotRequired_callStack;
+                if (callStack != null && computedColumn_NotRequiredList != null && callStack.Count > 0)
                 {
-                    int computedColumnIndex = currentIndex.Peek();
+                    int computedColumnIndex = callStack.Peek();
                     if (computedColumnIndex < computedColumn_NotRequiredList.Count)
                     {
                         DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView.DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView_NotRequired_Delegate computedColumnHandler = computedColumn_NotRequiredList[computedColumnIndex];
-                        System.Collections.Generic.Stack<int> stackReference = currentIndex;
-                        stackReference.Pop();
-                        stackReference.Push(computedColumnIndex + 1);
+                        callStack.Pop();
+                        callStack.Push(computedColumnIndex + 1);
                         return computedColumnHandler();
                     }
                 }

@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application
     public static readonly int __k_DLWLOLicensingPrivilegeRequirementsSummaryViewView_extensionId;
     
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private static ConditionalWeakTable<LicensingPrivilegeRequirementsSummaryView, DLWLOLicensingPrivilegeRequirementsSummaryViewView_extension> __HostToExtensionMap__;
+    private static ConditionalWeakTable<LicensingPrivilegeRequirementsSummaryView, DLWLOLicensingPrivilegeRequirementsSummaryViewView_extension> hostToExtensionMap;
     
     public static XppPrePostDelegate __DLWLOComputedColumn_EntitledUsagePreDelegate;
     
@@ -32,7 +32,7 @@ namespace Dynamics.AX.Application
     {
       try
       {
-        __HostToExtensionMap__ = new ConditionalWeakTable<LicensingPrivilegeRequirementsSummaryView, DLWLOLicensingPrivilegeRequirementsSummaryViewView_extension>();
+        hostToExtensionMap = new ConditionalWeakTable<LicensingPrivilegeRequirementsSummaryView, DLWLOLicensingPrivilegeRequirementsSummaryViewView_extension>();
         ReflectionCallHelper.InitializeXppType("DLWLOLicensingPrivilegeRequirementsSummaryViewView_extension");
         __k_DLWLOLicensingPrivilegeRequirementsSummaryViewView_extensionId = PredefinedFunctions.ClassName2Id("DLWLOLicensingPrivilegeRequirementsSummaryViewView_extension");
       }
@@ -50,7 +50,7 @@ namespace Dynamics.AX.Application
     [DebuggerHidden]
     public static DLWLOLicensingPrivilegeRequirementsSummaryViewView_extension __GetExtensionFromHost__(LicensingPrivilegeRequirementsSummaryView _host)
     {
-      return __HostToExtensionMap__.GetOrCreateValue(_host);
+      return hostToExtensionMap.GetOrCreateValue(_host);
     }
 
     public static string DLWLOComputedColumn_EntitledUsage()
@@ -64,7 +64,7 @@ namespace Dynamics.AX.Application
         publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWLOLicensingPrivilegeRequirementsSummaryViewView_extension.DLWLOComputedColumn_EntitledUsage", 1, "ixsalio");
         if(__DLWLOComputedColumn_EntitledUsagePreDelegate != null || __DLWLOComputedColumn_EntitledUsagePostDelegate != null)
         {
-          args = new XppPrePostArgs((object)null);
+          args = new XppPrePostArgs(null);
           if(__DLWLOComputedColumn_EntitledUsagePreDelegate != null)
           {
             __DLWLOComputedColumn_EntitledUsagePreDelegate(args);
@@ -72,7 +72,7 @@ namespace Dynamics.AX.Application
 
         }
 
-        ret = SysComputedColumn.@if(SysComputedColumn.isNullExpression("EntitledUsage"), SysComputedColumn.returnLiteral((object)"0"), "EntitledUsage");
+        ret = SysComputedColumn.@if(SysComputedColumn.isNullExpression("EntitledUsage"), SysComputedColumn.returnLiteral("0"), "EntitledUsage");
 
         if(__DLWLOComputedColumn_EntitledUsagePostDelegate != null)
         {
@@ -107,7 +107,7 @@ namespace Dynamics.AX.Application
         publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWLOLicensingPrivilegeRequirementsSummaryViewView_extension.DLWLOComputedColumn_NotEntitledUsage", 1, "ixsalio");
         if(__DLWLOComputedColumn_NotEntitledUsagePreDelegate != null || __DLWLOComputedColumn_NotEntitledUsagePostDelegate != null)
         {
-          args = new XppPrePostArgs((object)null);
+          args = new XppPrePostArgs(null);
           if(__DLWLOComputedColumn_NotEntitledUsagePreDelegate != null)
           {
             __DLWLOComputedColumn_NotEntitledUsagePreDelegate(args);
@@ -115,7 +115,7 @@ namespace Dynamics.AX.Application
 
         }
 
-        ret = SysComputedColumn.@if(SysComputedColumn.isNullExpression("NotEntitledUsage"), SysComputedColumn.returnLiteral((object)"0"), "NotEntitledUsage");
+        ret = SysComputedColumn.@if(SysComputedColumn.isNullExpression("NotEntitledUsage"), SysComputedColumn.returnLiteral("0"), "NotEntitledUsage");
 
         if(__DLWLOComputedColumn_NotEntitledUsagePostDelegate != null)
         {

@@ -37,7 +37,7 @@ namespace Dynamics.AX.Application
         public static XppPrePostDelegate postShouldThrowExceptionOnZeroDelete;
 
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-        private Dictionary<string, Stack<int>> callstacks;
+        private Dictionary<string, Stack<int>> invocationStacks;
 
         public class DLWLOLicensingRoleRequirementsDetailedTableDebuggerProxy
         {
@@ -180,7 +180,7 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                return (long)(System.Int64)this.Field(__k_SecurityRole_ID);
+                return (long)this.Field(__k_SecurityRole_ID);
             }
             set
             {
@@ -192,7 +192,7 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                return (long)(System.Int64)this.Field(__k_SkuRecId_ID);
+                return (long)this.Field(__k_SkuRecId_ID);
             }
             set
             {
@@ -204,7 +204,7 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                return (long)(System.Int64)this.Field(__k_Entitlementobject_ID);
+                return (long)this.Field(__k_Entitlementobject_ID);
             }
             set
             {
@@ -228,7 +228,7 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                return (int)(System.Int32)this.Field(__k_Counter_ID);
+                return (int)this.Field(__k_Counter_ID);
             }
             set
             {
@@ -409,22 +409,22 @@ namespace Dynamics.AX.Application
         }
         private Stack<int> GetCallstack(string methodName)
         {
-            if (callstacks == null)
+            if (invocationStacks == null)
             {
-                callstacks = new Dictionary<string, System.Collections.Generic.Stack<System.Int32>>();
+                invocationStacks = new Dictionary<string, System.Collections.Generic.Stack<System.Int32>>();
             }
 
             Stack<int> s;
-            if (!callstacks.TryGetValue(methodName, out s))
+            if (!invocationStacks.TryGetValue(methodName, out s))
             {
                 s = new Stack<int>();
-                callstacks.Add(methodName, s);
+                invocationStacks.Add(methodName, s);
             }
             return s;
         }
         private void RemoveCallstack(string methodName)
         {
-            callstacks.Remove(methodName);
+            invocationStacks.Remove(methodName);
         }
         #endregion
 

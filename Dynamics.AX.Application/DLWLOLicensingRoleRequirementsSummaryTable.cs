@@ -40,11 +40,9 @@ namespace Dynamics.AX.Application
                         else
                         {
                             var function = shouldThrowExceptionOnZeroDeleteList[indexer0];
-                            var instanceLocal = instance;
-                            var cntr = stackRef;
-                            cntr.Pop();
-                            cntr.Push(indexer0 + 1);
-                            return function(instanceLocal);
+                            stackRef.Pop();
+                            stackRef.Push(indexer0 + 1);
+                            return function(instance);
                         }
                     }
                 }
@@ -53,7 +51,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> shouldThrowExceptionOnZeroDelete_Stack;
+        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> invocationStacks;
 
         public DLWLOLicensingRoleRequirementsSummaryTable(): base(DLWLOLicensingRoleRequirementsSummaryTable.__k_DLWLOLicensingRoleRequirementsSummaryTableId)
         {
@@ -72,9 +70,9 @@ namespace Dynamics.AX.Application
                 __k_NotEntitledUsage_ID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(__k_DLWLOLicensingRoleRequirementsSummaryTableId,"NotEntitledUsage");
                 __k_DLWLOUniqueIndex_Idx_ID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Indexname2id(__k_DLWLOLicensingRoleRequirementsSummaryTableId, "DLWLOUniqueIndex");
             }
-            catch (System.Exception throwException0)
+            catch (System.Exception exception)
             {
-                throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", throwException0);
+                throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception);
             }
         
         }
@@ -268,8 +266,8 @@ namespace Dynamics.AX.Application
         
         public bool shouldThrowExceptionOnZeroDelete_Base()
         {
-            bool ret_DLWLOLicensingRoleRequirementsSummaryTable_shouldThrowExceptionOnZeroDelete;
-            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgsDLWLOLicensingRoleRequirementsSummaryTable_shouldThrowExceptionOnZeroDelete = null;
+            bool returnValue;
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
             bool isPublisherScopeEntered = false;
 
             try
@@ -281,28 +279,28 @@ namespace Dynamics.AX.Application
                 // declaration of the PrePost args and the call to the Pre-Event Handlers
                 if (DLWLOLicensingRoleRequirementsSummaryTable.DLWLOLicensingRoleRequirementsSummaryTable_Pre_shouldThrowExceptionOnZeroDelete != null || DLWLOLicensingRoleRequirementsSummaryTable.DLWLOLicensingRoleRequirementsSummaryTable_Post_shouldThrowExceptionOnZeroDelete != null)
                 {
-                    xppPrePostArgsDLWLOLicensingRoleRequirementsSummaryTable_shouldThrowExceptionOnZeroDelete = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                    prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
                     
                     if (DLWLOLicensingRoleRequirementsSummaryTable.DLWLOLicensingRoleRequirementsSummaryTable_Pre_shouldThrowExceptionOnZeroDelete != null)
                     {
-                        DLWLOLicensingRoleRequirementsSummaryTable.DLWLOLicensingRoleRequirementsSummaryTable_Pre_shouldThrowExceptionOnZeroDelete(xppPrePostArgsDLWLOLicensingRoleRequirementsSummaryTable_shouldThrowExceptionOnZeroDelete);
+                        DLWLOLicensingRoleRequirementsSummaryTable.DLWLOLicensingRoleRequirementsSummaryTable_Pre_shouldThrowExceptionOnZeroDelete(prePostArgs);
                     }
                 }
 
                 // Save the return value of the overlayered or extended method
-                System.Boolean ret_DLWLOLicensingRoleRequirementsSummaryTable_shouldThrowExceptionOnZeroDelete_local = false;
+                System.Boolean baseReturnValue = false;
                 // make base call to original method
-                ret_DLWLOLicensingRoleRequirementsSummaryTable_shouldThrowExceptionOnZeroDelete_local = base.shouldThrowExceptionOnZeroDelete();
+                baseReturnValue = base.shouldThrowExceptionOnZeroDelete();
 
                 // call Post-Event Handlers
-                ret_DLWLOLicensingRoleRequirementsSummaryTable_shouldThrowExceptionOnZeroDelete = ret_DLWLOLicensingRoleRequirementsSummaryTable_shouldThrowExceptionOnZeroDelete_local;
+                returnValue = baseReturnValue;
             
                 if (DLWLOLicensingRoleRequirementsSummaryTable.DLWLOLicensingRoleRequirementsSummaryTable_Post_shouldThrowExceptionOnZeroDelete != null)
                 {
-                    xppPrePostArgsDLWLOLicensingRoleRequirementsSummaryTable_shouldThrowExceptionOnZeroDelete.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    xppPrePostArgsDLWLOLicensingRoleRequirementsSummaryTable_shouldThrowExceptionOnZeroDelete.setReturnValue(ret_DLWLOLicensingRoleRequirementsSummaryTable_shouldThrowExceptionOnZeroDelete);
-                    DLWLOLicensingRoleRequirementsSummaryTable.DLWLOLicensingRoleRequirementsSummaryTable_Post_shouldThrowExceptionOnZeroDelete(xppPrePostArgsDLWLOLicensingRoleRequirementsSummaryTable_shouldThrowExceptionOnZeroDelete);
-                    ret_DLWLOLicensingRoleRequirementsSummaryTable_shouldThrowExceptionOnZeroDelete = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(xppPrePostArgsDLWLOLicensingRoleRequirementsSummaryTable_shouldThrowExceptionOnZeroDelete.getReturnValue());
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(returnValue);
+                    DLWLOLicensingRoleRequirementsSummaryTable.DLWLOLicensingRoleRequirementsSummaryTable_Post_shouldThrowExceptionOnZeroDelete(prePostArgs);
+                    returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(prePostArgs.getReturnValue());
                 }
 
 
@@ -317,33 +315,33 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:DLWLOLicensingRoleRequirementsSummaryTable.shouldThrowExceptionOnZeroDelete", 1, "contoso");
                 }
             }
-                return ret_DLWLOLicensingRoleRequirementsSummaryTable_shouldThrowExceptionOnZeroDelete;
+                return returnValue;
         }
 
         private System.Collections.Generic.Stack<int> shouldThrowExceptionOnZeroDeleteStack(string _methodName)
         {
             System.Collections.Generic.Stack<int> ret;
 
-            if (shouldThrowExceptionOnZeroDelete_Stack == null)
+            if (invocationStacks == null)
             {
-                shouldThrowExceptionOnZeroDelete_Stack = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+                invocationStacks = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
             }
 
-            if (shouldThrowExceptionOnZeroDelete_Stack.TryGetValue(_methodName, out ret))
+            if (invocationStacks.TryGetValue(_methodName, out ret))
             {
                 return ret;
             }
 
             ret = new System.Collections.Generic.Stack<int>();
 
-            shouldThrowExceptionOnZeroDelete_Stack.Add(_methodName, ret);
+            invocationStacks.Add(_methodName, ret);
 
             return ret;
         }
 
         private void shouldThrowExceptionOnZeroDeleteRemoveStack(string _methodName)
         {
-            this.shouldThrowExceptionOnZeroDelete_Stack.Remove(_methodName);
+            this.invocationStacks.Remove(_methodName);
         }
 
         
