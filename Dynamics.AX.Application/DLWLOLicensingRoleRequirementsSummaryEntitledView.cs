@@ -83,12 +83,12 @@ namespace Dynamics.AX.Application
         public static string computedColumn_EntitledCore()
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
-            var enterMethod = false;
+            var enteredPublisherScope = false;
             string result;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOLicensingRoleRequirementsSummaryEntitledView.xpp", "Dynamics.AX.Application.DLWLOLicensingRoleRequirementsSummaryEntitledView::computedColumn_Entitled", 13);
-                enterMethod = ManagedSessionState.EnterPublisherScope(@"table:DLWLOLicensingRoleRequirementsSummaryEntitledView.computedColumn_Entitled", 1, @"ixsalio");
+                enteredPublisherScope = ManagedSessionState.EnterPublisherScope(@"table:DLWLOLicensingRoleRequirementsSummaryEntitledView.computedColumn_Entitled", 1, @"ixsalio");
                 if (PreComputedColumnEntitled != null || PostComputedColumnEntitled != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(null);
@@ -110,7 +110,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOLicensingRoleRequirementsSummaryEntitledView.xpp", "Dynamics.AX.Application.DLWLOLicensingRoleRequirementsSummaryEntitledView::computedColumn_Entitled", 13);
-                if (enterMethod)
+                if (enteredPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope(@"table:DLWLOLicensingRoleRequirementsSummaryEntitledView.computedColumn_Entitled", 1, @"ixsalio");
                 }
@@ -150,12 +150,12 @@ namespace Dynamics.AX.Application
         public static string computedColumn_NotEntitledCore()
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
-            var enterMethod = false;
+            var enteredPublisherScope = false;
             string result;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOLicensingRoleRequirementsSummaryEntitledView.xpp", "Dynamics.AX.Application.DLWLOLicensingRoleRequirementsSummaryEntitledView::computedColumn_NotEntitled", 24);
-                enterMethod = ManagedSessionState.EnterPublisherScope(@"table:DLWLOLicensingRoleRequirementsSummaryEntitledView.computedColumn_NotEntitled", 1, @"ixsalio");
+                enteredPublisherScope = ManagedSessionState.EnterPublisherScope(@"table:DLWLOLicensingRoleRequirementsSummaryEntitledView.computedColumn_NotEntitled", 1, @"ixsalio");
                 if (PreComputedColumnNotEntitled != null || PostComputedColumnNotEntitled != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(null);
@@ -177,7 +177,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOLicensingRoleRequirementsSummaryEntitledView.xpp", "Dynamics.AX.Application.DLWLOLicensingRoleRequirementsSummaryEntitledView::computedColumn_NotEntitled", 24);
-                if (enterMethod)
+                if (enteredPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope(@"table:DLWLOLicensingRoleRequirementsSummaryEntitledView.computedColumn_NotEntitled", 1, @"ixsalio");
                 }
@@ -217,12 +217,12 @@ namespace Dynamics.AX.Application
         public static string computedColumn_NotRequiredCore()
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
-            var enterMethod = false;
+            var enteredPublisherScope = false;
             string result;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOLicensingRoleRequirementsSummaryEntitledView.xpp", "Dynamics.AX.Application.DLWLOLicensingRoleRequirementsSummaryEntitledView::computedColumn_NotRequired", 34);
-                enterMethod = ManagedSessionState.EnterPublisherScope(@"table:DLWLOLicensingRoleRequirementsSummaryEntitledView.computedColumn_NotRequired", 1, @"ixsalio");
+                enteredPublisherScope = ManagedSessionState.EnterPublisherScope(@"table:DLWLOLicensingRoleRequirementsSummaryEntitledView.computedColumn_NotRequired", 1, @"ixsalio");
                 if (PreComputedColumnNotRequired != null || PostComputedColumnNotRequired != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(null);
@@ -244,7 +244,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOLicensingRoleRequirementsSummaryEntitledView.xpp", "Dynamics.AX.Application.DLWLOLicensingRoleRequirementsSummaryEntitledView::computedColumn_NotRequired", 34);
-                if (enterMethod)
+                if (enteredPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope(@"table:DLWLOLicensingRoleRequirementsSummaryEntitledView.computedColumn_NotRequired", 1, @"ixsalio");
                 }
@@ -354,26 +354,26 @@ namespace Dynamics.AX.Application
 
         private Stack<int> GetCocStack(string _sName)
         {
-            if (cocStacks == null)
+            if (invocationStacks == null)
             {
-                cocStacks = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+                invocationStacks = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
             }
-            if (cocStacks.TryGetValue(_sName, out Stack<int> result))
+            if (invocationStacks.TryGetValue(_sName, out Stack<int> result))
             {
                 return result;
             }
             result = new Stack<int>();
-            cocStacks.Add(_sName, result);
+            invocationStacks.Add(_sName, result);
             return result;
         }
 
         private void RemoveCocStack(string _sName)
         {
-            cocStacks.Remove(_sName);
+            invocationStacks.Remove(_sName);
         }
 
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Collections.Generic.Dictionary<string, Stack<int>> cocStacks;
+        private System.Collections.Generic.Dictionary<string, Stack<int>> invocationStacks;
 
         public class DLWLOLicensingRoleRequirementsSummaryEntitledViewCoCHelper
         {
@@ -385,15 +385,13 @@ namespace Dynamics.AX.Application
             public static string InvokeComputedColumnEntitled(DLWLOLicensingRoleRequirementsSummaryEntitledView instance)
             {
                 {
-                    var __local__depth = GetComputedColumnEntitledDepth();
-                    Stack<int> __local__stack = __local__depth;
-                    if (__local__depth != null && computedColumn_EntitledList != null && __local__stack.Count != 0)
+                    var currentStack = GetComputedColumnEntitledDepth();
+                    if (currentStack != null && computedColumn_EntitledList != null && currentStack.Count != 0)
                     {
                         int instanceLevel;
-                        if ((instanceLevel = __local__stack.Peek()) < computedColumn_EntitledList.Count)
+                        if ((instanceLevel = currentStack.Peek()) < computedColumn_EntitledList.Count)
                         {
                             var methodToInvoke = computedColumn_EntitledList[instanceLevel];
-                            var currentStack = __local__stack;
                             currentStack.Pop();
                             currentStack.Push(instanceLevel + 1);
                             return methodToInvoke.Invoke();
@@ -407,15 +405,13 @@ namespace Dynamics.AX.Application
             public static string InvokeComputedColumnNotEntitled(DLWLOLicensingRoleRequirementsSummaryEntitledView instance)
             {
                 {
-                    var __local__depth = GetComputedColumnNotEntitledDepth();
-                    Stack<int> __local__stack = __local__depth;
-                    if (__local__depth != null && computedColumn_NotEntitledList != null && __local__stack.Count != 0)
+                    var currentStack = GetComputedColumnNotEntitledDepth();
+                    if (currentStack != null && computedColumn_NotEntitledList != null && currentStack.Count != 0)
                     {
                         int instanceLevel;
-                        if ((instanceLevel = __local__stack.Peek()) < computedColumn_NotEntitledList.Count)
+                        if ((instanceLevel = currentStack.Peek()) < computedColumn_NotEntitledList.Count)
                         {
                             var methodToInvoke = computedColumn_NotEntitledList[instanceLevel];
-                            var currentStack = __local__stack;
                             currentStack.Pop();
                             currentStack.Push(instanceLevel + 1);
                             return methodToInvoke.Invoke();
@@ -429,15 +425,13 @@ namespace Dynamics.AX.Application
             public static string InvokeComputedColumnNotRequired(DLWLOLicensingRoleRequirementsSummaryEntitledView instance)
             {
                 {
-                    var __local__depth = GetComputedColumnNotRequiredDepth();
-                    Stack<int> __local__stack = __local__depth;
-                    if (__local__depth != null && computedColumn_NotRequiredList != null && __local__stack.Count != 0)
+                    var currentStack = GetComputedColumnNotRequiredDepth();
+                    if (currentStack != null && computedColumn_NotRequiredList != null && currentStack.Count != 0)
                     {
                         int instanceLevel;
-                        if ((instanceLevel = __local__stack.Peek()) < computedColumn_NotRequiredList.Count)
+                        if ((instanceLevel = currentStack.Peek()) < computedColumn_NotRequiredList.Count)
                         {
                             var methodToInvoke = computedColumn_NotRequiredList[instanceLevel];
-                            var currentStack = __local__stack;
                             currentStack.Pop();
                             currentStack.Push(instanceLevel + 1);
                             return methodToInvoke.Invoke();

@@ -26,7 +26,7 @@ namespace Dynamics.AX.Application
         static public Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate pre_computedColumn_NotRequired;
         static public Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate post_computedColumn_NotRequired;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> static_session_map;
+        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> invocationStacks;
 
         public DLWLOLicensingRoleRequirementsSummaryNotEntitledView()
             : base(DLWLOLicensingRoleRequirementsSummaryNotEntitledView.__k_DLWLOLicensingRoleRequirementsSummaryNotEntitledViewId)
@@ -83,7 +83,7 @@ namespace Dynamics.AX.Application
         
         public static string computedColumn_EntitledOriginal()
         {
-            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs pre_event_args = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool ctx_scope_211_54039794_ctx_buffer = false;
             string result;
             try
@@ -92,10 +92,10 @@ namespace Dynamics.AX.Application
                 ctx_scope_211_54039794_ctx_buffer = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"table:DLWLOLicensingRoleRequirementsSummaryNotEntitledView.computedColumn_Entitled", 1, @"ixsalio");
                 if ((DLWLOLicensingRoleRequirementsSummaryNotEntitledView.pre_computedColumn_Entitled != null) || (DLWLOLicensingRoleRequirementsSummaryNotEntitledView.post_computedColumn_Entitled != null))
                 {
-                    pre_event_args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
+                    prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
                     if (DLWLOLicensingRoleRequirementsSummaryNotEntitledView.pre_computedColumn_Entitled != null)
                     {
-                        DLWLOLicensingRoleRequirementsSummaryNotEntitledView.pre_computedColumn_Entitled(pre_event_args);
+                        DLWLOLicensingRoleRequirementsSummaryNotEntitledView.pre_computedColumn_Entitled(prePostArgs);
                     }
                 }
                 DictView dictView = (DictView)(new DictView(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id("DLWLOLicensingRoleRequirementsSummaryNotEntitledView"))).VerifyKernelClass();
@@ -108,10 +108,10 @@ namespace Dynamics.AX.Application
                 result = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(formatstring, tmp_local_array);
                 if (DLWLOLicensingRoleRequirementsSummaryNotEntitledView.post_computedColumn_Entitled != null)
                 {
-                    ((Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs)pre_event_args).setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    ((Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs)pre_event_args).setReturnValue(result);
-                    DLWLOLicensingRoleRequirementsSummaryNotEntitledView.post_computedColumn_Entitled(pre_event_args);
-                    result = global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(((Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs)pre_event_args).getReturnValue());
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(result);
+                    DLWLOLicensingRoleRequirementsSummaryNotEntitledView.post_computedColumn_Entitled(prePostArgs);
+                    result = global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
             finally
@@ -157,7 +157,7 @@ namespace Dynamics.AX.Application
         
         public static string computedColumn_NotEntitledOriginal()
         {
-            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs pre_event_args = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool ctx_scope_240_54039794_ctx_buffer = false;
             string result;
             try
@@ -166,10 +166,10 @@ namespace Dynamics.AX.Application
                 ctx_scope_240_54039794_ctx_buffer = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"table:DLWLOLicensingRoleRequirementsSummaryNotEntitledView.computedColumn_NotEntitled", 1, @"ixsalio");
                 if ((DLWLOLicensingRoleRequirementsSummaryNotEntitledView.pre_computedColumn_NotEntitled != null) || (DLWLOLicensingRoleRequirementsSummaryNotEntitledView.post_computedColumn_NotEntitled != null))
                 {
-                    pre_event_args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
+                    prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
                     if (DLWLOLicensingRoleRequirementsSummaryNotEntitledView.pre_computedColumn_NotEntitled != null)
                     {
-                        DLWLOLicensingRoleRequirementsSummaryNotEntitledView.pre_computedColumn_NotEntitled(pre_event_args);
+                        DLWLOLicensingRoleRequirementsSummaryNotEntitledView.pre_computedColumn_NotEntitled(prePostArgs);
                     }
                 }
                 DictView dictView = (DictView)(new DictView(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id("DLWLOLicensingRoleRequirementsSummaryNotEntitledView"))).VerifyKernelClass();
@@ -182,10 +182,10 @@ namespace Dynamics.AX.Application
                 result = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(formatstring, tmp_local_array);
                 if (DLWLOLicensingRoleRequirementsSummaryNotEntitledView.post_computedColumn_NotEntitled != null)
                 {
-                    ((Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs)pre_event_args).setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    ((Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs)pre_event_args).setReturnValue(result);
-                    DLWLOLicensingRoleRequirementsSummaryNotEntitledView.post_computedColumn_NotEntitled(pre_event_args);
-                    result = global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(((Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs)pre_event_args).getReturnValue());
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(result);
+                    DLWLOLicensingRoleRequirementsSummaryNotEntitledView.post_computedColumn_NotEntitled(prePostArgs);
+                    result = global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
             finally
@@ -231,7 +231,7 @@ namespace Dynamics.AX.Application
         
         public static string computedColumn_NotRequiredOriginal()
         {
-            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs pre_event_args = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool ctx_scope_267_54039794_ctx_buffer = false;
             string result;
             try
@@ -240,10 +240,10 @@ namespace Dynamics.AX.Application
                 ctx_scope_267_54039794_ctx_buffer = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"table:DLWLOLicensingRoleRequirementsSummaryNotEntitledView.computedColumn_NotRequired", 1, @"ixsalio");
                 if ((DLWLOLicensingRoleRequirementsSummaryNotEntitledView.pre_computedColumn_NotRequired != null) || (DLWLOLicensingRoleRequirementsSummaryNotEntitledView.post_computedColumn_NotRequired != null))
                 {
-                    pre_event_args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
+                    prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
                     if (DLWLOLicensingRoleRequirementsSummaryNotEntitledView.pre_computedColumn_NotRequired != null)
                     {
-                        DLWLOLicensingRoleRequirementsSummaryNotEntitledView.pre_computedColumn_NotRequired(pre_event_args);
+                        DLWLOLicensingRoleRequirementsSummaryNotEntitledView.pre_computedColumn_NotRequired(prePostArgs);
                     }
                 }
                 DictView dictView = (DictView)(new DictView(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id("DLWLOLicensingRoleRequirementsSummaryNotEntitledView"))).VerifyKernelClass();
@@ -255,10 +255,10 @@ namespace Dynamics.AX.Application
                 result = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(formatstring, tmp_local_array);
                 if (DLWLOLicensingRoleRequirementsSummaryNotEntitledView.post_computedColumn_NotRequired != null)
                 {
-                    ((Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs)pre_event_args).setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    ((Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs)pre_event_args).setReturnValue(result);
-                    DLWLOLicensingRoleRequirementsSummaryNotEntitledView.post_computedColumn_NotRequired(pre_event_args);
-                    result = global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(((Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs)pre_event_args).getReturnValue());
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(result);
+                    DLWLOLicensingRoleRequirementsSummaryNotEntitledView.post_computedColumn_NotRequired(prePostArgs);
+                    result = global::Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
             finally
@@ -273,29 +273,29 @@ namespace Dynamics.AX.Application
             return result;
         }
 
-        private System.Collections.Generic.Stack<int> getMapTable(string mapName)
+        private System.Collections.Generic.Stack<int> getInvocationStack(string key)
         {
-            if (this.static_session_map == null)
+            if (this.invocationStacks == null)
             {
-                this.static_session_map = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+                this.invocationStacks = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
             }
 
             System.Collections.Generic.Stack<int> result;
-            if (this.static_session_map.TryGetValue(mapName, out result))
+            if (this.invocationStacks.TryGetValue(key, out result))
             {
                 return result;
             }
 
             result = new System.Collections.Generic.Stack<int>();
 
-            this.static_session_map.Add(mapName, result);
+            this.invocationStacks.Add(key, result);
 
             return result;
         }
 
-        private void removeMapTable(string mapName)
+        private void removeInvocationStack(string key)
         {
-            this.static_session_map.Remove(mapName);
+            this.invocationStacks.Remove(key);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
@@ -532,10 +532,9 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static string SysCompiledCocMethodcomputedColumn_Entitled(DLWLOLicensingRoleRequirementsSummaryNotEntitledView _instance)
             {
-                System.Collections.Generic.Stack<int> index = (System.Collections.Generic.Stack<int>)DLWLOLicensingRoleRequirementsSummaryNotEntitledView.static_stack_index;
-                System.Collections.Generic.Stack<int> indexStack = index;
+                System.Collections.Generic.Stack<int> indexStack = DLWLOLicensingRoleRequirementsSummaryNotEntitledView.static_stack_index;
 
-                if (index != null && computedColumn_EntitledList != null && indexStack.Count != 0)
+                if (indexStack != null && computedColumn_EntitledList != null && indexStack.Count != 0)
                 {
                     int methodIndex = indexStack.Peek();
                     if (methodIndex < computedColumn_EntitledList.Count)
@@ -554,10 +553,9 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static string SysCompiledCocMethodcomputedColumn_NotEntitled(DLWLOLicensingRoleRequirementsSummaryNotEntitledView _instance)
             {
-                System.Collections.Generic.Stack<int> index = (System.Collections.Generic.Stack<int>)DLWLOLicensingRoleRequirementsSummaryNotEntitledView.static_stack_index0;
-                System.Collections.Generic.Stack<int> indexStack = index;
+                System.Collections.Generic.Stack<int> indexStack = DLWLOLicensingRoleRequirementsSummaryNotEntitledView.static_stack_index0;
 
-                if (index != null && computedColumn_NotEntitledList != null && indexStack.Count != 0)
+                if (indexStack != null && computedColumn_NotEntitledList != null && indexStack.Count != 0)
                 {
                     int methodIndex = indexStack.Peek();
                     if (methodIndex < computedColumn_NotEntitledList.Count)
@@ -576,10 +574,9 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static string SysCompiledCocMethodcomputedColumn_NotRequired(DLWLOLicensingRoleRequirementsSummaryNotEntitledView _instance)
             {
-                System.Collections.Generic.Stack<int> index = (System.Collections.Generic.Stack<int>)DLWLOLicensingRoleRequirementsSummaryNotEntitledView.static_stack_index1;
-                System.Collections.Generic.Stack<int> indexStack = index;
+                System.Collections.Generic.Stack<int> indexStack = DLWLOLicensingRoleRequirementsSummaryNotEntitledView.static_stack_index1;
 
-                if (index != null && computedColumn_NotRequiredList != null && indexStack.Count != 0)
+                if (indexStack != null && computedColumn_NotRequiredList != null && indexStack.Count != 0)
                 {
                     int methodIndex = indexStack.Peek();
                     if (methodIndex < computedColumn_NotRequiredList.Count)

@@ -29,11 +29,11 @@ namespace Dynamics.AX.Application
                 __k_EnforceViewPermissions_ID = PredefinedFunctions.Fieldname2id(__k_DLWLOLicensingUserRequirementsDetailedViewId, "EnforceViewPermissions");
                 __k_DLWLOIdx_Idx_ID = PredefinedFunctions.Indexname2id(__k_DLWLOLicensingUserRequirementsDetailedViewId, "DLWLOIdx");
             }
-            catch (System.Exception _cppParam0)
+            catch (System.Exception exception)
             {
                 throw new System.ApplicationException(
                     "InvalidObjectIDAssignment: No ID could be assigned by runtime",
-                    _cppParam0);
+                    exception);
             }
         }
 
@@ -431,11 +431,11 @@ namespace Dynamics.AX.Application
         /// </summary>
         public DLWLOLicensingUserRequirementsDetailedView orig()
         {
-            Microsoft.Dynamics.Ax.Xpp.Common _cppReturnLocalVar = base.orig();
+            Microsoft.Dynamics.Ax.Xpp.Common record = base.orig();
             DLWLOLicensingUserRequirementsDetailedView _result;
-            if (_cppReturnLocalVar.GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+            if (record.GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
-                _result = (DLWLOLicensingUserRequirementsDetailedView)_cppReturnLocalVar.GetMapTable();
+                _result = (DLWLOLicensingUserRequirementsDetailedView)record.GetMapTable();
             }
             else
             {
@@ -455,11 +455,11 @@ namespace Dynamics.AX.Application
         /// </summary>
         public DLWLOLicensingUserRequirementsDetailedView data()
         {
-            Microsoft.Dynamics.Ax.Xpp.Common _cppReturnLocalVar = base.data();
+            Microsoft.Dynamics.Ax.Xpp.Common record = base.data();
             DLWLOLicensingUserRequirementsDetailedView _result;
-            if (_cppReturnLocalVar.GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+            if (record.GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
-                _result = (DLWLOLicensingUserRequirementsDetailedView)_cppReturnLocalVar.GetMapTable();
+                _result = (DLWLOLicensingUserRequirementsDetailedView)record.GetMapTable();
             }
             else
             {
@@ -477,11 +477,11 @@ namespace Dynamics.AX.Application
         /// </param>
         public DLWLOLicensingUserRequirementsDetailedView data(Microsoft.Dynamics.Ax.Xpp.Common _cppParam0)
         {
-            Microsoft.Dynamics.Ax.Xpp.Common _cppReturnLocalVar = base.data(_cppParam0);
+            Microsoft.Dynamics.Ax.Xpp.Common record = base.data(_cppParam0);
             DLWLOLicensingUserRequirementsDetailedView _result;
-            if (_cppReturnLocalVar.GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+            if (record.GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
-                _result = (DLWLOLicensingUserRequirementsDetailedView)_cppReturnLocalVar.GetMapTable();
+                _result = (DLWLOLicensingUserRequirementsDetailedView)record.GetMapTable();
             }
             else
             {
@@ -519,12 +519,12 @@ namespace Dynamics.AX.Application
         public static string computedColumn_EntitledOrig()
         {
             XppPrePostArgs args = default(XppPrePostArgs);
-            var _publisherSessionContext = false;
+            var enteredPublisherScope = false;
             string _result;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXLicenseOptimization\AxView_DLWLOLicensingUserRequirementsDetailedView.xpp", "Dynamics.AX.Application.DLWLOLicensingUserRequirementsDetailedView::computedColumn_Entitled", 13);
-                _publisherSessionContext = ManagedSessionState.EnterPublisherScope("table:DLWLOLicensingUserRequirementsDetailedView.computedColumn_Entitled", 1, "ixsalio");
+                enteredPublisherScope = ManagedSessionState.EnterPublisherScope("table:DLWLOLicensingUserRequirementsDetailedView.computedColumn_Entitled", 1, "ixsalio");
                 if (computedColumn_Entitled_PreHandler != null || computedColumn_Entitled_PostHandler != null)
                 {
                     args = new XppPrePostArgs(null);
@@ -554,7 +554,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXLicenseOptimization\AxView_DLWLOLicensingUserRequirementsDetailedView.xpp", "Dynamics.AX.Application.DLWLOLicensingUserRequirementsDetailedView::computedColumn_Entitled", 13);
-                if (_publisherSessionContext)
+                if (enteredPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:DLWLOLicensingUserRequirementsDetailedView.computedColumn_Entitled", 1, "ixsalio");
                 }
@@ -589,12 +589,12 @@ namespace Dynamics.AX.Application
         public static string computedColumn_NotEntitledOrig()
         {
             XppPrePostArgs args = default(XppPrePostArgs);
-            var _publisherSessionContext = false;
+            var enteredPublisherScope = false;
             string _result;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXLicenseOptimization\AxView_DLWLOLicensingUserRequirementsDetailedView.xpp", "Dynamics.AX.Application.DLWLOLicensingUserRequirementsDetailedView::computedColumn_NotEntitled", 24);
-                _publisherSessionContext = ManagedSessionState.EnterPublisherScope("table:DLWLOLicensingUserRequirementsDetailedView.computedColumn_NotEntitled", 1, "ixsalio");
+                enteredPublisherScope = ManagedSessionState.EnterPublisherScope("table:DLWLOLicensingUserRequirementsDetailedView.computedColumn_NotEntitled", 1, "ixsalio");
                 if (computedColumn_NotEntitled_PreHandler != null || computedColumn_NotEntitled_PostHandler != null)
                 {
                     args = new XppPrePostArgs(null);
@@ -624,7 +624,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXLicenseOptimization\AxView_DLWLOLicensingUserRequirementsDetailedView.xpp", "Dynamics.AX.Application.DLWLOLicensingUserRequirementsDetailedView::computedColumn_NotEntitled", 24);
-                if (_publisherSessionContext)
+                if (enteredPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:DLWLOLicensingUserRequirementsDetailedView.computedColumn_NotEntitled", 1, "ixsalio");
                 }
@@ -659,12 +659,12 @@ namespace Dynamics.AX.Application
         public static string computedColumn_NotRequiredOrig()
         {
             XppPrePostArgs args = default(XppPrePostArgs);
-            var _publisherSessionContext = false;
+            var enteredPublisherScope = false;
             string _result;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXLicenseOptimization\AxView_DLWLOLicensingUserRequirementsDetailedView.xpp", "Dynamics.AX.Application.DLWLOLicensingUserRequirementsDetailedView::computedColumn_NotRequired", 34);
-                _publisherSessionContext = ManagedSessionState.EnterPublisherScope("table:DLWLOLicensingUserRequirementsDetailedView.computedColumn_NotRequired", 1, "ixsalio");
+                enteredPublisherScope = ManagedSessionState.EnterPublisherScope("table:DLWLOLicensingUserRequirementsDetailedView.computedColumn_NotRequired", 1, "ixsalio");
                 if (computedColumn_NotRequired_PreHandler != null || computedColumn_NotRequired_PostHandler != null)
                 {
                     args = new XppPrePostArgs(null);
@@ -693,7 +693,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXLicenseOptimization\AxView_DLWLOLicensingUserRequirementsDetailedView.xpp", "Dynamics.AX.Application.DLWLOLicensingUserRequirementsDetailedView::computedColumn_NotRequired", 34);
-                if (_publisherSessionContext)
+                if (enteredPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:DLWLOLicensingUserRequirementsDetailedView.computedColumn_NotRequired", 1, "ixsalio");
                 }
@@ -765,23 +765,23 @@ namespace Dynamics.AX.Application
             }
         }
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> coCState;
+        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> invocationStacks;
         private System.Collections.Generic.Stack<int> coCStateEntry(string key)
         {
-            if (coCState == null)
-                coCState = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+            if (invocationStacks == null)
+                invocationStacks = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
             System.Collections.Generic.Stack<int> stack;
-            if (coCState.TryGetValue(key, out stack))
+            if (invocationStacks.TryGetValue(key, out stack))
             {
                 return stack;
             }
             stack = new System.Collections.Generic.Stack<int>();
-            coCState.Add(key, stack);
+            invocationStacks.Add(key, stack);
             return stack;
         }
         private void coCStateEntryDispose(string key)
         {
-            coCState.Remove(key);
+            invocationStacks.Remove(key);
         }
 
         [System.Runtime.CompilerServices.SpecialName]

@@ -33,7 +33,7 @@ namespace Dynamics.AX.Application
         public static XppPrePostDelegate Post_computedColumn_NotRequired;
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> executionIndices = null;
+        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> invocationStacks = null;
         
         
         public DLWLOLicensingUserRequirementsSummaryView() : 
@@ -178,22 +178,22 @@ namespace Dynamics.AX.Application
 
         public static string computedColumn_Entitled_orig()
         {
-            XppPrePostArgs preParameters = default(XppPrePostArgs);
-            bool enterScopes = false;
+            XppPrePostArgs prePostArgs = default(XppPrePostArgs);
+            bool enteredPublisherScope = false;
             string returnVar;
             try {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOLicensingUserRequirementsSummaryView.xpp",
                                "Dynamics.AX.Application.DLWLOLicensingUserRequirementsSummaryView::computedColumn_Entitled",
                                13u);
 
-                enterScopes = ManagedSessionState.EnterPublisherScope("table:DLWLOLicensingUserRequirementsSummaryView.computedColumn_Entitled", 1, "ixsalio");
+                enteredPublisherScope = ManagedSessionState.EnterPublisherScope("table:DLWLOLicensingUserRequirementsSummaryView.computedColumn_Entitled", 1, "ixsalio");
 
                 if ((Pre_computedColumn_Entitled != null) || (Post_computedColumn_Entitled != null))
                 {
-                    preParameters = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
+                    prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
                     if (Pre_computedColumn_Entitled != null)
                     {
-                        Pre_computedColumn_Entitled(preParameters);
+                        Pre_computedColumn_Entitled(prePostArgs);
                     }
                 }
     
@@ -208,16 +208,16 @@ namespace Dynamics.AX.Application
 
                 if (Post_computedColumn_Entitled != null)
                 {
-                    preParameters.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    preParameters.setReturnValue(returnVar);
-                    Post_computedColumn_Entitled(preParameters);
-                    returnVar = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(preParameters.getReturnValue());
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(returnVar);
+                    Post_computedColumn_Entitled(prePostArgs);
+                    returnVar = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             } finally {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOLicensingUserRequirementsSummaryView.xpp",
                                "Dynamics.AX.Application.DLWLOLicensingUserRequirementsSummaryView::computedColumn_Entitled",
                                13u);
-                if (enterScopes)
+                if (enteredPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:DLWLOLicensingUserRequirementsSummaryView.computedColumn_Entitled", 1, "ixsalio");
                 }
@@ -251,22 +251,22 @@ namespace Dynamics.AX.Application
 
         public static string computedColumn_NotEntitled_orig()
         {
-            XppPrePostArgs preParameters = default(XppPrePostArgs);
-            bool enterScopes = false;
+            XppPrePostArgs prePostArgs = default(XppPrePostArgs);
+            bool enteredPublisherScope = false;
             string returnVar;
             try {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOLicensingUserRequirementsSummaryView.xpp",
                                "Dynamics.AX.Application.DLWLOLicensingUserRequirementsSummaryView::computedColumn_NotEntitled",
                                24u);
 
-                enterScopes = ManagedSessionState.EnterPublisherScope("table:DLWLOLicensingUserRequirementsSummaryView.computedColumn_NotEntitled", 1, "ixsalio");
+                enteredPublisherScope = ManagedSessionState.EnterPublisherScope("table:DLWLOLicensingUserRequirementsSummaryView.computedColumn_NotEntitled", 1, "ixsalio");
 
                 if ((Pre_computedColumn_NotEntitled != null) || (Post_computedColumn_NotEntitled != null))
                 {
-                    preParameters = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
+                    prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
                     if (Pre_computedColumn_NotEntitled != null)
                     {
-                        Pre_computedColumn_NotEntitled(preParameters);
+                        Pre_computedColumn_NotEntitled(prePostArgs);
                     }
                 }
 
@@ -280,16 +280,16 @@ namespace Dynamics.AX.Application
 
 				if (Post_computedColumn_NotEntitled != null)
                 {
-                    preParameters.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    preParameters.setReturnValue(returnVar);
-                    Post_computedColumn_NotEntitled(preParameters);
-                    returnVar = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(preParameters.getReturnValue());
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(returnVar);
+                    Post_computedColumn_NotEntitled(prePostArgs);
+                    returnVar = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             } finally {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOLicensingUserRequirementsSummaryView.xpp",
                                "Dynamics.AX.Application.DLWLOLicensingUserRequirementsSummaryView::computedColumn_NotEntitled",
                                24u);
-                if (enterScopes)
+                if (enteredPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:DLWLOLicensingUserRequirementsSummaryView.computedColumn_NotEntitled", 1, "ixsalio");
                 }
@@ -323,22 +323,22 @@ namespace Dynamics.AX.Application
 
         public static string computedColumn_NotRequired_orig()
         {
-            XppPrePostArgs preParameters = default(XppPrePostArgs);
-            bool enterScopes = false;
+            XppPrePostArgs prePostArgs = default(XppPrePostArgs);
+            bool enteredPublisherScope = false;
             string returnVar;
             try {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOLicensingUserRequirementsSummaryView.xpp",
                                "Dynamics.AX.Application.DLWLOLicensingUserRequirementsSummaryView::computedColumn_NotRequired",
                                34u);
 
-                enterScopes = ManagedSessionState.EnterPublisherScope("table:DLWLOLicensingUserRequirementsSummaryView.computedColumn_NotRequired", 1, "ixsalio");
+                enteredPublisherScope = ManagedSessionState.EnterPublisherScope("table:DLWLOLicensingUserRequirementsSummaryView.computedColumn_NotRequired", 1, "ixsalio");
 
                 if ((Pre_computedColumn_NotRequired != null) || (Post_computedColumn_NotRequired != null))
                 {
-                    preParameters = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
+                    prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
                     if (Pre_computedColumn_NotRequired != null)
                     {
-                        Pre_computedColumn_NotRequired(preParameters);
+                        Pre_computedColumn_NotRequired(prePostArgs);
                     }
                 }
 
@@ -351,16 +351,16 @@ namespace Dynamics.AX.Application
 
                 if (Post_computedColumn_NotRequired != null)
                 {
-                    preParameters.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    preParameters.setReturnValue(returnVar);
-                    Post_computedColumn_NotRequired(preParameters);
-                    returnVar = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(preParameters.getReturnValue());
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(returnVar);
+                    Post_computedColumn_NotRequired(prePostArgs);
+                    returnVar = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             } finally {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOLicensingUserRequirementsSummaryView.xpp",
                                "Dynamics.AX.Application.DLWLOLicensingUserRequirementsSummaryView::computedColumn_NotRequired",
                                34u);
-                if (enterScopes)
+                if (enteredPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:DLWLOLicensingUserRequirementsSummaryView.computedColumn_NotRequired", 1, "ixsalio");
                 }
@@ -370,25 +370,25 @@ namespace Dynamics.AX.Application
         }
 
 
-        private System.Collections.Generic.Stack<int> getStaticEntryCountStackFactory(string key)
+        private System.Collections.Generic.Stack<int> getInvocationStack(string key)
         {
-            if (this.executionIndices == null)
+            if (this.invocationStacks == null)
             {
-                this.executionIndices = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+                this.invocationStacks = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
             }
             System.Collections.Generic.Stack<int> indices;
-            if (this.executionIndices.TryGetValue(key, out indices))
+            if (this.invocationStacks.TryGetValue(key, out indices))
             {
                 return indices;
             }
             indices = new System.Collections.Generic.Stack<int>();
-            this.executionIndices.Add(key, indices);
+            this.invocationStacks.Add(key, indices);
             return indices;
         }
 
-        private void releaseStaticEntryCountStackFactory(string key)
+        private void removeInvocationStack(string key)
         {
-            this.executionIndices.Remove(key);
+            this.invocationStacks.Remove(key);
         }
 
         [SpecialName]

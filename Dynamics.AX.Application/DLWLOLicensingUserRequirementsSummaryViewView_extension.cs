@@ -61,36 +61,36 @@ namespace Dynamics.AX.Application
 
         public static System.String DLWLOComputedColumn_Counter()
         {
-            XppPrePostArgs __xppPrePostArgs = default(XppPrePostArgs);
-            bool __XppPublisherMethodCalled = false;
-            System.String __result;
+            XppPrePostArgs prePostArgs = default(XppPrePostArgs);
+            bool enteredPublisherScope = false;
+            System.String returnValue;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxClass_DLWLOLicensingUserRequirementsSummaryViewView_extension.xpp", "Dynamics.AX.Application.DLWLOLicensingUserRequirementsSummaryViewView_extension::DLWLOComputedColumn_Counter", 8u);
-                __XppPublisherMethodCalled = ManagedSessionState.EnterPublisherScope("class:DLWLOLicensingUserRequirementsSummaryViewView_extension.DLWLOComputedColumn_Counter", 1, "ixsalio");
+                enteredPublisherScope = ManagedSessionState.EnterPublisherScope("class:DLWLOLicensingUserRequirementsSummaryViewView_extension.DLWLOComputedColumn_Counter", 1, "ixsalio");
                 if (preEventHandler != null || postEventHandler != null)
                 {
-                    __xppPrePostArgs = new XppPrePostArgs((object)null);
+                    prePostArgs = new XppPrePostArgs(null);
                     if (preEventHandler != null)
                     {
-                        preEventHandler(__xppPrePostArgs);
+                        preEventHandler(prePostArgs);
                     }
                 }
-                __result = SysComputedColumn.@if(SysComputedColumn.isNullExpression(@"Counter"), SysComputedColumn.returnLiteral("0"), @"Counter");
+                returnValue = SysComputedColumn.@if(SysComputedColumn.isNullExpression(@"Counter"), SysComputedColumn.returnLiteral("0"), @"Counter");
                 if (postEventHandler != null)
                 {
-                    __xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    __xppPrePostArgs.setReturnValue(__result);
-                    postEventHandler(__xppPrePostArgs);
-                    __result = CastHelper.ObjectToString(__xppPrePostArgs.getReturnValue());
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(returnValue);
+                    postEventHandler(prePostArgs);
+                    returnValue = CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXLicenseOptimization\\AxClass_DLWLOLicensingUserRequirementsSummaryViewView_extension.xpp", "Dynamics.AX.Application.DLWLOLicensingUserRequirementsSummaryViewView_extension::DLWLOComputedColumn_Counter", 8u);
-                if (__XppPublisherMethodCalled) { ManagedSessionState.LeavePublisherScope("class:DLWLOLicensingUserRequirementsSummaryViewView_extension.DLWLOComputedColumn_Counter", 1, "ixsalio"); }
+                if (enteredPublisherScope) { ManagedSessionState.LeavePublisherScope("class:DLWLOLicensingUserRequirementsSummaryViewView_extension.DLWLOComputedColumn_Counter", 1, "ixsalio"); }
             }
-            return __result;
+            return returnValue;
         }
 
     }
