@@ -1,7 +1,7 @@
 namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.AX.Framework.Tacks.XppExecutionTraces;
+    using Microsoft.Dynamics.AX.XppExecutionTraces;
     using Microsoft.Dynamics.AX.Framework.XppCore;
     using Microsoft.Dynamics.AX.Metadata;
     using Microsoft.Dynamics.AX.Security;

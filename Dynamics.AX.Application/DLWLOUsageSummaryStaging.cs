@@ -5,7 +5,6 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.AX.Metadata.MetaModel;
     using Microsoft.Dynamics.AX.Metadata.Service;
     using Microsoft.Dynamics.AX.Data.Core;
-    using System.SystemExtensions;
     using System;
     using System.Diagnostics;
     using System.Runtime.CompilerServices;

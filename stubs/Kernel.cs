@@ -189,7 +189,6 @@ namespace Microsoft.Dynamics.AX.Metadata { internal class Marker { } }
 namespace Microsoft.Dynamics.AX.Runtime { internal class Marker { } }
 namespace Microsoft.Dynamics.AX.Data.Core { internal class Marker { } }
 namespace Microsoft.Dynamics.Xpp.TableValidatorXppInterop { internal class Marker { } }
-namespace Microsoft.Dynamics.AX.Framework.Tacks.XppExecutionTraces { internal class Marker { } }
 namespace Microsoft.Dynamics.AX.Framework.XppCore { internal class Marker { } }
 namespace Microsoft.Dynamics.AX.Security { internal class Marker { } }
 namespace Microsoft.Dynamics.AX.Xpp { internal class Marker { } }
@@ -201,4 +200,3 @@ namespace Microsoft.Dynamics.Ax.Xpp.Reflection { internal class Marker { } }
 namespace Microsoft.Dynamics.Ax.Xpp.Collections { internal class Marker { } }
 namespace Microsoft.Dynamics.Ax.Xpp.FormDataSources { internal class Marker { } }
 namespace Dynamics.AX.Application.Properties { internal class Marker { } }
-namespace System.SystemExtensions { internal class Marker { } }
