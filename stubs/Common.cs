@@ -88,7 +88,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 using SqliteCommand command = Session.Command(sql, fields.Select(f => Field(f.Id)));
                 values[Metadata.RecIdFieldId] = (long)command.ExecuteScalar();
             }
-            catch (SqliteException e) when (e.SqliteErrorCode == 19)
+            catch (SqliteException e) when (e.SqliteErrorCode == SQLitePCL.raw.SQLITE_CONSTRAINT)
             {
                 throw new DuplicateKeyException("Cannot create a record in " + Table.Name + ". The record already exists.", e);
             }
