@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application
     public static readonly int __k_DLWLOLicensingPrivilegeRequirementsSummaryViewView_extensionId;
     
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private static ConditionalWeakTable<LicensingPrivilegeRequirementsSummaryView, DLWLOLicensingPrivilegeRequirementsSummaryViewView_extension> hostToExtensionMap;
+    private static ConditionalWeakTable<LicensingPrivilegeRequirementsSummaryView, DLWLOLicensingPrivilegeRequirementsSummaryViewView_extension> __HostToExtensionMap__;
     
     public static XppPrePostDelegate __DLWLOComputedColumn_EntitledUsagePreDelegate;
     
@@ -32,7 +32,7 @@ namespace Dynamics.AX.Application
     {
       try
       {
-        hostToExtensionMap = new ConditionalWeakTable<LicensingPrivilegeRequirementsSummaryView, DLWLOLicensingPrivilegeRequirementsSummaryViewView_extension>();
+        __HostToExtensionMap__ = new ConditionalWeakTable<LicensingPrivilegeRequirementsSummaryView, DLWLOLicensingPrivilegeRequirementsSummaryViewView_extension>();
         ReflectionCallHelper.InitializeXppType("DLWLOLicensingPrivilegeRequirementsSummaryViewView_extension");
         __k_DLWLOLicensingPrivilegeRequirementsSummaryViewView_extensionId = PredefinedFunctions.ClassName2Id("DLWLOLicensingPrivilegeRequirementsSummaryViewView_extension");
       }
@@ -50,7 +50,7 @@ namespace Dynamics.AX.Application
     [DebuggerHidden]
     public static DLWLOLicensingPrivilegeRequirementsSummaryViewView_extension __GetExtensionFromHost__(LicensingPrivilegeRequirementsSummaryView _host)
     {
-      return hostToExtensionMap.GetOrCreateValue(_host);
+      return __HostToExtensionMap__.GetOrCreateValue(_host);
     }
 
     public static string DLWLOComputedColumn_EntitledUsage()
