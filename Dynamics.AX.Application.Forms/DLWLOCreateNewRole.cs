@@ -383,7 +383,7 @@ namespace Dynamics.AX.Application.Forms
             accessLevel = (AccessLevel)Xpp.CastHelper.ObjectToInt(Xpp.PredefinedFunctions.qpeek(values, 2));
         }
 
-        private static Xpp.exprNode accessLevelAndRequiredCondition(Xpp.Common view, int accessLevelField, AccessLevel accessLevel, int notRequiredField)
+        private static Xpp.exprNode accessLevelOrNotRequiredCondition(Xpp.Common view, int accessLevelField, AccessLevel accessLevel, int notRequiredField)
         {
             return Xpp.PredefinedFunctions.newBinNode(
                 Xpp.PredefinedFunctions.newBinNode(Xpp.PredefinedFunctions.newFieldExpr(view, accessLevelField), new Xpp.valueNode((int)accessLevel), OperatorEquals),
@@ -407,7 +407,7 @@ namespace Dynamics.AX.Application.Forms
                 Xpp.PredefinedFunctions.Where(
                     Xpp.PredefinedFunctions.newBinNode(
                         Xpp.PredefinedFunctions.newBinNode(Xpp.PredefinedFunctions.newFieldExpr(requirements, DLWLOLicensingDutyRequirementsDetailedView.__k_DutyIdentifier_ID), new Xpp.valueNode(dutyIdentifier), OperatorEquals),
-                        accessLevelAndRequiredCondition(requirements, DLWLOLicensingDutyRequirementsDetailedView.__k_AccessLevel_ID, accessLevel, DLWLOLicensingDutyRequirementsDetailedView.__k_NotRequired_ID),
+                        accessLevelOrNotRequiredCondition(requirements, DLWLOLicensingDutyRequirementsDetailedView.__k_AccessLevel_ID, accessLevel, DLWLOLicensingDutyRequirementsDetailedView.__k_NotRequired_ID),
                         OperatorAnd),
                     requirements);
 
@@ -438,7 +438,7 @@ namespace Dynamics.AX.Application.Forms
                 Xpp.PredefinedFunctions.Where(
                     Xpp.PredefinedFunctions.newBinNode(
                         Xpp.PredefinedFunctions.newBinNode(Xpp.PredefinedFunctions.newFieldExpr(requirements, DLWLOLicensingPrivilegeRequirementsDetailedView.__k_PrivilegeIdentifier_ID), new Xpp.valueNode(privilegeIdentifier), OperatorEquals),
-                        accessLevelAndRequiredCondition(requirements, DLWLOLicensingPrivilegeRequirementsDetailedView.__k_AccessLevel_ID, accessLevel, DLWLOLicensingPrivilegeRequirementsDetailedView.__k_NotRequired_ID),
+                        accessLevelOrNotRequiredCondition(requirements, DLWLOLicensingPrivilegeRequirementsDetailedView.__k_AccessLevel_ID, accessLevel, DLWLOLicensingPrivilegeRequirementsDetailedView.__k_NotRequired_ID),
                         OperatorAnd),
                     requirements);
 
@@ -482,7 +482,7 @@ namespace Dynamics.AX.Application.Forms
                 Xpp.PredefinedFunctions.Where(
                     Xpp.PredefinedFunctions.newBinNode(
                         objectMatches,
-                        accessLevelAndRequiredCondition(requirements, DLWLOLicensingPrivilegeRequirementsDetailedView.__k_AccessLevel_ID, accessLevel, DLWLOLicensingPrivilegeRequirementsDetailedView.__k_NotRequired_ID),
+                        accessLevelOrNotRequiredCondition(requirements, DLWLOLicensingPrivilegeRequirementsDetailedView.__k_AccessLevel_ID, accessLevel, DLWLOLicensingPrivilegeRequirementsDetailedView.__k_NotRequired_ID),
                         OperatorAnd),
                     entitlementObjects);
 
