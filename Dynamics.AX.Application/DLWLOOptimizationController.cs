@@ -266,14 +266,13 @@ namespace Dynamics.AX.Application
                 Stack<int> curCall = DLWLOOptimizationController.getMainCallStack();
                 if ((curCall != null) && (mainList != null))
                 {
-                    Stack<int> indexStack = curCall;
-                    if (indexStack.Count != 0)
+                    if (curCall.Count != 0)
                     {
                         int index;
                         if ((index = curCall.Peek()) < mainList.Count)
                         {
-                            indexStack.Pop();
-                            indexStack.Push(index + 1);
+                            curCall.Pop();
+                            curCall.Push(index + 1);
                             mainList[index](arg0);
                             return;
                         }
@@ -288,8 +287,7 @@ namespace Dynamics.AX.Application
                 Stack<int> curCall = instance.getCallStack("defaultCaption");
                 if ((curCall != null) && (defaultCaptionList != null))
                 {
-                    Stack<int> indexStack = curCall;
-                    if (indexStack.Count != 0)
+                    if (curCall.Count != 0)
                     {
                         int index;
                         if ((index = curCall.Peek()) < defaultCaptionList.Count)

@@ -169,13 +169,12 @@ namespace Dynamics.AX.Application
                     
                     if (invocations != null && runList != null)
                     {
-                        Stack<int> referencedInvocations = invocations;
                         
-                        if (referencedInvocations.Count > 0)
+                        if (invocations.Count > 0)
                         {
                             int invocation;
                             
-                            for (invocation = referencedInvocations.Peek(); invocation < runTypeList.Count; invocation++)
+                            for (invocation = invocations.Peek(); invocation < runTypeList.Count; invocation++)
                             {
                                 if (instance.GetType().Equals(runTypeList[invocation]) || instance.GetType().IsSubclassOf(runTypeList[invocation]))
                                 {
@@ -185,16 +184,16 @@ namespace Dynamics.AX.Application
 
                             if (invocation >= runList.Count)
                             {
-                                referencedInvocations.Pop();
-                                referencedInvocations.Push(invocation);
+                                invocations.Pop();
+                                invocations.Push(invocation);
                             }
                             else
                             {
                                 runDelegate targetMethod = runList[invocation];
                                 
                                 
-                                referencedInvocations.Pop();
-                                referencedInvocations.Push(invocation + 1);
+                                invocations.Pop();
+                                invocations.Push(invocation + 1);
                                 
                                 targetMethod.Invoke(instance, arg0);
                                 return;

@@ -211,11 +211,11 @@ namespace Dynamics.AX.Application
                     e.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     e.setReturnValue(xppVarResult);
                     DLWLOParameters.lk(e);
-                    Common xppVarRetCommon = CastHelper.ObjectToCommon(e.getReturnValue()) as Common;
-                    if ((((xppVarRetCommon != null) 
-                                    && (xppVarRetCommon.GetType() != typeof(Common)))))
+                    Common returnedRecord = CastHelper.ObjectToCommon(e.getReturnValue()) as Common;
+                    if ((((returnedRecord != null) 
+                                    && (returnedRecord.GetType() != typeof(Common)))))
                     {
-                        xppVarResult = (DLWLOParameters) (xppVarRetCommon.GetMapTable());
+                        xppVarResult = (DLWLOParameters) (returnedRecord.GetMapTable());
                     }
                     else
                     {
@@ -391,8 +391,7 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    Microsoft.Dynamics.Ax.Xpp.TableSystemFields ret = new Microsoft.Dynamics.Ax.Xpp.TableSystemFields(this.debuggedObject);
-                    return ret;
+                    return new Microsoft.Dynamics.Ax.Xpp.TableSystemFields(this.debuggedObject);
                 }
             }
 
@@ -400,8 +399,7 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    Microsoft.Dynamics.Ax.Xpp.TableExtensionFields ret = new Microsoft.Dynamics.Ax.Xpp.TableExtensionFields(this.debuggedObject);
-                    return ret;
+                    return new Microsoft.Dynamics.Ax.Xpp.TableExtensionFields(this.debuggedObject);
                 }
             }
         }
@@ -415,17 +413,16 @@ namespace Dynamics.AX.Application
             public static DLWLOParameters rg(DLWLOParameters instance, Boolean arg0, Boolean _v)
             {
                 Stack<int> xppVarStack = Dynamics.AX.Application.DLWLOParameters.ls();
-                Stack<int> xppVarStack_notnull = xppVarStack;
                 if (((xppVarStack != null) 
                             && ((findList != null) 
-                            && (xppVarStack_notnull.Count > 0))))
+                            && (xppVarStack.Count > 0))))
                 {
                     int nPos;
-                    if (((nPos = xppVarStack_notnull.Peek()) < findList.Count))
+                    if (((nPos = xppVarStack.Peek()) < findList.Count))
                     {
                         DLWLOParameters.o fi = findList[nPos];
-                        xppVarStack_notnull.Pop();
-                        xppVarStack_notnull.Push(nPos + 1);
+                        xppVarStack.Pop();
+                        xppVarStack.Push(nPos + 1);
                         return fi(arg0);
                     }
                 }
@@ -437,17 +434,16 @@ namespace Dynamics.AX.Application
             public static bool rh(DLWLOParameters instance)
             {
                 Stack<int> xppVarStack = Dynamics.AX.Application.DLWLOParameters.lu();
-                Stack<int> xppVarStack_notnull = xppVarStack;
                 if (((xppVarStack != null) 
                             && ((existsList != null) 
-                            && (xppVarStack_notnull.Count > 0))))
+                            && (xppVarStack.Count > 0))))
                 {
                     int nPos;
-                    if (((nPos = xppVarStack_notnull.Peek()) < existsList.Count))
+                    if (((nPos = xppVarStack.Peek()) < existsList.Count))
                     {
                         DLWLOParameters.p ex = existsList[nPos];
-                        xppVarStack_notnull.Pop();
-                        xppVarStack_notnull.Push(nPos + 1);
+                        xppVarStack.Pop();
+                        xppVarStack.Push(nPos + 1);
                         return ex();
                     }
                 }
