@@ -237,8 +237,8 @@ namespace Dynamics.AX.Application
           }
         }
 
-        XmlDocument doc2 = addRoleToXml(doc, identifier, securityRoleName, dutySet, privilegeSet);
-        Microsoft.Dynamics.AX.Security.Management.ImportExportProvider.Import(new Microsoft.Dynamics.AX.Security.Management.SecurityRepository(PredefinedFunctions.curusrid(), null), doc2.innerXml());
+        XmlDocument roleDocument = addRoleToXml(doc, identifier, securityRoleName, dutySet, privilegeSet);
+        Microsoft.Dynamics.AX.Security.Management.ImportExportProvider.Import(new Microsoft.Dynamics.AX.Security.Management.SecurityRepository(PredefinedFunctions.curusrid(), null), roleDocument.innerXml());
         Global.info(PredefinedFunctions.strfmt("New role %1 updated with %2 duties", new object[] { securityRoleName, dutySet.elements() }));
         if(__addSecurityToRolePostDelegate != null)
         {
@@ -264,10 +264,9 @@ namespace Dynamics.AX.Application
       try
       {
         Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxClass_DLWLOCreateNewRole.xpp", "Dynamics.AX.Application.DLWLOCreateNewRole::addRoleToXml", 235u);
-        XmlDocument xmlDoc = _xmlDocument;
         XmlElement node = null;
         XmlElement newNode = null;
-        XmlElement node3 = null;
+        XmlElement labelNode = null;
         XmlElement roleAccessPermissionsNode = null;
         XmlElement rolesNode = null;
         XmlElement privilegesNode = null;
@@ -275,52 +274,52 @@ namespace Dynamics.AX.Application
         SetEnumerator iter = _dutySet.getEnumerator();
         XmlNodeList nodeList = null;
         xMLNodeListIterator nodeListIter = null;
-        nodeList = xmlDoc.getElementsByTagName("RepositoryCustomizationsOfAxSecurityRoleNcCATIYq");
+        nodeList = _xmlDocument.getElementsByTagName("RepositoryCustomizationsOfAxSecurityRoleNcCATIYq");
         nodeListIter = new xMLNodeListIterator(nodeList);
         nodeListIter.moreValues();
         XmlElement rolesNode2 = (XmlElement)nodeListIter.value();
-        nodeList = xmlDoc.getElementsByTagName("_x003C_NewObjectList_x003E_k__BackingField");
+        nodeList = _xmlDocument.getElementsByTagName("_x003C_NewObjectList_x003E_k__BackingField");
         nodeListIter = new xMLNodeListIterator(nodeList);
         nodeListIter.moreValues();
         XmlElement backingFieldNode = (XmlElement)nodeListIter.value();
-        XmlElement roleNode = xmlDoc.createElement("AxSecurityRole");
+        XmlElement roleNode = _xmlDocument.createElement("AxSecurityRole");
         roleNode.setAttribute("xmlns", "");
-        newNode = xmlDoc.createElement("Name");
+        newNode = _xmlDocument.createElement("Name");
         newNode.innerText(_identifier);
         roleNode.appendChild(newNode);
-        node3 = xmlDoc.createElement("Label");
-        node3.innerText(_name);
-        roleNode.appendChild(node3);
-        roleAccessPermissionsNode = xmlDoc.createElement("DirectAccessPermissions");
+        labelNode = _xmlDocument.createElement("Label");
+        labelNode.innerText(_name);
+        roleNode.appendChild(labelNode);
+        roleAccessPermissionsNode = _xmlDocument.createElement("DirectAccessPermissions");
         roleNode.appendChild(roleAccessPermissionsNode);
         rolesNode = _xmlDocument.createElement("Duties");
         roleNode.appendChild(rolesNode);
         iter = _dutySet.getEnumerator();
         while(iter.Movenext() != false)
         {
-          XmlElement roleNode1 = xmlDoc.createElement("AxSecurityDutyReference");
-          XmlElement roleNodeName = xmlDoc.createElement("Name");
+          XmlElement roleNode1 = _xmlDocument.createElement("AxSecurityDutyReference");
+          XmlElement roleNodeName = _xmlDocument.createElement("Name");
           roleNodeName.innerText(CastHelper.ObjectToString(iter.Current()));
           roleNode1.appendChild(roleNodeName);
           rolesNode.appendChild(roleNode1);
         }
 
-        privilegesNode = xmlDoc.createElement("Privileges");
+        privilegesNode = _xmlDocument.createElement("Privileges");
         roleNode.appendChild(privilegesNode);
         iter = _privilegeSet.getEnumerator();
         while(iter.Movenext() != false)
         {
-          XmlElement privilegeNode = xmlDoc.createElement("AxSecurityPrivilegeReference");
-          XmlElement privilegeNodeName = xmlDoc.createElement("Name");
+          XmlElement privilegeNode = _xmlDocument.createElement("AxSecurityPrivilegeReference");
+          XmlElement privilegeNodeName = _xmlDocument.createElement("Name");
           privilegeNodeName.innerText(CastHelper.ObjectToString(iter.Current()));
           privilegeNode.appendChild(privilegeNodeName);
           privilegesNode.appendChild(privilegeNode);
         }
 
-        subRolesNode = xmlDoc.createElement("SubRoles");
+        subRolesNode = _xmlDocument.createElement("SubRoles");
         roleNode.appendChild(subRolesNode);
         backingFieldNode.appendChild(roleNode);
-        return xmlDoc;
+        return _xmlDocument;
       }
       finally
       {

@@ -141,55 +141,55 @@ namespace Dynamics.AX.Application
 			public new DLWLOCreateNewRoleEntitlements orig ()
 			{
 				Common o = base.orig();
-				DLWLOCreateNewRoleEntitlements return_value;
+				DLWLOCreateNewRoleEntitlements returnValue;
 		
 				if (o.GetType() != typeof(Common))
 				{
-					return_value = (DLWLOCreateNewRoleEntitlements)o.GetMapTable();
+					returnValue = (DLWLOCreateNewRoleEntitlements)o.GetMapTable();
 				}
 				else
 				{
-					return_value = new DLWLOCreateNewRoleEntitlements();
-					return_value.SetNullCursor();
+					returnValue = new DLWLOCreateNewRoleEntitlements();
+					returnValue.SetNullCursor();
 				}
 		
-				return return_value;
+				return returnValue;
 			}
 
 			public new DLWLOCreateNewRoleEntitlements data ()
 			{
 				Common o = base.data();
-				DLWLOCreateNewRoleEntitlements return_value;
+				DLWLOCreateNewRoleEntitlements returnValue;
 		
 				if (o.GetType() != typeof(Common))
 				{
-					return_value = (DLWLOCreateNewRoleEntitlements)o.GetMapTable();
+					returnValue = (DLWLOCreateNewRoleEntitlements)o.GetMapTable();
 				}
 				else
 				{
-					return_value = new DLWLOCreateNewRoleEntitlements();
-					return_value.SetNullCursor();
+					returnValue = new DLWLOCreateNewRoleEntitlements();
+					returnValue.SetNullCursor();
 				}
 		
-				return return_value;
+				return returnValue;
 			}
 
 			public new DLWLOCreateNewRoleEntitlements data (Common _r)
 			{
 				Common o = base.data(_r);
-				DLWLOCreateNewRoleEntitlements return_value;
+				DLWLOCreateNewRoleEntitlements returnValue;
 		
 				if (o.GetType() != typeof(Common))
 				{
-					return_value = (DLWLOCreateNewRoleEntitlements)o.GetMapTable();
+					returnValue = (DLWLOCreateNewRoleEntitlements)o.GetMapTable();
 				}
 				else
 				{
-					return_value = new DLWLOCreateNewRoleEntitlements();
-					return_value.SetNullCursor();
+					returnValue = new DLWLOCreateNewRoleEntitlements();
+					returnValue.SetNullCursor();
 				}
 		
-				return return_value;
+				return returnValue;
 			}
 
 			[DebuggerHidden]

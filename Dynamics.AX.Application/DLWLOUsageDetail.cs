@@ -261,7 +261,7 @@ namespace Dynamics.AX.Application
             int _accessRight
         )
         {
-            XppPrePostArgs cocPpArgs = null;
+            XppPrePostArgs prePostArgs = null;
             UserInfo currentuser = null;
             System.IntPtr tryHandle = default(System.IntPtr);
             int tryBlockLevel = 0;
@@ -280,25 +280,25 @@ namespace Dynamics.AX.Application
                 // same args object, so it must be created whenever cocPostList is set.
                 if (cocPreList != null || cocPostList != null)
                 {
-                    cocPpArgs = new XppPrePostArgs(null);
+                    prePostArgs = new XppPrePostArgs(null);
 
                     if (cocPreList != null)
                     {
                         // Pre handlers see the user id already cut to the UserId EDT length.
-                        cocPpArgs.addArg("_userId", EdtHelper.GetEdtStringTruncated(_userId, "UserId"));
-                        cocPpArgs.addArg("_securableType", _securableType);
-                        cocPpArgs.addArg("_resource", _resource);
-                        cocPpArgs.addArg("_accessRight", _accessRight);
+                        prePostArgs.addArg("_userId", EdtHelper.GetEdtStringTruncated(_userId, "UserId"));
+                        prePostArgs.addArg("_securableType", _securableType);
+                        prePostArgs.addArg("_resource", _resource);
+                        prePostArgs.addArg("_accessRight", _accessRight);
 
-                        cocPreList.Invoke(cocPpArgs);
+                        cocPreList.Invoke(prePostArgs);
 
                         // Pre handlers may rewrite any argument. The values are read back here,
                         // and the rest of the method uses the edited values, not the caller's
                         // originals.
-                        _userId = CastHelper.ObjectToString(cocPpArgs.getArg("_userId"));
-                        _securableType = (SecurableType)CastHelper.ObjectToInt(cocPpArgs.getArg("_securableType"));
-                        _resource = CastHelper.ObjectToString(cocPpArgs.getArg("_resource"));
-                        _accessRight = CastHelper.ObjectToInt(cocPpArgs.getArg("_accessRight"));
+                        _userId = CastHelper.ObjectToString(prePostArgs.getArg("_userId"));
+                        _securableType = (SecurableType)CastHelper.ObjectToInt(prePostArgs.getArg("_securableType"));
+                        _resource = CastHelper.ObjectToString(prePostArgs.getArg("_resource"));
+                        _accessRight = CastHelper.ObjectToInt(prePostArgs.getArg("_accessRight"));
                     }
                 }
 
@@ -390,20 +390,20 @@ namespace Dynamics.AX.Application
 
                 if (cocPostList != null)
                 {
-                    cocPpArgs.setArg("_userId", _userId);
-                    cocPpArgs.setArg("_securableType", _securableType);
-                    cocPpArgs.setArg("_resource", _resource);
-                    cocPpArgs.setArg("_accessRight", _accessRight);
-                    cocPpArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setArg("_userId", _userId);
+                    prePostArgs.setArg("_securableType", _securableType);
+                    prePostArgs.setArg("_resource", _resource);
+                    prePostArgs.setArg("_accessRight", _accessRight);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 
-                    cocPpArgs.setReturnValue(ret);
+                    prePostArgs.setReturnValue(ret);
 
-                    cocPostList.Invoke(cocPpArgs);
+                    cocPostList.Invoke(prePostArgs);
 
                     // A post handler may replace the return value. A null or plain Common return
                     // value becomes an empty record with a null cursor, so callers never receive
                     // null from this method.
-                    ret = asUsageDetail(CastHelper.ObjectToCommon(cocPpArgs.getReturnValue()) as Common);
+                    ret = asUsageDetail(CastHelper.ObjectToCommon(prePostArgs.getReturnValue()) as Common);
                 }
             }
             finally

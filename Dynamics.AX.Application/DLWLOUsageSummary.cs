@@ -296,11 +296,11 @@ namespace Dynamics.AX.Application
 
         public DLWLOUsageSummary orig()
         {
-            Microsoft.Dynamics.Ax.Xpp.Common tmp_orig = base.orig();
+            Microsoft.Dynamics.Ax.Xpp.Common common = base.orig();
 
-            if (tmp_orig.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+            if (common.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
-                return (DLWLOUsageSummary)tmp_orig.GetMapTable();
+                return (DLWLOUsageSummary)common.GetMapTable();
             }
             else
             {
@@ -312,11 +312,11 @@ namespace Dynamics.AX.Application
 
         public DLWLOUsageSummary data()
         {
-            Microsoft.Dynamics.Ax.Xpp.Common tmp_orig = base.data();
+            Microsoft.Dynamics.Ax.Xpp.Common common = base.data();
 
-            if (tmp_orig.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+            if (common.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
-                return (DLWLOUsageSummary)tmp_orig.GetMapTable();
+                return (DLWLOUsageSummary)common.GetMapTable();
             }
             else
             {
@@ -328,11 +328,11 @@ namespace Dynamics.AX.Application
 
         public DLWLOUsageSummary data(Microsoft.Dynamics.Ax.Xpp.Common _rec)
         {
-            Microsoft.Dynamics.Ax.Xpp.Common tmp_orig = base.data(_rec);
+            Microsoft.Dynamics.Ax.Xpp.Common common = base.data(_rec);
 
-            if (tmp_orig.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+            if (common.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
-                return (DLWLOUsageSummary)tmp_orig.GetMapTable();
+                return (DLWLOUsageSummary)common.GetMapTable();
             }
             else
             {
@@ -589,17 +589,17 @@ PredefinedFunctions.newFieldExpr(
             {
                 get
                 {
-                    object tmpResult0;
-                    object tmpValue0 = debuggedObject.GetDebuggerDisplay("SecurableType");
-                    if (tmpValue0 != null)
+                    object result;
+                    object value = debuggedObject.GetDebuggerDisplay("SecurableType");
+                    if (value != null)
                     {
-                        tmpResult0 = (SecurableType)(int)tmpValue0;
+                        result = (SecurableType)(int)value;
                     }
                     else
                     {
-                        tmpResult0 = (SecurableType?)null;
+                        result = (SecurableType?)null;
                     }
-                    return (SecurableType?)tmpResult0;
+                    return (SecurableType?)result;
                 }
                 set { debuggedObject.SetNullableFieldValue("SecurableType", value); }
             }
@@ -616,17 +616,17 @@ PredefinedFunctions.newFieldExpr(
             {
                 get
                 {
-                    object tmpResult1;
-                    object tmpValue1 = debuggedObject.GetDebuggerDisplay("ReadAccess");
-                    if (tmpValue1 != null)
+                    object result;
+                    object value = debuggedObject.GetDebuggerDisplay("ReadAccess");
+                    if (value != null)
                     {
-                        tmpResult1 = (SysSecGrantOption)(int)tmpValue1;
+                        result = (SysSecGrantOption)(int)value;
                     }
                     else
                     {
-                        tmpResult1 = (SysSecGrantOption?)null;
+                        result = (SysSecGrantOption?)null;
                     }
-                    return (SysSecGrantOption?)tmpResult1;
+                    return (SysSecGrantOption?)result;
                 }
                 set { debuggedObject.SetNullableFieldValue("ReadAccess", value); }
             }
@@ -636,17 +636,17 @@ PredefinedFunctions.newFieldExpr(
             {
                 get
                 {
-                    object tmpResult2;
-                    object tmpValue2 = debuggedObject.GetDebuggerDisplay("UpdateAccess");
-                    if (tmpValue2 != null)
+                    object result;
+                    object value = debuggedObject.GetDebuggerDisplay("UpdateAccess");
+                    if (value != null)
                     {
-                        tmpResult2 = (SysSecGrantOption)(int)tmpValue2;
+                        result = (SysSecGrantOption)(int)value;
                     }
                     else
                     {
-                        tmpResult2 = (SysSecGrantOption?)null;
+                        result = (SysSecGrantOption?)null;
                     }
-                    return (SysSecGrantOption?)tmpResult2;
+                    return (SysSecGrantOption?)result;
                 }
                 set { debuggedObject.SetNullableFieldValue("UpdateAccess", value); }
             }
@@ -656,17 +656,17 @@ PredefinedFunctions.newFieldExpr(
             {
                 get
                 {
-                    object tmpResult3;
-                    object tmpValue3 = debuggedObject.GetDebuggerDisplay("CreateAccess");
-                    if (tmpValue3 != null)
+                    object result;
+                    object value = debuggedObject.GetDebuggerDisplay("CreateAccess");
+                    if (value != null)
                     {
-                        tmpResult3 = (SysSecGrantOption)(int)tmpValue3;
+                        result = (SysSecGrantOption)(int)value;
                     }
                     else
                     {
-                        tmpResult3 = (SysSecGrantOption?)null;
+                        result = (SysSecGrantOption?)null;
                     }
-                    return (SysSecGrantOption?)tmpResult3;
+                    return (SysSecGrantOption?)result;
                 }
                 set { debuggedObject.SetNullableFieldValue("CreateAccess", value); }
             }
@@ -676,17 +676,17 @@ PredefinedFunctions.newFieldExpr(
             {
                 get
                 {
-                    object tmpResult4;
-                    object tmpValue4 = debuggedObject.GetDebuggerDisplay("DeleteAccess");
-                    if (tmpValue4 != null)
+                    object result;
+                    object value = debuggedObject.GetDebuggerDisplay("DeleteAccess");
+                    if (value != null)
                     {
-                        tmpResult4 = (SysSecGrantOption)(int)tmpValue4;
+                        result = (SysSecGrantOption)(int)value;
                     }
                     else
                     {
-                        tmpResult4 = (SysSecGrantOption?)null;
+                        result = (SysSecGrantOption?)null;
                     }
-                    return (SysSecGrantOption?)tmpResult4;
+                    return (SysSecGrantOption?)result;
                 }
                 set { debuggedObject.SetNullableFieldValue("DeleteAccess", value); }
             }
@@ -696,17 +696,17 @@ PredefinedFunctions.newFieldExpr(
             {
                 get
                 {
-                    object tmpResult5;
-                    object tmpValue5 = debuggedObject.GetDebuggerDisplay("CorrectAccess");
-                    if (tmpValue5 != null)
+                    object result;
+                    object value = debuggedObject.GetDebuggerDisplay("CorrectAccess");
+                    if (value != null)
                     {
-                        tmpResult5 = (SysSecGrantOption)(int)tmpValue5;
+                        result = (SysSecGrantOption)(int)value;
                     }
                     else
                     {
-                        tmpResult5 = (SysSecGrantOption?)null;
+                        result = (SysSecGrantOption?)null;
                     }
-                    return (SysSecGrantOption?)tmpResult5;
+                    return (SysSecGrantOption?)result;
                 }
                 set { debuggedObject.SetNullableFieldValue("CorrectAccess", value); }
             }
@@ -716,17 +716,17 @@ PredefinedFunctions.newFieldExpr(
             {
                 get
                 {
-                    object tmpResult6;
-                    object tmpValue6 = debuggedObject.GetDebuggerDisplay("InvokeAccess");
-                    if (tmpValue6 != null)
+                    object result;
+                    object value = debuggedObject.GetDebuggerDisplay("InvokeAccess");
+                    if (value != null)
                     {
-                        tmpResult6 = (SysSecGrantOption)(int)tmpValue6;
+                        result = (SysSecGrantOption)(int)value;
                     }
                     else
                     {
-                        tmpResult6 = (SysSecGrantOption?)null;
+                        result = (SysSecGrantOption?)null;
                     }
-                    return (SysSecGrantOption?)tmpResult6;
+                    return (SysSecGrantOption?)result;
                 }
                 set { debuggedObject.SetNullableFieldValue("InvokeAccess", value); }
             }
@@ -736,17 +736,17 @@ PredefinedFunctions.newFieldExpr(
             {
                 get
                 {
-                    object tmpResult7;
-                    object tmpValue7 = debuggedObject.GetDebuggerDisplay("AccessRight");
-                    if (tmpValue7 != null)
+                    object result;
+                    object value = debuggedObject.GetDebuggerDisplay("AccessRight");
+                    if (value != null)
                     {
-                        tmpResult7 = (DLWLOAccessRights)(int)tmpValue7;
+                        result = (DLWLOAccessRights)(int)value;
                     }
                     else
                     {
-                        tmpResult7 = (DLWLOAccessRights?)null;
+                        result = (DLWLOAccessRights?)null;
                     }
-                    return (DLWLOAccessRights?)tmpResult7;
+                    return (DLWLOAccessRights?)result;
                 }
                 set { debuggedObject.SetNullableFieldValue("AccessRight", value); }
             }
@@ -763,17 +763,17 @@ PredefinedFunctions.newFieldExpr(
             {
                 get
                 {
-                    object tmpResult8;
-                    object tmpValue8 = debuggedObject.GetDebuggerDisplay("AccessLevel");
-                    if (tmpValue8 != null)
+                    object result;
+                    object value = debuggedObject.GetDebuggerDisplay("AccessLevel");
+                    if (value != null)
                     {
-                        tmpResult8 = (AccessLevel)(int)tmpValue8;
+                        result = (AccessLevel)(int)value;
                     }
                     else
                     {
-                        tmpResult8 = (AccessLevel?)null;
+                        result = (AccessLevel?)null;
                     }
-                    return (AccessLevel?)tmpResult8;
+                    return (AccessLevel?)result;
                 }
                 set { debuggedObject.SetNullableFieldValue("AccessLevel", value); }
             }
