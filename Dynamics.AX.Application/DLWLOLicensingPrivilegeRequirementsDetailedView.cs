@@ -111,12 +111,12 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                return (AccessLevel)(((Microsoft.Dynamics.Ax.Xpp.Common)this).Field(__k_AccessLevel_ID));
+                return (AccessLevel)(this.Field(__k_AccessLevel_ID));
             }
 
             set
             {
-                ((Microsoft.Dynamics.Ax.Xpp.Common)this).FieldSet(value, __k_AccessLevel_ID);
+                this.FieldSet(value, __k_AccessLevel_ID);
             }
         }
 
@@ -127,12 +127,12 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                return (SecurableType)(((Microsoft.Dynamics.Ax.Xpp.Common)this).Field(__k_SecurableType_ID));
+                return (SecurableType)(this.Field(__k_SecurableType_ID));
             }
 
             set
             {
-                ((Microsoft.Dynamics.Ax.Xpp.Common)this).FieldSet(value, __k_SecurableType_ID);
+                this.FieldSet(value, __k_SecurableType_ID);
             }
         }
 
@@ -143,12 +143,12 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                return (long)(((Microsoft.Dynamics.Ax.Xpp.Common)this).Field(__k_SKuRecId_ID));
+                return (long)(this.Field(__k_SKuRecId_ID));
             }
 
             set
             {
-                ((Microsoft.Dynamics.Ax.Xpp.Common)this).FieldSet(value, __k_SKuRecId_ID);
+                this.FieldSet(value, __k_SKuRecId_ID);
             }
         }
 
@@ -159,12 +159,12 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                return (long)(((Microsoft.Dynamics.Ax.Xpp.Common)this).Field(__k_SecurityPrivilege_ID));
+                return (long)(this.Field(__k_SecurityPrivilege_ID));
             }
 
             set
             {
-                ((Microsoft.Dynamics.Ax.Xpp.Common)this).FieldSet(value, __k_SecurityPrivilege_ID);
+                this.FieldSet(value, __k_SecurityPrivilege_ID);
             }
         }
 
@@ -175,12 +175,12 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                return (long)(((Microsoft.Dynamics.Ax.Xpp.Common)this).Field(__k_EntitlementObject_ID));
+                return (long)(this.Field(__k_EntitlementObject_ID));
             }
 
             set
             {
-                ((Microsoft.Dynamics.Ax.Xpp.Common)this).FieldSet(value, __k_EntitlementObject_ID);
+                this.FieldSet(value, __k_EntitlementObject_ID);
             }
         }
 
@@ -191,12 +191,12 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                return (long)(((Microsoft.Dynamics.Ax.Xpp.Common)this).Field(__k_EntitlementObject1_ID));
+                return (long)(this.Field(__k_EntitlementObject1_ID));
             }
 
             set
             {
-                ((Microsoft.Dynamics.Ax.Xpp.Common)this).FieldSet(value, __k_EntitlementObject1_ID);
+                this.FieldSet(value, __k_EntitlementObject1_ID);
             }
         }
 
@@ -207,12 +207,12 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                return (((int)((int)(((Microsoft.Dynamics.Ax.Xpp.Common)this).Field(__k_EnforceViewPermissions_ID))))) != 0;
+                return ((((int)(this.Field(__k_EnforceViewPermissions_ID))))) != 0;
             }
 
             set
             {
-                ((Microsoft.Dynamics.Ax.Xpp.Common)this).FieldSet(value, __k_EnforceViewPermissions_ID);
+                this.FieldSet(value, __k_EnforceViewPermissions_ID);
             }
         }
 
@@ -223,12 +223,12 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                return (int)(((Microsoft.Dynamics.Ax.Xpp.Common)this).Field(__k_Counter_ID));
+                return (int)(this.Field(__k_Counter_ID));
             }
 
             set
             {
-                ((Microsoft.Dynamics.Ax.Xpp.Common)this).FieldSet(value, __k_Counter_ID);
+                this.FieldSet(value, __k_Counter_ID);
             }
         }
 
@@ -239,12 +239,12 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                return (int)(((Microsoft.Dynamics.Ax.Xpp.Common)this).Field(__k_Entitled_ID));
+                return (int)(this.Field(__k_Entitled_ID));
             }
 
             protected internal set
             {
-                ((Microsoft.Dynamics.Ax.Xpp.Common)this).FieldSet(value, __k_Entitled_ID);
+                this.FieldSet(value, __k_Entitled_ID);
             }
         }
 
@@ -255,12 +255,12 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                return (int)(((Microsoft.Dynamics.Ax.Xpp.Common)this).Field(__k_NotEntitled_ID));
+                return (int)(this.Field(__k_NotEntitled_ID));
             }
 
             protected internal set
             {
-                ((Microsoft.Dynamics.Ax.Xpp.Common)this).FieldSet(value, __k_NotEntitled_ID);
+                this.FieldSet(value, __k_NotEntitled_ID);
             }
         }
 
@@ -271,12 +271,12 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                return (int)(((Microsoft.Dynamics.Ax.Xpp.Common)this).Field(__k_NotRequired_ID));
+                return (int)(this.Field(__k_NotRequired_ID));
             }
 
             protected internal set
             {
-                ((Microsoft.Dynamics.Ax.Xpp.Common)this).FieldSet(value, __k_NotRequired_ID);
+                this.FieldSet(value, __k_NotRequired_ID);
             }
         }
 
@@ -287,12 +287,12 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                return (string)(((Microsoft.Dynamics.Ax.Xpp.Common)this).Field(__k_PrivilegeIdentifier_ID));
+                return (string)(this.Field(__k_PrivilegeIdentifier_ID));
             }
 
             set
             {
-                ((Microsoft.Dynamics.Ax.Xpp.Common)this).FieldSet(value, __k_PrivilegeIdentifier_ID);
+                this.FieldSet(value, __k_PrivilegeIdentifier_ID);
             }
         }
 
@@ -303,12 +303,12 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                return (long)(((Microsoft.Dynamics.Ax.Xpp.Common)this).Field(__k_EntitlementObjectCopy1_ID));
+                return (long)(this.Field(__k_EntitlementObjectCopy1_ID));
             }
 
             set
             {
-                ((Microsoft.Dynamics.Ax.Xpp.Common)this).FieldSet(value, __k_EntitlementObjectCopy1_ID);
+                this.FieldSet(value, __k_EntitlementObjectCopy1_ID);
             }
         }
 
@@ -419,11 +419,11 @@ namespace Dynamics.AX.Application
                         "uirementsDetailedView.xpp", 
                         "Dynamics.AX.Application.DLWLOLicensingPrivilegeRequirementsDetailedView::compu" +
                         "tedColumn_Entitled", 
-                        (uint)12);
+                        12);
 
                 enteredPublisherScope = ManagedSessionState.EnterPublisherScope(
                     "table:DLWLOLicensingPrivilegeRequirementsDetailedView.computedColumn_Entitled", 
-                    (int)1, 
+                    1, 
                     "ixsalio");
 
                 if (computedColumn_Entitled_Delegate != null ||
@@ -484,13 +484,13 @@ namespace Dynamics.AX.Application
                         "uirementsDetailedView.xpp", 
                         "Dynamics.AX.Application.DLWLOLicensingPrivilegeRequirementsDetailedView::compu" +
                         "tedColumn_Entitled", 
-                        (uint)12);
+                        12);
 
                 if (enteredPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope(
                         "table:DLWLOLicensingPrivilegeRequirementsDetailedView.computedColumn_Entitled", 
-                        (int)1, 
+                        1, 
                         "ixsalio");
                 }
             }
@@ -552,11 +552,11 @@ namespace Dynamics.AX.Application
                         "uirementsDetailedView.xpp", 
                         "Dynamics.AX.Application.DLWLOLicensingPrivilegeRequirementsDetailedView::compu" +
                         "tedColumn_NotEntitled", 
-                        (uint)24);
+                        24);
 
                 enteredPublisherScope = ManagedSessionState.EnterPublisherScope(
                     "table:DLWLOLicensingPrivilegeRequirementsDetailedView.computedColumn_NotEntitled", 
-                    (int)1, 
+                    1, 
                     "ixsalio");
 
                 if (computedColumn_NotEntitled_Delegate != null ||
@@ -617,13 +617,13 @@ namespace Dynamics.AX.Application
                         "uirementsDetailedView.xpp", 
                         "Dynamics.AX.Application.DLWLOLicensingPrivilegeRequirementsDetailedView::compu" +
                         "tedColumn_NotEntitled", 
-                        (uint)24);
+                        24);
 
                 if (enteredPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope(
                         "table:DLWLOLicensingPrivilegeRequirementsDetailedView.computedColumn_NotEntitled", 
-                        (int)1, 
+                        1, 
                         "ixsalio");
                 }
             }
@@ -685,11 +685,11 @@ namespace Dynamics.AX.Application
                         "uirementsDetailedView.xpp", 
                         "Dynamics.AX.Application.DLWLOLicensingPrivilegeRequirementsDetailedView::compu" +
                         "tedColumn_NotRequired", 
-                        (uint)33);
+                        33);
 
                 enteredPublisherScope = ManagedSessionState.EnterPublisherScope(
                     "table:DLWLOLicensingPrivilegeRequirementsDetailedView.computedColumn_NotRequired", 
-                    (int)1, 
+                    1, 
                     "ixsalio");
 
                 if (computedColumn_NotRequired_Delegate != null ||
@@ -746,13 +746,13 @@ namespace Dynamics.AX.Application
                         "uirementsDetailedView.xpp", 
                         "Dynamics.AX.Application.DLWLOLicensingPrivilegeRequirementsDetailedView::compu" +
                         "tedColumn_NotRequired", 
-                        (uint)33);
+                        33);
 
                 if (enteredPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope(
                         "table:DLWLOLicensingPrivilegeRequirementsDetailedView.computedColumn_NotRequired", 
-                        (int)1, 
+                        1, 
                         "ixsalio");
                 }
             }
@@ -798,7 +798,7 @@ namespace Dynamics.AX.Application
                         XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.
                             XppSessionStaticVariableHelper.GetKey((long)typeof(
                                     DLWLOLicensingPrivilegeRequirementsDetailedView).TypeHandle.Value, 
-                                (int)1)));
+                                1)));
             }
 
             set
@@ -806,7 +806,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.
                     XppSessionStaticVariableHelper.GetKey((long)typeof(
                             DLWLOLicensingPrivilegeRequirementsDetailedView).TypeHandle.Value, 
-                        (int)1), 
+                        1), 
                     value);
             }
         }
@@ -820,7 +820,7 @@ namespace Dynamics.AX.Application
                         XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.
                             XppSessionStaticVariableHelper.GetKey((long)typeof(
                                     DLWLOLicensingPrivilegeRequirementsDetailedView).TypeHandle.Value, 
-                                (int)2)));
+                                2)));
             }
 
             set
@@ -828,7 +828,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.
                     XppSessionStaticVariableHelper.GetKey((long)typeof(
                             DLWLOLicensingPrivilegeRequirementsDetailedView).TypeHandle.Value, 
-                        (int)2), 
+                        2), 
                     value);
             }
         }
@@ -842,7 +842,7 @@ namespace Dynamics.AX.Application
                         XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.
                             XppSessionStaticVariableHelper.GetKey((long)typeof(
                                     DLWLOLicensingPrivilegeRequirementsDetailedView).TypeHandle.Value, 
-                                (int)3)));
+                                3)));
             }
 
             set
@@ -850,7 +850,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.
                     XppSessionStaticVariableHelper.GetKey((long)typeof(
                             DLWLOLicensingPrivilegeRequirementsDetailedView).TypeHandle.Value, 
-                        (int)3), 
+                        3), 
                     value);
             }
         }

@@ -680,8 +680,7 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    TableSystemFields info = new TableSystemFields(this.debuggedObject);
-                    return info;
+                    return new TableSystemFields(this.debuggedObject);
                 }
             }
             
@@ -689,8 +688,7 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    TableExtensionFields info = new TableExtensionFields(this.debuggedObject);
-                    return info;
+                    return new TableExtensionFields(this.debuggedObject);
                 }
             }
             

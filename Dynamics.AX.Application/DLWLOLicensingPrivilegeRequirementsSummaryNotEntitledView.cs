@@ -184,18 +184,18 @@ namespace Dynamics.AX.Application
         /// </returns>
         public DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView orig()
         {
-            DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView __tmp_ret;
-            Microsoft.Dynamics.Ax.Xpp.Common __tmp_var_0 = base.orig();
-            if (__tmp_var_0.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+            DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView returnValue;
+            Microsoft.Dynamics.Ax.Xpp.Common record = base.orig();
+            if (record.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
-                __tmp_ret = (DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView)__tmp_var_0.GetMapTable();
+                returnValue = (DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView)record.GetMapTable();
             }
             else
             {
-                __tmp_ret = new DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView();
-                __tmp_ret.SetNullCursor();
+                returnValue = new DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView();
+                returnValue.SetNullCursor();
             }
-            return __tmp_ret;
+            return returnValue;
         }
         
         /// <summary>
@@ -206,18 +206,18 @@ namespace Dynamics.AX.Application
         /// </returns>
         public DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView data()
         {
-            DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView __tmp_ret;
-            Microsoft.Dynamics.Ax.Xpp.Common __tmp_var_0 = base.data();
-            if (__tmp_var_0.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+            DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView returnValue;
+            Microsoft.Dynamics.Ax.Xpp.Common record = base.data();
+            if (record.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
-                __tmp_ret = (DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView)__tmp_var_0.GetMapTable();
+                returnValue = (DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView)record.GetMapTable();
             }
             else
             {
-                __tmp_ret = new DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView();
-                __tmp_ret.SetNullCursor();
+                returnValue = new DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView();
+                returnValue.SetNullCursor();
             }
-            return __tmp_ret;
+            return returnValue;
         }
         
         /// <summary>
@@ -229,18 +229,18 @@ namespace Dynamics.AX.Application
         /// </returns>
         public DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView data(Microsoft.Dynamics.Ax.Xpp.Common _record)
         {
-            DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView __tmp_ret;
-            Microsoft.Dynamics.Ax.Xpp.Common __tmp_var_0 = base.data(_record);
-            if (__tmp_var_0.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+            DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView returnValue;
+            Microsoft.Dynamics.Ax.Xpp.Common record = base.data(_record);
+            if (record.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
-                __tmp_ret = (DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView)__tmp_var_0.GetMapTable();
+                returnValue = (DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView)record.GetMapTable();
             }
             else
             {
-                __tmp_ret = new DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView();
-                __tmp_ret.SetNullCursor();
+                returnValue = new DLWLOLicensingPrivilegeRequirementsSummaryNotEntitledView();
+                returnValue.SetNullCursor();
             }
-            return __tmp_ret;
+            return returnValue;
         }
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
@@ -703,8 +703,7 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    var fields = new Microsoft.Dynamics.Ax.Xpp.TableSystemFields(debuggedObject);
-                    return fields;
+                    return new Microsoft.Dynamics.Ax.Xpp.TableSystemFields(debuggedObject);
                 }
             }
         
@@ -712,8 +711,7 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    var fields = new Microsoft.Dynamics.Ax.Xpp.TableExtensionFields(debuggedObject);
-                    return fields;
+                    return new Microsoft.Dynamics.Ax.Xpp.TableExtensionFields(debuggedObject);
                 }
             }
         

@@ -117,16 +117,14 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    TableSystemFields obj = new TableSystemFields(debuggedObject);
-                    return obj;
+                    return new TableSystemFields(debuggedObject);
                 }
             }
             public object Extension_Fields
             {
                 get
                 {
-                    TableExtensionFields obj = new TableExtensionFields(debuggedObject);
-                    return obj;
+                    return new TableExtensionFields(debuggedObject);
                 }
             }
         }

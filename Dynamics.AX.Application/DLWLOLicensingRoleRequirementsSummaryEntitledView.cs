@@ -309,9 +309,9 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                DLWLOLicensingRoleRequirementsSummaryEntitledView common_variable = new DLWLOLicensingRoleRequirementsSummaryEntitledView();
-                common_variable.SetNullCursor();
-                result = common_variable;
+                DLWLOLicensingRoleRequirementsSummaryEntitledView emptyRecord = new DLWLOLicensingRoleRequirementsSummaryEntitledView();
+                emptyRecord.SetNullCursor();
+                result = emptyRecord;
             }
             return result;
         }
@@ -326,9 +326,9 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                DLWLOLicensingRoleRequirementsSummaryEntitledView common_variable = new DLWLOLicensingRoleRequirementsSummaryEntitledView();
-                common_variable.SetNullCursor();
-                result = common_variable;
+                DLWLOLicensingRoleRequirementsSummaryEntitledView emptyRecord = new DLWLOLicensingRoleRequirementsSummaryEntitledView();
+                emptyRecord.SetNullCursor();
+                result = emptyRecord;
             }
             return result;
         }
@@ -343,9 +343,9 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                DLWLOLicensingRoleRequirementsSummaryEntitledView common_variable = new DLWLOLicensingRoleRequirementsSummaryEntitledView();
-                common_variable.SetNullCursor();
-                result = common_variable;
+                DLWLOLicensingRoleRequirementsSummaryEntitledView emptyRecord = new DLWLOLicensingRoleRequirementsSummaryEntitledView();
+                emptyRecord.SetNullCursor();
+                result = emptyRecord;
             }
             return result;
         }

@@ -99,13 +99,13 @@ namespace Dynamics.AX.Application
                     }
                 }
                 DictView dictView = (DictView)(new DictView(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id("DLWLOLicensingRoleRequirementsSummaryNotEntitledView"))).VerifyKernelClass();
-                object[] tmp_local_array = new object[4];
+                object[] columnNames = new object[4];
                 string formatstring = @"CASE WHEN %1 IS NOT NULL AND %2 IS NOT NULL AND (%3 = 1 OR %4 = 2) THEN 1 ELSE 0 END";
-                tmp_local_array[0] = dictView.computedColumnString("LicensingElementsRequiringEntitlement", "EntitlementObject", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList);
-                tmp_local_array[1] = dictView.computedColumnString("LicensingAllEntitledPermissions", "EntitlementObject", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList);
-                tmp_local_array[2] = dictView.computedColumnString("LicensingElementsRequiringEntitlement", "EnforceViewPermissions", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList);
-                tmp_local_array[3] = dictView.computedColumnString("LicensingUserPermissions", "AccessLevel", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList);
-                result = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(formatstring, tmp_local_array);
+                columnNames[0] = dictView.computedColumnString("LicensingElementsRequiringEntitlement", "EntitlementObject", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList);
+                columnNames[1] = dictView.computedColumnString("LicensingAllEntitledPermissions", "EntitlementObject", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList);
+                columnNames[2] = dictView.computedColumnString("LicensingElementsRequiringEntitlement", "EnforceViewPermissions", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList);
+                columnNames[3] = dictView.computedColumnString("LicensingUserPermissions", "AccessLevel", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList);
+                result = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(formatstring, columnNames);
                 if (DLWLOLicensingRoleRequirementsSummaryNotEntitledView.post_computedColumn_Entitled != null)
                 {
                     prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
@@ -173,13 +173,13 @@ namespace Dynamics.AX.Application
                     }
                 }
                 DictView dictView = (DictView)(new DictView(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id("DLWLOLicensingRoleRequirementsSummaryNotEntitledView"))).VerifyKernelClass();
-                object[] tmp_local_array = new object[4];
+                object[] columnNames = new object[4];
                 string formatstring = @"CASE WHEN %1 IS NOT NULL AND %2 IS NULL AND (%3 = 1 OR %4 = 2) THEN 1 ELSE 0 END";
-                tmp_local_array[0] = dictView.computedColumnString("LicensingElementsRequiringEntitlement", "EntitlementObject", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList);
-                tmp_local_array[1] = dictView.computedColumnString("LicensingAllEntitledPermissions", "EntitlementObject", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList);
-                tmp_local_array[2] = dictView.computedColumnString("LicensingElementsRequiringEntitlement", "EnforceViewPermissions", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList);
-                tmp_local_array[3] = dictView.computedColumnString("LicensingUserPermissions", "AccessLevel", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList);
-                result = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(formatstring, tmp_local_array);
+                columnNames[0] = dictView.computedColumnString("LicensingElementsRequiringEntitlement", "EntitlementObject", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList);
+                columnNames[1] = dictView.computedColumnString("LicensingAllEntitledPermissions", "EntitlementObject", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList);
+                columnNames[2] = dictView.computedColumnString("LicensingElementsRequiringEntitlement", "EnforceViewPermissions", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList);
+                columnNames[3] = dictView.computedColumnString("LicensingUserPermissions", "AccessLevel", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList);
+                result = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(formatstring, columnNames);
                 if (DLWLOLicensingRoleRequirementsSummaryNotEntitledView.post_computedColumn_NotEntitled != null)
                 {
                     prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
@@ -247,12 +247,12 @@ namespace Dynamics.AX.Application
                     }
                 }
                 DictView dictView = (DictView)(new DictView(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id("DLWLOLicensingRoleRequirementsSummaryNotEntitledView"))).VerifyKernelClass();
-                object[] tmp_local_array = new object[3];
+                object[] columnNames = new object[3];
                 string formatstring = @"CASE WHEN %1 IS NULL OR (%2 = 0 AND %3 = 1) THEN 1 ELSE 0 END";
-                tmp_local_array[0] = dictView.computedColumnString("LicensingElementsRequiringEntitlement", "EntitlementObject", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList);
-                tmp_local_array[1] = dictView.computedColumnString("LicensingElementsRequiringEntitlement", "EnforceViewPermissions", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList);
-                tmp_local_array[2] = dictView.computedColumnString("LicensingUserPermissions", "AccessLevel", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList);
-                result = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(formatstring, tmp_local_array);
+                columnNames[0] = dictView.computedColumnString("LicensingElementsRequiringEntitlement", "EntitlementObject", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList);
+                columnNames[1] = dictView.computedColumnString("LicensingElementsRequiringEntitlement", "EnforceViewPermissions", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList);
+                columnNames[2] = dictView.computedColumnString("LicensingUserPermissions", "AccessLevel", Microsoft.Dynamics.Ax.Xpp.FieldNameGenerationMode.FieldList);
+                result = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(formatstring, columnNames);
                 if (DLWLOLicensingRoleRequirementsSummaryNotEntitledView.post_computedColumn_NotRequired != null)
                 {
                     prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);

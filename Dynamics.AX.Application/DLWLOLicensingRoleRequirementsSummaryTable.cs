@@ -20,28 +20,28 @@ namespace Dynamics.AX.Application
 
                 if (stackRef != null && shouldThrowExceptionOnZeroDeleteList != null && stackRef.Count != 0)
                 {
-                    int indexer0 = stackRef.Peek();
-                    if (indexer0 < shouldThrowExceptionOnZeroDeleteList.Count)
+                    int handlerIndex = stackRef.Peek();
+                    if (handlerIndex < shouldThrowExceptionOnZeroDeleteList.Count)
                     {
-                        while (indexer0 < shouldThrowExceptionOnZeroDeleteTypeList.Count)
+                        while (handlerIndex < shouldThrowExceptionOnZeroDeleteTypeList.Count)
                         {
-                            if (instance.GetType().Equals(shouldThrowExceptionOnZeroDeleteTypeList[indexer0]) || (instance.GetType().IsSubclassOf(shouldThrowExceptionOnZeroDeleteTypeList[indexer0])))
+                            if (instance.GetType().Equals(shouldThrowExceptionOnZeroDeleteTypeList[handlerIndex]) || (instance.GetType().IsSubclassOf(shouldThrowExceptionOnZeroDeleteTypeList[handlerIndex])))
                             {
                                 break;
                             }
-                            indexer0++;
+                            handlerIndex++;
                         }
 
-                        if (indexer0 >= shouldThrowExceptionOnZeroDeleteList.Count)
+                        if (handlerIndex >= shouldThrowExceptionOnZeroDeleteList.Count)
                         {
                             stackRef.Pop();
-                            stackRef.Push(indexer0);
+                            stackRef.Push(handlerIndex);
                         }
                         else
                         {
-                            var function = shouldThrowExceptionOnZeroDeleteList[indexer0];
+                            var function = shouldThrowExceptionOnZeroDeleteList[handlerIndex];
                             stackRef.Pop();
-                            stackRef.Push(indexer0 + 1);
+                            stackRef.Push(handlerIndex + 1);
                             return function(instance);
                         }
                     }
@@ -438,8 +438,7 @@ namespace Dynamics.AX.Application
             {
                  get //Debugger proxy for the family table :: Base_Fields
                  { 
-                    Microsoft.Dynamics.Ax.Xpp.TableSystemFields baseFields = new Microsoft.Dynamics.Ax.Xpp.TableSystemFields(this.debuggedObject);
-                    return baseFields;
+                    return new Microsoft.Dynamics.Ax.Xpp.TableSystemFields(this.debuggedObject);
                  }
 
             }
@@ -448,8 +447,7 @@ namespace Dynamics.AX.Application
             {
                  get //Debugger proxy for the family table :: Extension_Fields
                  { 
-                    Microsoft.Dynamics.Ax.Xpp.TableExtensionFields extensionFields = new Microsoft.Dynamics.Ax.Xpp.TableExtensionFields(this.debuggedObject);
-                    return extensionFields;
+                    return new Microsoft.Dynamics.Ax.Xpp.TableExtensionFields(this.debuggedObject);
                  }
 
             }

@@ -73,50 +73,50 @@ namespace Dynamics.AX.Application
 		public override int __tablehandle() { return __k_DLWLOLicensingRoleRequirementsSummaryViewId; }
 		public new DLWLOLicensingRoleRequirementsSummaryView orig()
 		{
-			Common v__Result = base.orig();
-			DLWLOLicensingRoleRequirementsSummaryView v__Record;
-			if (v__Result.GetType() == typeof(Common))
+			Common record = base.orig();
+			DLWLOLicensingRoleRequirementsSummaryView returnValue;
+			if (record.GetType() == typeof(Common))
 			{
-				v__Record = new DLWLOLicensingRoleRequirementsSummaryView();
-				v__Record.SetNullCursor();
+				returnValue = new DLWLOLicensingRoleRequirementsSummaryView();
+				returnValue.SetNullCursor();
 			}
 			else
 			{
-				v__Record = (DLWLOLicensingRoleRequirementsSummaryView)v__Result.GetMapTable();
+				returnValue = (DLWLOLicensingRoleRequirementsSummaryView)record.GetMapTable();
 			}
-			return v__Record;
+			return returnValue;
 		}
 
 		public new DLWLOLicensingRoleRequirementsSummaryView data()
 		{
-			Common v__Result = base.data();
-			DLWLOLicensingRoleRequirementsSummaryView v__Record;
-			if (v__Result.GetType() == typeof(Common))
+			Common record = base.data();
+			DLWLOLicensingRoleRequirementsSummaryView returnValue;
+			if (record.GetType() == typeof(Common))
 			{
-				v__Record = new DLWLOLicensingRoleRequirementsSummaryView();
-				v__Record.SetNullCursor();
+				returnValue = new DLWLOLicensingRoleRequirementsSummaryView();
+				returnValue.SetNullCursor();
 			}
 			else
 			{
-				v__Record = (DLWLOLicensingRoleRequirementsSummaryView)v__Result.GetMapTable();
+				returnValue = (DLWLOLicensingRoleRequirementsSummaryView)record.GetMapTable();
 			}
-			return v__Record;
+			return returnValue;
 		}
 
 		public new DLWLOLicensingRoleRequirementsSummaryView data(Common ___a_p)
 		{
-			Common v__Result = base.data(___a_p);
-			DLWLOLicensingRoleRequirementsSummaryView v__Record;
-			if (v__Result.GetType() == typeof(Common))
+			Common record = base.data(___a_p);
+			DLWLOLicensingRoleRequirementsSummaryView returnValue;
+			if (record.GetType() == typeof(Common))
 			{
-				v__Record = new DLWLOLicensingRoleRequirementsSummaryView();
-				v__Record.SetNullCursor();
+				returnValue = new DLWLOLicensingRoleRequirementsSummaryView();
+				returnValue.SetNullCursor();
 			}
 			else
 			{
-				v__Record = (DLWLOLicensingRoleRequirementsSummaryView)v__Result.GetMapTable();
+				returnValue = (DLWLOLicensingRoleRequirementsSummaryView)record.GetMapTable();
 			}
-			return v__Record;
+			return returnValue;
 		}
 		
 		[DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
@@ -137,8 +137,8 @@ namespace Dynamics.AX.Application
 			public object SKuRecId { get { return debuggedObject.GetDebuggerDisplay("SKuRecId"); } set { debuggedObject.SetInt64FieldValue("SKuRecId", value); } }
 			public object RoleRecid { get { return debuggedObject.GetDebuggerDisplay("RoleRecid"); } set { debuggedObject.SetInt64FieldValue("RoleRecid", value); } }
 			public object Counter { get { return debuggedObject.GetDebuggerDisplay("Counter"); } set { debuggedObject.SetInt64FieldValue("Counter", value); } }
-			public object Base_Fields { get { TableSystemFields fields = new TableSystemFields(debuggedObject); return fields; } }
-			public object Extension_Fields { get { TableExtensionFields fields = new TableExtensionFields(debuggedObject); return fields; } }
+			public object Base_Fields { get { return new TableSystemFields(debuggedObject); } }
+			public object Extension_Fields { get { return new TableExtensionFields(debuggedObject); } }
 		}
 
 		public class DLWLOLicensingRoleRequirementsSummaryViewCoCHelper

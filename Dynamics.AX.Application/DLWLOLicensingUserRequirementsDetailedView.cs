@@ -710,16 +710,14 @@ namespace Dynamics.AX.Application
             public static string computedColumn_EntitledNext(DLWLOLicensingUserRequirementsDetailedView instance)
             {
                 var stack = DLWLOLicensingUserRequirementsDetailedView.computedColumn_EntitledDisableCoC();
-                var stackReference = stack;
-                if (stack != null && computedColumn_EntitledList != null && stackReference.Count > 0)
+                if (stack != null && computedColumn_EntitledList != null && stack.Count > 0)
                 {
-                    var currentIndex = stackReference.Peek();
+                    var currentIndex = stack.Peek();
                     if (currentIndex < computedColumn_EntitledList.Count)
                     {
                         var currentItem = computedColumn_EntitledList[currentIndex];
-                        var stackReference2 = stackReference;
-                        stackReference2.Pop();
-                        stackReference2.Push(currentIndex + 1);
+                        stack.Pop();
+                        stack.Push(currentIndex + 1);
                         return currentItem();
                     }
                 }
@@ -729,16 +727,14 @@ namespace Dynamics.AX.Application
             public static string computedColumn_NotEntitledNext(DLWLOLicensingUserRequirementsDetailedView instance)
             {
                 var stack = DLWLOLicensingUserRequirementsDetailedView.computedColumn_NotEntitledDisableCoC();
-                var stackReference = stack;
-                if (stack != null && computedColumn_NotEntitledList != null && stackReference.Count > 0)
+                if (stack != null && computedColumn_NotEntitledList != null && stack.Count > 0)
                 {
-                    var currentIndex = stackReference.Peek();
+                    var currentIndex = stack.Peek();
                     if (currentIndex < computedColumn_NotEntitledList.Count)
                     {
                         var currentItem = computedColumn_NotEntitledList[currentIndex];
-                        var stackReference2 = stackReference;
-                        stackReference2.Pop();
-                        stackReference2.Push(currentIndex + 1);
+                        stack.Pop();
+                        stack.Push(currentIndex + 1);
                         return currentItem();
                     }
                 }
@@ -748,16 +744,14 @@ namespace Dynamics.AX.Application
             public static string computedColumn_NotRequiredNext(DLWLOLicensingUserRequirementsDetailedView instance)
             {
                 var stack = DLWLOLicensingUserRequirementsDetailedView.computedColumn_NotRequiredDisableCoC();
-                var stackReference = stack;
-                if (stack != null && computedColumn_NotRequiredList != null && stackReference.Count > 0)
+                if (stack != null && computedColumn_NotRequiredList != null && stack.Count > 0)
                 {
-                    var currentIndex = stackReference.Peek();
+                    var currentIndex = stack.Peek();
                     if (currentIndex < computedColumn_NotRequiredList.Count)
                     {
                         var currentItem = computedColumn_NotRequiredList[currentIndex];
-                        var stackReference2 = stackReference;
-                        stackReference2.Pop();
-                        stackReference2.Push(currentIndex + 1);
+                        stack.Pop();
+                        stack.Push(currentIndex + 1);
                         return currentItem();
                     }
                 }

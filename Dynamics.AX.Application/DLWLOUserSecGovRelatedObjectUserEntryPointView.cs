@@ -1380,25 +1380,25 @@ namespace Dynamics.AX.Application
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> invocationStacks;
 
-        private Stack<int> AliasesStack(string aliashandle)
+        private Stack<int> AliasesStack(string aliasHandle)
         {
             if (invocationStacks == null)
             {
                 invocationStacks = new Dictionary<string, Stack<int>>();
             }
             Stack<int> result;
-            if (invocationStacks.TryGetValue(aliashandle, out result))
+            if (invocationStacks.TryGetValue(aliasHandle, out result))
             {
                 return result;
             }
             result = new Stack<int>();
-            invocationStacks.Add(aliashandle, result);
+            invocationStacks.Add(aliasHandle, result);
             return result;
         }
 
-        private void RemoveAliasStack(string aliashandle)
+        private void RemoveAliasStack(string aliasHandle)
         {
-            invocationStacks.Remove(aliashandle);
+            invocationStacks.Remove(aliasHandle);
         }
 
         public static Stack<int> __SCMEntitledStack
@@ -1577,9 +1577,8 @@ namespace Dynamics.AX.Application
                     if ((index = stack.Peek()) < SCMEntitledList.Count)
                     {
                         SCMEntitledDelegate next = SCMEntitledList[index];
-                        Stack<int> position = stack;
-                        position.Pop();
-                        position.Push(index + 1);
+                        stack.Pop();
+                        stack.Push(index + 1);
                         return next();
                     }
                 }
@@ -1597,9 +1596,8 @@ namespace Dynamics.AX.Application
                     if ((index = stack.Peek()) < NoneEntitledList.Count)
                     {
                         NoneEntitledDelegate next = NoneEntitledList[index];
-                        Stack<int> position = stack;
-                        position.Pop();
-                        position.Push(index + 1);
+                        stack.Pop();
+                        stack.Push(index + 1);
                         return next();
                     }
                 }
@@ -1617,9 +1615,8 @@ namespace Dynamics.AX.Application
                     if ((index = stack.Peek()) < FinanceEntitledList.Count)
                     {
                         FinanceEntitledDelegate next = FinanceEntitledList[index];
-                        Stack<int> position = stack;
-                        position.Pop();
-                        position.Push(index + 1);
+                        stack.Pop();
+                        stack.Push(index + 1);
                         return next();
                     }
                 }
@@ -1637,9 +1634,8 @@ namespace Dynamics.AX.Application
                     if ((index = stack.Peek()) < HREntitledList.Count)
                     {
                         HREntitledDelegate next = HREntitledList[index];
-                        Stack<int> position = stack;
-                        position.Pop();
-                        position.Push(index + 1);
+                        stack.Pop();
+                        stack.Push(index + 1);
                         return next();
                     }
                 }
@@ -1657,9 +1653,8 @@ namespace Dynamics.AX.Application
                     if ((index = stack.Peek()) < CommerceEntitledList.Count)
                     {
                         CommerceEntitledDelegate next = CommerceEntitledList[index];
-                        Stack<int> position = stack;
-                        position.Pop();
-                        position.Push(index + 1);
+                        stack.Pop();
+                        stack.Push(index + 1);
                         return next();
                     }
                 }
@@ -1677,9 +1672,8 @@ namespace Dynamics.AX.Application
                     if ((index = stack.Peek()) < ProjectOperationsEntitledList.Count)
                     {
                         ProjectOperationsEntitledDelegate next = ProjectOperationsEntitledList[index];
-                        Stack<int> position = stack;
-                        position.Pop();
-                        position.Push(index + 1);
+                        stack.Pop();
+                        stack.Push(index + 1);
                         return next();
                     }
                 }
@@ -1697,9 +1691,8 @@ namespace Dynamics.AX.Application
                     if ((index = stack.Peek()) < FinancePremiumEntitledList.Count)
                     {
                         FinancePremiumEntitledDelegate next = FinancePremiumEntitledList[index];
-                        Stack<int> position = stack;
-                        position.Pop();
-                        position.Push(index + 1);
+                        stack.Pop();
+                        stack.Push(index + 1);
                         return next();
                     }
                 }
@@ -1717,9 +1710,8 @@ namespace Dynamics.AX.Application
                     if ((index = stack.Peek()) < SCMPremiumEntitledList.Count)
                     {
                         SCMPremiumEntitledDelegate next = SCMPremiumEntitledList[index];
-                        Stack<int> position = stack;
-                        position.Pop();
-                        position.Push(index + 1);
+                        stack.Pop();
+                        stack.Push(index + 1);
                         return next();
                     }
                 }
@@ -1737,9 +1729,8 @@ namespace Dynamics.AX.Application
                     if ((index = stack.Peek()) < ActivityEntitledList.Count)
                     {
                         ActivityEntitledDelegate next = ActivityEntitledList[index];
-                        Stack<int> position = stack;
-                        position.Pop();
-                        position.Push(index + 1);
+                        stack.Pop();
+                        stack.Push(index + 1);
                         return next();
                     }
                 }
@@ -1757,9 +1748,8 @@ namespace Dynamics.AX.Application
                     if ((index = stack.Peek()) < TeamMemberEntitledList.Count)
                     {
                         TeamMemberEntitledDelegate next = TeamMemberEntitledList[index];
-                        Stack<int> position = stack;
-                        position.Pop();
-                        position.Push(index + 1);
+                        stack.Pop();
+                        stack.Push(index + 1);
                         return next();
                     }
                 }
@@ -1777,9 +1767,8 @@ namespace Dynamics.AX.Application
                     if ((index = stack.Peek()) < HRSelfServiceEntitledList.Count)
                     {
                         HRSelfServiceEntitledDelegate next = HRSelfServiceEntitledList[index];
-                        Stack<int> position = stack;
-                        position.Pop();
-                        position.Push(index + 1);
+                        stack.Pop();
+                        stack.Push(index + 1);
                         return next();
                     }
                 }
