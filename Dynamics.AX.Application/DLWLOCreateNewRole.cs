@@ -268,7 +268,7 @@ namespace Dynamics.AX.Application
         XmlElement newNode = null;
         XmlElement labelNode = null;
         XmlElement roleAccessPermissionsNode = null;
-        XmlElement rolesNode = null;
+        XmlElement dutiesNode = null;
         XmlElement privilegesNode = null;
         XmlElement subRolesNode = null;
         SetEnumerator iter = _dutySet.getEnumerator();
@@ -277,7 +277,7 @@ namespace Dynamics.AX.Application
         nodeList = _xmlDocument.getElementsByTagName("RepositoryCustomizationsOfAxSecurityRoleNcCATIYq");
         nodeListIter = new xMLNodeListIterator(nodeList);
         nodeListIter.moreValues();
-        XmlElement rolesNode2 = (XmlElement)nodeListIter.value();
+        XmlElement repositoryCustomizationsNode = (XmlElement)nodeListIter.value();
         nodeList = _xmlDocument.getElementsByTagName("_x003C_NewObjectList_x003E_k__BackingField");
         nodeListIter = new xMLNodeListIterator(nodeList);
         nodeListIter.moreValues();
@@ -292,16 +292,16 @@ namespace Dynamics.AX.Application
         roleNode.appendChild(labelNode);
         roleAccessPermissionsNode = _xmlDocument.createElement("DirectAccessPermissions");
         roleNode.appendChild(roleAccessPermissionsNode);
-        rolesNode = _xmlDocument.createElement("Duties");
-        roleNode.appendChild(rolesNode);
+        dutiesNode = _xmlDocument.createElement("Duties");
+        roleNode.appendChild(dutiesNode);
         iter = _dutySet.getEnumerator();
         while(iter.Movenext() != false)
         {
-          XmlElement roleNode1 = _xmlDocument.createElement("AxSecurityDutyReference");
-          XmlElement roleNodeName = _xmlDocument.createElement("Name");
-          roleNodeName.innerText(CastHelper.ObjectToString(iter.Current()));
-          roleNode1.appendChild(roleNodeName);
-          rolesNode.appendChild(roleNode1);
+          XmlElement dutyNode = _xmlDocument.createElement("AxSecurityDutyReference");
+          XmlElement dutyNodeName = _xmlDocument.createElement("Name");
+          dutyNodeName.innerText(CastHelper.ObjectToString(iter.Current()));
+          dutyNode.appendChild(dutyNodeName);
+          dutiesNode.appendChild(dutyNode);
         }
 
         privilegesNode = _xmlDocument.createElement("Privileges");

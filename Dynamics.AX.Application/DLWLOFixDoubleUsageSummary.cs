@@ -108,16 +108,16 @@ namespace Dynamics.AX.Application
                 duplicateSummary = new DLWLOUsageSummary();
                 userInfo = new UserInfo();
                 groupedSummary.Search(groupedSummary.__tablehandle());
-                FieldList _fieldList = new FieldList();
-                _fieldList.Add(DLWLOUsageSummary.__k_UserId_ID, 0);
-                _fieldList.Add(DLWLOUsageSummary.__k_SecurableType_ID, 0);
-                _fieldList.Add(DLWLOUsageSummary.__k_Resource_ID, 0);
-                _fieldList.Add(DLWLOUsageSummary.__k_AccessRight_ID, 0);
+                FieldList fieldList = new FieldList();
+                fieldList.Add(DLWLOUsageSummary.__k_UserId_ID, 0);
+                fieldList.Add(DLWLOUsageSummary.__k_SecurableType_ID, 0);
+                fieldList.Add(DLWLOUsageSummary.__k_Resource_ID, 0);
+                fieldList.Add(DLWLOUsageSummary.__k_AccessRight_ID, 0);
                 // Only Counter is aggregated (option 119); the other fields take part only in the
                 // grouping, and each group yields one row. For example, rows with counters 3, 5
                 // and 2 give one group row with counter 10.
-                _fieldList.Add(DLWLOUsageSummary.__k_Counter_ID, 119);
-                groupedSummary.AggregationList(_fieldList);
+                fieldList.Add(DLWLOUsageSummary.__k_Counter_ID, 119);
+                groupedSummary.AggregationList(fieldList);
                 FieldList groupList = new FieldList();
                 groupList.Add(DLWLOUsageSummary.__k_UserId_ID, 1);
                 groupList.Add(DLWLOUsageSummary.__k_SecurableType_ID, 1);

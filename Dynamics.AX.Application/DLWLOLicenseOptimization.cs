@@ -642,8 +642,8 @@ namespace Dynamics.AX.Application
                     userInfo = new UserInfo();
                     userInfo.Find( userInfo.__tablehandle( ) );
                     FieldList fieldList8 = new FieldList();
-                    int _miUserInfoRecId = PredefinedFunctions.Fieldname2id(userInfo.__tablehandle(), "RecId");
-                    fieldList8.Add( _miUserInfoRecId, 0 );
+                    int userInfoRecIdFieldId = PredefinedFunctions.Fieldname2id(userInfo.__tablehandle(), "RecId");
+                    fieldList8.Add( userInfoRecIdFieldId, 0 );
                     userInfo.AggregationList( fieldList8 );
                     userInfo.FirstOnly();
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(userInfo, UserInfo.__k_id_ID), new valueNode(dLWLOUsageDetail.UserId), 18), userInfo);

@@ -172,59 +172,59 @@ namespace Dynamics.AX.Application
         
         new public DLWLOLicensingPrivilegeRequirementsSummaryEntitledView orig()
         {
-            Common _common = base.orig();
-            DLWLOLicensingPrivilegeRequirementsSummaryEntitledView tmp;
-            if (_common.GetType() != typeof(Common))
+            Common record = base.orig();
+            DLWLOLicensingPrivilegeRequirementsSummaryEntitledView returnValue;
+            if (record.GetType() != typeof(Common))
             {
-                tmp = ((DLWLOLicensingPrivilegeRequirementsSummaryEntitledView)_common.GetMapTable());
+                returnValue = ((DLWLOLicensingPrivilegeRequirementsSummaryEntitledView)record.GetMapTable());
             }
             else
             {
                 #pragma warning disable 618
-                tmp = new DLWLOLicensingPrivilegeRequirementsSummaryEntitledView();
-                tmp.SetNullCursor();
+                returnValue = new DLWLOLicensingPrivilegeRequirementsSummaryEntitledView();
+                returnValue.SetNullCursor();
                 #pragma warning restore 618
             }
 
-            return tmp;
+            return returnValue;
         }
         
         new public DLWLOLicensingPrivilegeRequirementsSummaryEntitledView data()
         {
-            Common _common = base.data();
-            DLWLOLicensingPrivilegeRequirementsSummaryEntitledView tmp;
-            if (_common.GetType() != typeof(Common))
+            Common record = base.data();
+            DLWLOLicensingPrivilegeRequirementsSummaryEntitledView returnValue;
+            if (record.GetType() != typeof(Common))
             {
-                tmp = ((DLWLOLicensingPrivilegeRequirementsSummaryEntitledView)_common.GetMapTable());
+                returnValue = ((DLWLOLicensingPrivilegeRequirementsSummaryEntitledView)record.GetMapTable());
             }
             else
             {
                 #pragma warning disable 618
-                tmp = new DLWLOLicensingPrivilegeRequirementsSummaryEntitledView();
-                tmp.SetNullCursor();
+                returnValue = new DLWLOLicensingPrivilegeRequirementsSummaryEntitledView();
+                returnValue.SetNullCursor();
                 #pragma warning restore 618
             }
 
-            return tmp;
+            return returnValue;
         }
         
         new public DLWLOLicensingPrivilegeRequirementsSummaryEntitledView data(Common _record)
         {
-            Common _common = base.data(_record);
-            DLWLOLicensingPrivilegeRequirementsSummaryEntitledView tmp;
-            if (_common.GetType() != typeof(Common))
+            Common record = base.data(_record);
+            DLWLOLicensingPrivilegeRequirementsSummaryEntitledView returnValue;
+            if (record.GetType() != typeof(Common))
             {
-                tmp = ((DLWLOLicensingPrivilegeRequirementsSummaryEntitledView)_common.GetMapTable());
+                returnValue = ((DLWLOLicensingPrivilegeRequirementsSummaryEntitledView)record.GetMapTable());
             }
             else
             {
                 #pragma warning disable 618
-                tmp = new DLWLOLicensingPrivilegeRequirementsSummaryEntitledView();
-                tmp.SetNullCursor();
+                returnValue = new DLWLOLicensingPrivilegeRequirementsSummaryEntitledView();
+                returnValue.SetNullCursor();
                 #pragma warning restore 618
             }
 
-            return tmp;
+            return returnValue;
         }
         
         /// <summary>

@@ -352,24 +352,24 @@ namespace Dynamics.AX.Application
 
         #region CoC supported
 
-        private Stack<int> GetCocStack(string _sName)
+        private Stack<int> GetCocStack(string key)
         {
             if (invocationStacks == null)
             {
                 invocationStacks = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
             }
-            if (invocationStacks.TryGetValue(_sName, out Stack<int> result))
+            if (invocationStacks.TryGetValue(key, out Stack<int> result))
             {
                 return result;
             }
             result = new Stack<int>();
-            invocationStacks.Add(_sName, result);
+            invocationStacks.Add(key, result);
             return result;
         }
 
-        private void RemoveCocStack(string _sName)
+        private void RemoveCocStack(string key)
         {
-            invocationStacks.Remove(_sName);
+            invocationStacks.Remove(key);
         }
 
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -511,8 +511,7 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    TableSystemFields _tableSystemFields = new TableSystemFields(debuggedObject);
-                    return _tableSystemFields;
+                    return new TableSystemFields(debuggedObject);
                 }
             }
 
@@ -520,8 +519,7 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    TableExtensionFields _tableExtensionFields = new TableExtensionFields(debuggedObject);
-                    return _tableExtensionFields;
+                    return new TableExtensionFields(debuggedObject);
                 }
             }
         }

@@ -432,17 +432,17 @@ namespace Dynamics.AX.Application
         public DLWLOLicensingUserRequirementsDetailedView orig()
         {
             Microsoft.Dynamics.Ax.Xpp.Common record = base.orig();
-            DLWLOLicensingUserRequirementsDetailedView _result;
+            DLWLOLicensingUserRequirementsDetailedView returnValue;
             if (record.GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
-                _result = (DLWLOLicensingUserRequirementsDetailedView)record.GetMapTable();
+                returnValue = (DLWLOLicensingUserRequirementsDetailedView)record.GetMapTable();
             }
             else
             {
-                _result = new DLWLOLicensingUserRequirementsDetailedView();
-                _result.SetNullCursor();
+                returnValue = new DLWLOLicensingUserRequirementsDetailedView();
+                returnValue.SetNullCursor();
             }
-            return _result;
+            return returnValue;
         }
 
         public override int __tablehandle()
@@ -456,17 +456,17 @@ namespace Dynamics.AX.Application
         public DLWLOLicensingUserRequirementsDetailedView data()
         {
             Microsoft.Dynamics.Ax.Xpp.Common record = base.data();
-            DLWLOLicensingUserRequirementsDetailedView _result;
+            DLWLOLicensingUserRequirementsDetailedView returnValue;
             if (record.GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
-                _result = (DLWLOLicensingUserRequirementsDetailedView)record.GetMapTable();
+                returnValue = (DLWLOLicensingUserRequirementsDetailedView)record.GetMapTable();
             }
             else
             {
-                _result = new DLWLOLicensingUserRequirementsDetailedView();
-                _result.SetNullCursor();
+                returnValue = new DLWLOLicensingUserRequirementsDetailedView();
+                returnValue.SetNullCursor();
             }
-            return _result;
+            return returnValue;
         }
 
         /// <summary>
@@ -478,17 +478,17 @@ namespace Dynamics.AX.Application
         public DLWLOLicensingUserRequirementsDetailedView data(Microsoft.Dynamics.Ax.Xpp.Common _cppParam0)
         {
             Microsoft.Dynamics.Ax.Xpp.Common record = base.data(_cppParam0);
-            DLWLOLicensingUserRequirementsDetailedView _result;
+            DLWLOLicensingUserRequirementsDetailedView returnValue;
             if (record.GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
-                _result = (DLWLOLicensingUserRequirementsDetailedView)record.GetMapTable();
+                returnValue = (DLWLOLicensingUserRequirementsDetailedView)record.GetMapTable();
             }
             else
             {
-                _result = new DLWLOLicensingUserRequirementsDetailedView();
-                _result.SetNullCursor();
+                returnValue = new DLWLOLicensingUserRequirementsDetailedView();
+                returnValue.SetNullCursor();
             }
-            return _result;
+            return returnValue;
         }
 
         [System.Diagnostics.DebuggerHidden]
@@ -520,7 +520,7 @@ namespace Dynamics.AX.Application
         {
             XppPrePostArgs args = default(XppPrePostArgs);
             var enteredPublisherScope = false;
-            string _result;
+            string returnValue;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXLicenseOptimization\AxView_DLWLOLicensingUserRequirementsDetailedView.xpp", "Dynamics.AX.Application.DLWLOLicensingUserRequirementsDetailedView::computedColumn_Entitled", 13);
@@ -534,7 +534,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 DictView dictView = (DictView)new DictView(PredefinedFunctions.Tablename2id("DLWLOLicensingUserRequirementsDetailedView")).VerifyKernelClass();
-                _result = PredefinedFunctions.strfmt(
+                returnValue = PredefinedFunctions.strfmt(
                     @"CASE WHEN %1 IS NOT NULL AND %2 IS NOT NULL AND (%3 = 1 OR %4 = 2) THEN 1 ELSE 0 END",
                     new object[]
                     {
@@ -546,9 +546,9 @@ namespace Dynamics.AX.Application
                 if (computedColumn_Entitled_PostHandler != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
-                    args.setReturnValue(_result);
+                    args.setReturnValue(returnValue);
                     computedColumn_Entitled_PostHandler(args);
-                    _result = CastHelper.ObjectToString(args.getReturnValue());
+                    returnValue = CastHelper.ObjectToString(args.getReturnValue());
                 }
             }
             finally
@@ -559,7 +559,7 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("table:DLWLOLicensingUserRequirementsDetailedView.computedColumn_Entitled", 1, "ixsalio");
                 }
             }
-            return _result;
+            return returnValue;
         }
         [System.Diagnostics.DebuggerHidden]
         public static string computedColumn_NotEntitled()
@@ -590,7 +590,7 @@ namespace Dynamics.AX.Application
         {
             XppPrePostArgs args = default(XppPrePostArgs);
             var enteredPublisherScope = false;
-            string _result;
+            string returnValue;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXLicenseOptimization\AxView_DLWLOLicensingUserRequirementsDetailedView.xpp", "Dynamics.AX.Application.DLWLOLicensingUserRequirementsDetailedView::computedColumn_NotEntitled", 24);
@@ -604,7 +604,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 DictView dictView = (DictView)new DictView(PredefinedFunctions.Tablename2id("DLWLOLicensingUserRequirementsDetailedView")).VerifyKernelClass();
-                _result = PredefinedFunctions.strfmt(
+                returnValue = PredefinedFunctions.strfmt(
                     @"CASE WHEN %1 IS NOT NULL AND %2 IS NULL AND (%3 = 1 OR %4 = 2) THEN 1 ELSE 0 END",
                     new object[]
                     {
@@ -616,9 +616,9 @@ namespace Dynamics.AX.Application
                 if (computedColumn_NotEntitled_PostHandler != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
-                    args.setReturnValue(_result);
+                    args.setReturnValue(returnValue);
                     computedColumn_NotEntitled_PostHandler(args);
-                    _result = CastHelper.ObjectToString(args.getReturnValue());
+                    returnValue = CastHelper.ObjectToString(args.getReturnValue());
                 }
             }
             finally
@@ -629,7 +629,7 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("table:DLWLOLicensingUserRequirementsDetailedView.computedColumn_NotEntitled", 1, "ixsalio");
                 }
             }
-            return _result;
+            return returnValue;
         }
         [System.Diagnostics.DebuggerHidden]
         public static string computedColumn_NotRequired()
@@ -660,7 +660,7 @@ namespace Dynamics.AX.Application
         {
             XppPrePostArgs args = default(XppPrePostArgs);
             var enteredPublisherScope = false;
-            string _result;
+            string returnValue;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXLicenseOptimization\AxView_DLWLOLicensingUserRequirementsDetailedView.xpp", "Dynamics.AX.Application.DLWLOLicensingUserRequirementsDetailedView::computedColumn_NotRequired", 34);
@@ -674,7 +674,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 DictView dictView = (DictView)new DictView(PredefinedFunctions.Tablename2id("DLWLOLicensingUserRequirementsDetailedView")).VerifyKernelClass();
-                _result = PredefinedFunctions.strfmt(
+                returnValue = PredefinedFunctions.strfmt(
                     @"CASE WHEN %1 IS NULL OR (%2 = 0 AND %3 = 1) THEN 1 ELSE 0 END",
                     new object[]
                     {
@@ -685,9 +685,9 @@ namespace Dynamics.AX.Application
                 if (computedColumn_NotRequired_PostHandler != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
-                    args.setReturnValue(_result);
+                    args.setReturnValue(returnValue);
                     computedColumn_NotRequired_PostHandler(args);
-                    _result = CastHelper.ObjectToString(args.getReturnValue());
+                    returnValue = CastHelper.ObjectToString(args.getReturnValue());
                 }
             }
             finally
@@ -698,7 +698,7 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("table:DLWLOLicensingUserRequirementsDetailedView.computedColumn_NotRequired", 1, "ixsalio");
                 }
             }
-            return _result;
+            return returnValue;
         }
         public class DLWLOLicensingUserRequirementsDetailedViewCoCHelper
         {

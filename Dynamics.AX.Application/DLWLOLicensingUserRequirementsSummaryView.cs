@@ -180,7 +180,7 @@ namespace Dynamics.AX.Application
         {
             XppPrePostArgs prePostArgs = default(XppPrePostArgs);
             bool enteredPublisherScope = false;
-            string returnVar;
+            string returnValue;
             try {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOLicensingUserRequirementsSummaryView.xpp",
                                "Dynamics.AX.Application.DLWLOLicensingUserRequirementsSummaryView::computedColumn_Entitled",
@@ -199,7 +199,7 @@ namespace Dynamics.AX.Application
     
 
                 DictView dictView = (DictView)new DictView(PredefinedFunctions.Tablename2id(@"LicensingUserRequirementsDetailedView")).VerifyKernelClass();
-				returnVar = PredefinedFunctions.strfmt(@"CASE WHEN %1 IS NOT NULL AND %2 IS NOT NULL AND (%3 = 1 OR %4 = 2) THEN 1 ELSE 0 END",
+				returnValue = PredefinedFunctions.strfmt(@"CASE WHEN %1 IS NOT NULL AND %2 IS NOT NULL AND (%3 = 1 OR %4 = 2) THEN 1 ELSE 0 END",
 																		dictView.computedColumnString("LicensingElementsRequiringEntitlement", "EntitlementObject", FieldNameGenerationMode.FieldList),
 																		dictView.computedColumnString("LicensingAllEntitledPermissions", "EntitlementObject", FieldNameGenerationMode.FieldList),
 																		dictView.computedColumnString("LicensingElementsRequiringEntitlement", "EnforceViewPermissions", FieldNameGenerationMode.FieldList), 
@@ -209,9 +209,9 @@ namespace Dynamics.AX.Application
                 if (Post_computedColumn_Entitled != null)
                 {
                     prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    prePostArgs.setReturnValue(returnVar);
+                    prePostArgs.setReturnValue(returnValue);
                     Post_computedColumn_Entitled(prePostArgs);
-                    returnVar = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
+                    returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             } finally {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOLicensingUserRequirementsSummaryView.xpp",
@@ -223,7 +223,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            return returnVar;
+            return returnValue;
         }
 
         [System.Diagnostics.DebuggerHidden]
@@ -253,7 +253,7 @@ namespace Dynamics.AX.Application
         {
             XppPrePostArgs prePostArgs = default(XppPrePostArgs);
             bool enteredPublisherScope = false;
-            string returnVar;
+            string returnValue;
             try {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOLicensingUserRequirementsSummaryView.xpp",
                                "Dynamics.AX.Application.DLWLOLicensingUserRequirementsSummaryView::computedColumn_NotEntitled",
@@ -271,7 +271,7 @@ namespace Dynamics.AX.Application
                 }
 
                 DictView dictView = (DictView)new DictView(PredefinedFunctions.Tablename2id(@"LicensingUserRequirementsDetailedView")).VerifyKernelClass();
-				returnVar = PredefinedFunctions.strfmt(@"CASE WHEN %1 IS NOT NULL AND %2 IS NULL AND (%3 = 1 OR %4 = 2) THEN 1 ELSE 0 END",
+				returnValue = PredefinedFunctions.strfmt(@"CASE WHEN %1 IS NOT NULL AND %2 IS NULL AND (%3 = 1 OR %4 = 2) THEN 1 ELSE 0 END",
 																		dictView.computedColumnString("LicensingElementsRequiringEntitlement", "EntitlementObject", FieldNameGenerationMode.FieldList),
 																		dictView.computedColumnString("LicensingAllEntitledPermissions", "EntitlementObject", FieldNameGenerationMode.FieldList),
 																		dictView.computedColumnString("LicensingElementsRequiringEntitlement", "EnforceViewPermissions", FieldNameGenerationMode.FieldList), 
@@ -281,9 +281,9 @@ namespace Dynamics.AX.Application
 				if (Post_computedColumn_NotEntitled != null)
                 {
                     prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    prePostArgs.setReturnValue(returnVar);
+                    prePostArgs.setReturnValue(returnValue);
                     Post_computedColumn_NotEntitled(prePostArgs);
-                    returnVar = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
+                    returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             } finally {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOLicensingUserRequirementsSummaryView.xpp",
@@ -295,7 +295,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            return returnVar;
+            return returnValue;
         }
 
         [System.Diagnostics.DebuggerHidden]
@@ -325,7 +325,7 @@ namespace Dynamics.AX.Application
         {
             XppPrePostArgs prePostArgs = default(XppPrePostArgs);
             bool enteredPublisherScope = false;
-            string returnVar;
+            string returnValue;
             try {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOLicensingUserRequirementsSummaryView.xpp",
                                "Dynamics.AX.Application.DLWLOLicensingUserRequirementsSummaryView::computedColumn_NotRequired",
@@ -343,7 +343,7 @@ namespace Dynamics.AX.Application
                 }
 
                 DictView dictView = (DictView)new DictView(PredefinedFunctions.Tablename2id(@"LicensingUserRequirementsDetailedView")).VerifyKernelClass();
-				returnVar = PredefinedFunctions.strfmt(@"CASE WHEN %1 IS NULL OR (%2 = 0 AND %3 = 1) THEN 1 ELSE 0 END",
+				returnValue = PredefinedFunctions.strfmt(@"CASE WHEN %1 IS NULL OR (%2 = 0 AND %3 = 1) THEN 1 ELSE 0 END",
 																		dictView.computedColumnString("LicensingElementsRequiringEntitlement", "EntitlementObject", FieldNameGenerationMode.FieldList),
 																		dictView.computedColumnString("LicensingElementsRequiringEntitlement", "EnforceViewPermissions", FieldNameGenerationMode.FieldList), 
 																		dictView.computedColumnString("LicensingUserPermissions", "AccessLevel", FieldNameGenerationMode.FieldList));
@@ -352,9 +352,9 @@ namespace Dynamics.AX.Application
                 if (Post_computedColumn_NotRequired != null)
                 {
                     prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    prePostArgs.setReturnValue(returnVar);
+                    prePostArgs.setReturnValue(returnValue);
                     Post_computedColumn_NotRequired(prePostArgs);
-                    returnVar = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
+                    returnValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             } finally {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXLicenseOptimization\\AxView_DLWLOLicensingUserRequirementsSummaryView.xpp",
@@ -366,7 +366,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            return returnVar;
+            return returnValue;
         }
 
 
@@ -477,9 +477,8 @@ namespace Dynamics.AX.Application
                     if(currentIndex < DLWLOLicensingUserRequirementsSummaryViewCoCHelper.computedColumn_EntitledList.Count)
                     {
                         DLWLOLicensingUserRequirementsSummaryView.computedColumn_EntitledDelegate nextFunction = DLWLOLicensingUserRequirementsSummaryViewCoCHelper.computedColumn_EntitledList[currentIndex];
-                        Stack<int> stack = indices;
-                        stack.Pop();
-                        stack.Push(currentIndex + 1);
+                        indices.Pop();
+                        indices.Push(currentIndex + 1);
                         return nextFunction();
                     }
                 }
@@ -496,9 +495,8 @@ namespace Dynamics.AX.Application
                     if(currentIndex < DLWLOLicensingUserRequirementsSummaryViewCoCHelper.computedColumn_NotEntitledList.Count)
                     {
                         DLWLOLicensingUserRequirementsSummaryView.computedColumn_NotEntitledDelegate nextFunction = DLWLOLicensingUserRequirementsSummaryViewCoCHelper.computedColumn_NotEntitledList[currentIndex];
-                        Stack<int> stack = indices;
-                        stack.Pop();
-                        stack.Push(currentIndex + 1);
+                        indices.Pop();
+                        indices.Push(currentIndex + 1);
                         return nextFunction();
                     }
                 }
@@ -515,9 +513,8 @@ namespace Dynamics.AX.Application
                     if(currentIndex < DLWLOLicensingUserRequirementsSummaryViewCoCHelper.computedColumn_NotRequiredList.Count)
                     {
                         DLWLOLicensingUserRequirementsSummaryView.computedColumn_NotRequiredDelegate nextFunction = DLWLOLicensingUserRequirementsSummaryViewCoCHelper.computedColumn_NotRequiredList[currentIndex];
-                        Stack<int> stack = indices;
-                        stack.Pop();
-                        stack.Push(currentIndex + 1);
+                        indices.Pop();
+                        indices.Push(currentIndex + 1);
                         return nextFunction();
                     }
                 }

@@ -86,10 +86,10 @@ namespace Dynamics.AX.Application
 
         public DLWLOParameters orig()
         {
-            Common _ret = base.orig();
-            if (_ret.GetType() != typeof(Common))
+            Common record = base.orig();
+            if (record.GetType() != typeof(Common))
             {
-                return (DLWLOParameters) (_ret.GetMapTable());
+                return (DLWLOParameters) (record.GetMapTable());
             }
 
             DLWLOParameters nullRecord = new DLWLOParameters();
@@ -99,10 +99,10 @@ namespace Dynamics.AX.Application
 
         public DLWLOParameters data()
         {
-            Common _ret = base.data();
-            if (_ret.GetType() != typeof(Common))
+            Common record = base.data();
+            if (record.GetType() != typeof(Common))
             {
-                return (DLWLOParameters) (_ret.GetMapTable());
+                return (DLWLOParameters) (record.GetMapTable());
             }
 
             DLWLOParameters nullRecord = new DLWLOParameters();
@@ -112,10 +112,10 @@ namespace Dynamics.AX.Application
 
         public DLWLOParameters data(Common _record)
         {
-            Common _ret = base.data(_record);
-            if (_ret.GetType() != typeof(Common))
+            Common record = base.data(_record);
+            if (record.GetType() != typeof(Common))
             {
-                return (DLWLOParameters) (_ret.GetMapTable());
+                return (DLWLOParameters) (record.GetMapTable());
             }
 
             DLWLOParameters nullRecord = new DLWLOParameters();
@@ -175,7 +175,7 @@ namespace Dynamics.AX.Application
         {
             XppPrePostArgs e = null;
             bool enteredPublisherScope = false;
-            DLWLOParameters xppVarResult;
+            DLWLOParameters returnValue;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxTable_DLWLOParameters.xpp", "Dynamics.AX.Application.DLWLOParameters::find", 22);
@@ -203,25 +203,25 @@ namespace Dynamics.AX.Application
                     Company.createParameter(_DLWLOParameters);
                 }
 
-                xppVarResult = _DLWLOParameters;
+                returnValue = _DLWLOParameters;
 
                 if (((DLWLOParameters.lk != null)))
                 {
                     e.setArg("_forUpdate", _forUpdate);
                     e.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    e.setReturnValue(xppVarResult);
+                    e.setReturnValue(returnValue);
                     DLWLOParameters.lk(e);
                     Common returnedRecord = CastHelper.ObjectToCommon(e.getReturnValue()) as Common;
                     if ((((returnedRecord != null) 
                                     && (returnedRecord.GetType() != typeof(Common)))))
                     {
-                        xppVarResult = (DLWLOParameters) (returnedRecord.GetMapTable());
+                        returnValue = (DLWLOParameters) (returnedRecord.GetMapTable());
                     }
                     else
                     {
                         DLWLOParameters nullRecord = new DLWLOParameters();
                         nullRecord.SetNullCursor();
-                        xppVarResult = nullRecord;
+                        returnValue = nullRecord;
                     }
 
                 }
@@ -235,7 +235,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            return xppVarResult;
+            return returnValue;
         }
 
         [DebuggerHidden()]
@@ -272,7 +272,7 @@ namespace Dynamics.AX.Application
         {
             XppPrePostArgs e = null;
             bool enteredPublisherScope = false;
-            bool xppVarResult;
+            bool returnValue;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXLicenseOptimization\\AxTable_DLWLOParameters.xpp", "Dynamics.AX.Application.DLWLOParameters::exists", 31);
@@ -287,16 +287,16 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                xppVarResult = ((TrueFalseHelper.TrueFalse(DLWLOParameters.find().RecId)) 
+                returnValue = ((TrueFalseHelper.TrueFalse(DLWLOParameters.find().RecId)) 
                             ? true 
                             : false);
 
                 if (((DLWLOParameters.lm != null)))
                 {
                     e.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    e.setReturnValue(xppVarResult);
+                    e.setReturnValue(returnValue);
                     DLWLOParameters.lm(e);
-                    xppVarResult = CastHelper.ToBoolean(e.getReturnValue());
+                    returnValue = CastHelper.ToBoolean(e.getReturnValue());
                 }
             }
             finally
@@ -308,7 +308,7 @@ namespace Dynamics.AX.Application
                 }
             }
 
-            return xppVarResult;
+            return returnValue;
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
